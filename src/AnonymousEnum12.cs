@@ -1,0 +1,10 @@
+/// <summary>
+/// Implicit values 0 to 3, so CHANGE_CITY is 3.
+/// </summary>
+public enum AnonymousEnum12
+{
+	SAVE_SIGN,
+	RET_SIGN,
+	CHANGE_SIGN,
+	CHANGE_CITY
+}

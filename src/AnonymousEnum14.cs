@@ -1,0 +1,9 @@
+/// <summary>
+/// CHOOSE_SUCCESS is 0, so an unset field reads as success.
+/// </summary>
+public enum AnonymousEnum14
+{
+	CHOOSE_SUCCESS,
+	NO_GOLD,
+	MAX_TIMES
+}

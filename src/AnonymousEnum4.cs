@@ -1,0 +1,8 @@
+/// <summary>
+/// These values, 0 and 1, overlap EQUIPCELLTYPE_NONE and EQUIPCELLTYPE_HELM above.
+/// </summary>
+public enum AnonymousEnum4
+{
+	EQUIPCELLTYPE_LEFT,
+	EQUIPCELLTYPE_RIGHT
+}

@@ -1,0 +1,6 @@
+using ProtoBuf.Serializers;
+
+namespace ProtoBuf.Meta
+{
+	public delegate void LockContentedEventHandler(object sender, LockContentedEventArgs args);
+}
