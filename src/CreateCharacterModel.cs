@@ -1,12 +1,6 @@
 using UnityEngine;
 using Assets.Scripts.Command;
 using System;
-public enum enumRoleSel
-{
-    eRoleSel_ONE = 0,
-    eRoleSel_TWO = 1,
-    eRoleSel_NUM = 2
-};
 
 /// <summary>
 /// Holds the two character slots shown on role selection.

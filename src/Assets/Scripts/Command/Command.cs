@@ -204,7 +204,7 @@ namespace Assets.Scripts.Command
 		public stDataUserCmd()
 			: base()
 		{
-			byCmd = (byte)CommandID.DATAUSERCMD;
+			byCmd = (byte)GlobalMembersCommand.DATA_USERCMD;
 		}	
 	};
 	#endregion
@@ -225,7 +225,7 @@ namespace Assets.Scripts.Command
 
 		public stRetDailyWarningQuestUserCmd()
 		{
-			byParam = (byte)DataCmdID.RET_DAILY_WARNING;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_DAILY_WARNING_QUEST_USERCMD_PARA;
 			count	= 0;
 			flag = 0;
 			countryGuard = 0;
@@ -269,7 +269,7 @@ namespace Assets.Scripts.Command
 		
 		public stMainUserDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.MAINUSERDATA_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.MAIN_USER_DATA_USERCMD_PARA;
 			dataType = 0;
 		}
 		/// <summary>
@@ -299,7 +299,7 @@ namespace Assets.Scripts.Command
 
 		public stSetHPAndMPDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.SETHPANDMP_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SETHPANDMP_DATA_USERCMD_PARA;
 			type = 0;
 		}
 	}
@@ -341,7 +341,7 @@ namespace Assets.Scripts.Command
 
 		public stMapScreenSizeDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.MAPSCREENSIZ_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.MAPSCREENSIZE_DATA_USERCMD_PARA;
 			width = 0;
 			height = 0;
 			mapid = 0;
@@ -360,7 +360,7 @@ namespace Assets.Scripts.Command
 	{
 		public stLoadMapOKDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.LOADMAPOK_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.LOADMAPOK_DATA_USERCMD_PARA;
 		}
 	};
 	#endregion
@@ -371,7 +371,7 @@ namespace Assets.Scripts.Command
 		
 		public stLevelDegreeDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.LEVELDEGREE_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.LEVELDEGREE_DATA_USERCMD_PARA;
 		}
 	};
 	
@@ -381,7 +381,7 @@ namespace Assets.Scripts.Command
 		public byte cross;
 		public stNpcOccupiedORNotDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.NPCOCOUPYORNOT_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.NPCOCCUPIEDORNOT_PARA;
 			// Unlike most commands here, cross defaults to 1, not 0.
 			cross = 1;
 		}
@@ -416,7 +416,7 @@ namespace Assets.Scripts.Command
 
 		public stStampDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.STAMP_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.STAMP_DATA_USERCMD_PARA;
 
 			dwID = dwOffset = 0;
 			size = 0;
@@ -434,7 +434,7 @@ namespace Assets.Scripts.Command
 
 		public stStampCheckUserCmd()
 		{
-			byParam = (byte)DataCmdID.CHKSTAMP_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.STAMP_CHECK_USERCMD_PARA;
 			flag = 0;
 		}
 	}
@@ -447,7 +447,7 @@ namespace Assets.Scripts.Command
 
 		public stMergeVersionCheckUserCmd()
 		{
-			byParam = (byte)DataCmdID.MERGECHECK_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.MERGE_VERSION_CHECK_USERCMD_PARA;
 			dwMergeVersion = 0;
 		}
 		/// <summary>
@@ -469,11 +469,11 @@ namespace Assets.Scripts.Command
 		/// <summary>
 		/// One byte more than MAX_ACCNAME, leaving room for a trailing terminator.
 		/// </summary>
-		public byte[] account = new byte[CharDefine.MAX_ACCNAME+1];
+		public byte[] account = new byte[DefineConstantsCommand.MAX_ACCNAMESIZE+1];
 		
 		public stRequestMacUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQUEST_MAC_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_MAC_USERCMD_PARA;
 			accid = 0;
 		}
 	}
@@ -486,7 +486,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnMacUserCmd()
 		{
-			byParam = (byte)DataCmdID.RETURN_MAC_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_MAC_USERCMD_PARA;
 		}
 	}
 	#endregion
@@ -501,7 +501,7 @@ namespace Assets.Scripts.Command
 
 		public stValidateCodeUserCmd()
 		{
-			byParam = (byte)DataCmdID.VALIDATE_CODE_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.VALIDATE_CODE_USERCMD_PARA;
 		}
 	}
 	#endregion
@@ -516,7 +516,7 @@ namespace Assets.Scripts.Command
 		public StateLastTime[] list = new StateLastTime[0];
 		public stUserBufferDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.USERBUFFER_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.USER_BUFFER_PARA;
 		}
 		public class StateLastTime
 		{
@@ -534,7 +534,7 @@ namespace Assets.Scripts.Command
 		public stClearBufferDataUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.CLEARBUFFER_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.CLEAR_BUFFER_PARA;
 			state = 0;
 		}
 	};
@@ -547,7 +547,7 @@ namespace Assets.Scripts.Command
 
 		public stValidateCodeDataUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.VALIDATE_CODE_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.VALIDATECODE_PARA;
 		}
 	}
 	#endregion
@@ -559,7 +559,7 @@ namespace Assets.Scripts.Command
 
 		public stRetValidateCodeDataUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.RET_VALIDATE_CODE_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.VALIDATECODE_RET_PARA;
 			// okay starts as true, so a command that is never filled in reads as passed.
 			okay = true;
 		}
@@ -575,7 +575,7 @@ namespace Assets.Scripts.Command
 
 		public stReqHWInfoDataUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.REQ_HWINFO_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_HW_INFO_PARA;
 			qwHW = 0;
 			qwHW1 = 0;
 			qwHW2 = 0;
@@ -588,7 +588,7 @@ namespace Assets.Scripts.Command
 	{
 		public stRequestHealthyGameUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_HEALTHY_GAME;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_HEALTHY_GAME_PARA;
 		}
 	}
 	#endregion
@@ -610,7 +610,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnHealthyGameUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.RETURN_HEALTHY_GAME;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_HEALTHY_GAME_PARA;
 		}
 	}
 	#endregion
@@ -622,7 +622,7 @@ namespace Assets.Scripts.Command
 
 		public stDisplayHealthyGameUserCmd(): base()
 		{
-			byParam = (byte)DataCmdID.DISPLAY_HEALTHY_GAME;
+			byParam = (byte)GlobalMembersDataUserCmd.DISPLAY_HEALTHY_GMAE;
 			type = 0;
 		}
 	}
@@ -635,13 +635,13 @@ namespace Assets.Scripts.Command
 		/// Each buffer is one byte longer than its stated maximum, leaving room for a terminator.
 		/// </summary>
 		public byte[] identifier = new byte[CharDefine.MAX_IDENTIFIERSIZE + 1];		///< 身份证明
-		public byte[] name = new byte[CharDefine.MAX_NAMESIZE + 1];					///< 用户昵称
+		public byte[] name = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];					///< 用户昵称
 		public byte[] email = new byte[32];											///< 用户EMAIL密保
 		public byte[] numpasswd = new byte[32];										///< 用户二级密码
 		
 		public stIdentifierAndNameUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.IDENTIFIER_NAME_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.IDENTIFIER_NAME;
 		}
 	}
 	#endregion
@@ -652,7 +652,7 @@ namespace Assets.Scripts.Command
 	{
 		public stQuestTempCaptionUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.QUEST_TEMP_CAPTION;
+			byParam = (byte)GlobalMembersDataUserCmd.QUEST_TEMPCAPTION_PARA;
 		}
 	}
 	#endregion
@@ -671,12 +671,12 @@ namespace Assets.Scripts.Command
 		public class Caption
 		{
 			public ushort						captionType;			// 称谓类型,1:配偶,2:师徒等
-			public byte[]						captionName = new byte[CharDefine.MAX_NAMESIZE+1];	// 称谓名，如配偶的名字等
+			public byte[]						captionName = new byte[DefineConstantsCommand.MAX_NAMESIZE+1];	// 称谓名，如配偶的名字等
 		}
 		
 		public stGetTempCaptionUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.GET_TEMP_CAPTION;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_TEMPCAPTION_PARA;
 			
 			// useCaption defaults to 1, the "use" value, not 0.
 			useCaption = 1;
@@ -694,7 +694,7 @@ namespace Assets.Scripts.Command
 		/// </summary>
 		public stSetConsortCaption(ushort use) : base()
 		{
-			byParam = (byte)DataCmdID.SET_CONSORT_CAPTION;
+			byParam = (byte)GlobalMembersDataUserCmd.SET_CONSORT_CAPTION_PARA;
 			useCaption = use;
 		}
 	}
@@ -705,7 +705,7 @@ namespace Assets.Scripts.Command
 	{
 		public stEndOfInitDataDataUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.ENDOFINITDATA_DATAUSERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.ENDOFINITDATA_DATA_USERCMD_PARA;
 		}
 	}
 	#endregion
@@ -715,7 +715,7 @@ namespace Assets.Scripts.Command
 	{
 		public stGetHardWareInfo() : base()
 		{
-			byParam = (byte)DataCmdID.GET_HARDWARE_INFO;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_HW_INFO;
 		}
 	}
 	#endregion
@@ -736,7 +736,7 @@ namespace Assets.Scripts.Command
 		/// This name holds exactly MAX_NAMESIZE bytes, with no extra terminator byte, unlike the +1
 		/// buffers elsewhere in this file.
 		/// </summary>
-		public byte[]						name = new byte[CharDefine.MAX_NAMESIZE];
+		public byte[]						name = new byte[DefineConstantsCommand.MAX_NAMESIZE];
 		/// <summary>
 		/// Empty by default; the content length is carried in size.
 		/// </summary>
@@ -753,7 +753,7 @@ namespace Assets.Scripts.Command
 		public stUpdatePhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.UPDATE_PHOTO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.UPDATE_PHOTO_PARA;
 		}
 	};
 
@@ -762,11 +762,11 @@ namespace Assets.Scripts.Command
 	{
 		public ulong						lastTime;
 		public byte							flag;
-		public byte[] 						name = new byte[CharDefine.MAX_NAMESIZE+1];
+		public byte[] 						name = new byte[DefineConstantsCommand.MAX_NAMESIZE+1];
 		public stRequestDownLoadPhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_DOWNLOAD_PHOTO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_DOWNLOAD_PHOTO_PARA;
 		}
 	};
 	
@@ -774,13 +774,13 @@ namespace Assets.Scripts.Command
 	{
 		public ulong lastTime;
 		public byte flag;
-		public byte[] name = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] name = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 		public byte[] photoData = new byte[CharDefine.PHOTO_SIZE];
 
 		public stDownLoadPhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.DOWNLOAD_PHOTO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.DOWNLOAD_PHOTO_PARA;
 
 			lastTime = 0;
 			flag = 0;
@@ -789,12 +789,12 @@ namespace Assets.Scripts.Command
 	//----------------------头像检举---------------------------
 	public class stReportBadPhotoUserCmd : stDataUserCmd
 	{
-		public byte[] targetName = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] targetName = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 
 		public stReportBadPhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.REPORT_BADPHOTO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REPORT_BADPHOTO_PARA;
 		}
 	}
 	//---------------------个人魅力和设置宣言--------------------------
@@ -805,7 +805,7 @@ namespace Assets.Scripts.Command
 		public stSetAgePhotoInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.SET_AGEPHOTOINFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SET_AGE_PHOTOINFO_PARA;
 			age = 0;
 		}
 		/// <summary>
@@ -814,7 +814,7 @@ namespace Assets.Scripts.Command
 		public stSetAgePhotoInfoUserCmd(byte _age)
 			: base()
 		{
-			byParam = (byte)DataCmdID.SET_AGEPHOTOINFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SET_AGE_PHOTOINFO_PARA;
 			age = _age;
 		}
 	}
@@ -826,12 +826,12 @@ namespace Assets.Scripts.Command
 		public uint flower;
 		public uint egg;
 		public byte stateFlag;
-		public byte[] name = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] name = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 
 		public stGetPhotoInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.GET_PHOTOINFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_PHOTOINFO_PARA;
 			age = 0;
 			score = 0;
 			flower = 0;
@@ -856,12 +856,12 @@ namespace Assets.Scripts.Command
 		public bool		vote;		// 投票选项
 		public uint		optionID;	// 投票的选项ID
 		public byte	flag;		// 0:不需要提示， 1:提示需要绑定魔晶
-		public byte[] targetName = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] targetName = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 
 		public stGiveFlowerUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.GIVE_FLOWER_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GIVE_FLOWER_PARA;
 
 			isMask = false;
 			num = 0;
@@ -876,11 +876,11 @@ namespace Assets.Scripts.Command
 	public class stGiveEggUserCmd : stDataUserCmd
 	{
 		public uint num;
-		public byte[] targetName = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] targetName = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 		public stGiveEggUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.GIVE_EGG_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GIVE_EGG_PARA;
 			num = 0;
 		}
 	}
@@ -890,12 +890,12 @@ namespace Assets.Scripts.Command
 		public uint num;
 		public ushort flowerType;
 		public byte is_self;
-		public byte[] selfName = new byte[CharDefine.MAX_NAMESIZE + 1];
-		public byte[] playerName = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] selfName = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
+		public byte[] playerName = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 		public stNotifyGiveMeFlowerUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.NOTIFY_GETFLOWER_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.NOTIFY_GIVEME_FLOWER_PARA;
 			num = 0;
 			flowerType = 0;
 			is_self = 0;
@@ -905,11 +905,11 @@ namespace Assets.Scripts.Command
 	public class stResponsesGiveMeFlowerUserCmd : stDataUserCmd
 	{
 		public byte type;
-		public byte[] targetName = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] targetName = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 		public stResponsesGiveMeFlowerUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.RESPONSE_GETFLOWER_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RESPONSES_GIVEME_FLOWER_PARA;
 			type = 0;
 		}
 	}
@@ -919,7 +919,7 @@ namespace Assets.Scripts.Command
 		public stRequestMyPhotoInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_MYPHOTOINFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_MYPHOTOINFO_PARA;
 		}
 	}
 	//--------------------请求送花列表---------------------
@@ -930,13 +930,13 @@ namespace Assets.Scripts.Command
 		public stRequestFlowerListUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_FLOWER_LIST;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERLIST_PARA;
 			type = 0;
 		}
 		public stRequestFlowerListUserCmd(byte _type)
 			: base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_FLOWER_LIST;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERLIST_PARA;
 			type = _type;
 		}
 	}
@@ -953,14 +953,14 @@ namespace Assets.Scripts.Command
 		public stReturnFlowerListUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.RETURN_FLOWER_LIST;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_FLOWERLIST_PARA;
 			num = 0;
 		}
 
 		public class FlowerInfo
 		{
 			public uint				uid;
-			public byte[]			name = new byte[CharDefine.MAX_NAMESIZE+1];
+			public byte[]			name = new byte[DefineConstantsCommand.MAX_NAMESIZE+1];
 			public uint				rednum;
 			public uint				whitenum;
 			public uint				bluenum;
@@ -978,7 +978,7 @@ namespace Assets.Scripts.Command
 		public byte result;
 		public stQuestUploadMyPhotoUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.QUEST_UPLOAD_MYPHOTO;
+			byParam = (byte)GlobalMembersDataUserCmd.QUEST_UPLOAD_MYPHOTO_PARA;
 			result = 0;
 		}
 	}
@@ -989,7 +989,7 @@ namespace Assets.Scripts.Command
 	{
 		public stReqBossListUserCmd()
 		{
-			byParam = (byte)DataCmdID.BOSS_TRACE_REQUEST_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQ_BOSS_LIST_PARA;
 		}
 	}
 	#endregion
@@ -1025,7 +1025,7 @@ namespace Assets.Scripts.Command
 		public BossTraceItem[]	list = new BossTraceItem[0];
 		public stRetBossListUserCmd()
 		{
-			byParam = (byte)DataCmdID.BOSS_TRACE_RESPONSE_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_BOSS_LIST_PARA;
 			num = 0;
 		}
 	}
@@ -1039,7 +1039,7 @@ namespace Assets.Scripts.Command
 		
 		public stGotoBossUserCmd()
 		{
-			byParam = (byte)DataCmdID.BOSS_TRACE_GOTO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GOTO_BOSS_PARA;
 			mapID = tempID = 0;
 		}
 	}
@@ -1051,11 +1051,11 @@ namespace Assets.Scripts.Command
 	{
 		public ulong 						lastTime;
 		public byte							flag;
-		public byte[]						name=new byte[CharDefine.MAX_NAMESIZE+1];
+		public byte[]						name=new byte[DefineConstantsCommand.MAX_NAMESIZE+1];
 		public stRequestDownLoadPhotoExUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_DOWNLOAD_PHOTOEX_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_DOWNLOAD_PHOTO_EX_PARA;
 		}
 	}
 	#endregion
@@ -1071,7 +1071,7 @@ namespace Assets.Scripts.Command
 		public stResearchUserByPopularityUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.RESEARCHUSERBYPOPULARITY_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RESERCH_USER_BY_POPULARITY;
 			size = 0;
 		}
 	}
@@ -1113,7 +1113,7 @@ namespace Assets.Scripts.Command
 		public FindCond						cond=new FindCond();
 		public stRequestFindUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQUEST_FIND_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FIND_USER;
 			begin = 0;
 		}
 	}
@@ -1124,7 +1124,7 @@ namespace Assets.Scripts.Command
 	{    
 		public stFinishFindUserCmd()
 		{
-			byParam = (byte)DataCmdID.FINISH_FIND_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.FINISH_FIND_USER;
 		}
 	};
 	#endregion
@@ -1141,7 +1141,7 @@ namespace Assets.Scripts.Command
 		public byte 						fivetype;
 		public stHorseSoul2EquipUserCmd()
 		{
-			byParam = (byte)DataCmdID.USER_HORSESOUL2EQUIP;
+			byParam = (byte)GlobalMembersDataUserCmd.HORSE_SOUL_2_EQUIP;
 			round = 0;
 			level = 0;
 			objid = 0;
@@ -1172,7 +1172,7 @@ namespace Assets.Scripts.Command
 		public stSuzerainListUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.SUZERAIN_LIST_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SUZERAIN_LIST_USER;
 			count = 0;
 		}
 	}
@@ -1186,7 +1186,7 @@ namespace Assets.Scripts.Command
 		public stChargeForRentStoreUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.CHARGE_FOR_RENTSTORE_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.CHARGE_FOR_RENT_STORE;
 			days = 0;
 			objid = 0;
 		}
@@ -1198,7 +1198,7 @@ namespace Assets.Scripts.Command
 	{
 		public stClearRentStoreUserCmd()
 		{
-			byParam = (byte)DataCmdID.CLEAR_RENTSTORE_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.CLEAR_RENT_STORE;
 		}
 	}
 	#endregion
@@ -1211,7 +1211,7 @@ namespace Assets.Scripts.Command
 		public stNotifyRentPackInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.NOTIFY_RENT_PACK_INFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RENT_PACK_INFO;
 			dwDueTime = dwPrice = 0;
 		}
 	}
@@ -1222,7 +1222,7 @@ namespace Assets.Scripts.Command
 	{
 		public stReqRentPackUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQ_RENT_PACK_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQ_RENT_PACK_OBJ;
 		}
 	};
 	#endregion
@@ -1235,11 +1235,11 @@ namespace Assets.Scripts.Command
 		/// <summary>
 		/// This name holds exactly MAX_NAMESIZE bytes, with no room for an extra terminator.
 		/// </summary>
-		public byte[]	name = new byte[CharDefine.MAX_NAMESIZE];
+		public byte[]	name = new byte[DefineConstantsCommand.MAX_NAMESIZE];
 
 		public stReqBlogLinkDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQ_BLOGLINK_DATA_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQ_BLOG_LINK_DATA_USERCMD;
 			tempID = 0;
 		}
 	};
@@ -1253,7 +1253,7 @@ namespace Assets.Scripts.Command
 
 		public stRetBlogLinkDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.RET_BLOGLINK_DATA_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_BLOG_LINK_DATA_USERCMD;
 		}
 	};
 	#endregion
@@ -1266,7 +1266,7 @@ namespace Assets.Scripts.Command
 
 		public stSetBlogLinkDataUserCmd()
 		{
-			byParam = (byte)DataCmdID.SET_BLOGLINK_DATA_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SET_BLOG_LINK_DATA_USERCMD;
 		}
 	};
 	#endregion
@@ -1276,7 +1276,7 @@ namespace Assets.Scripts.Command
 	{
 		public stGetFlowerListAward()
 		{
-			byParam = (byte)DataCmdID.GET_FLOWERLISTAWARD;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_FLOWERLIST_AWARD;
 		}
 	};
 	#endregion
@@ -1286,7 +1286,7 @@ namespace Assets.Scripts.Command
 	{
 		public stGetClearRentPackTime()
 		{
-			byParam = (byte)DataCmdID.GET_CLEARRENTPACKTIME;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_CLEAR_RENTPACK_TIME;
 		}
 	};
 
@@ -1300,7 +1300,7 @@ namespace Assets.Scripts.Command
 		/// </summary>
 		public stReturnClearRentPackTime(ulong t)
 		{
-			byParam = (byte)DataCmdID.RETURN_CLEARRENTPACKTIME;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_CLEAR_RENTPACK_TIME;
 			time = t;					// 单位：s
 			type = 0;					// 0 可以退出，1取消退出
 		}
@@ -1310,7 +1310,7 @@ namespace Assets.Scripts.Command
 	{
 		public stCancelClearRentPackTime()
 		{
-			byParam = (byte)DataCmdID.CANCEL_CLEARRENTPACKTIME;
+			byParam = (byte)GlobalMembersDataUserCmd.CANCEL_CLEAR_RENTPACK_TIME;
 		}
 	}
 	#endregion
@@ -1321,7 +1321,7 @@ namespace Assets.Scripts.Command
 		public byte							type;	// 领取类型：1-武士套装，2-武侠套装
 		public stGetNewbieSuitUserCmd()
 		{
-			byParam = (byte)DataCmdID.GET_NEWBIESUIT_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_NEWBIE_SUIT;
 			type = 0;
 		}
 	}
@@ -1333,7 +1333,7 @@ namespace Assets.Scripts.Command
 		public byte[] 						passwd = new byte[CharDefine.MAX_CONNECTION_PASSWORD + 1];
 		public stRequestChatAccountUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQUEST_CHATACCOUNT_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_CHAT_ACCOUNT;
 		}
 	}
 	#endregion
@@ -1344,7 +1344,7 @@ namespace Assets.Scripts.Command
 		public byte							op;
 		public stFrozenAccountUserCmd()
 		{
-			byParam = (byte)DataCmdID.FROZEN_ACCOUNT_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.FROZEN_CHAT_ACCOUNT;
 			// op defaults to 1, not 0.
 			op = 1;
 		}
@@ -1357,27 +1357,27 @@ namespace Assets.Scripts.Command
 		public uint							dwUserID;	// 被添加的好友的ID
 		public stRequestAddNewFriendUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQUEST_ADDNEW_BUDDY_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_ADD_NEW_FRIEND;
 			dwUserID = 0;
 		}
 	}
 
 	public class stQuestionAddBuddyUserCmd : stDataUserCmd
 	{
-		public byte[]						name=new byte[CharDefine.MAX_NAMESIZE+1];
+		public byte[]						name=new byte[DefineConstantsCommand.MAX_NAMESIZE+1];
 		public stQuestionAddBuddyUserCmd()
 		{
-			byParam = (byte)DataCmdID.QUESTION_ADD_BUDDY_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.QUESTION_ADD_BUDDY_PARA;
 		}
 	}
 
 	public class stAgreeAddBuddyOrNotUserCmd : stDataUserCmd
 	{
 		public byte okay;
-		public byte[] name = new byte[CharDefine.MAX_NAMESIZE + 1];
+		public byte[] name = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 		public stAgreeAddBuddyOrNotUserCmd()
 		{
-			byParam = (byte)DataCmdID.AGREE_ADD_BUDDY_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.ANSWER_ADD_BUDDY_PARA;
 		}
 	}
 	#endregion
@@ -1386,7 +1386,7 @@ namespace Assets.Scripts.Command
 	public class EquipPkEntry
 	{
 		public uint	type;
-		public byte[]	name = new byte[CharDefine.MAX_NAMESIZE+1];
+		public byte[]	name = new byte[DefineConstantsCommand.MAX_NAMESIZE+1];
 		public uint	data;
 		public uint	bang;
 		public uint	mvspeed;
@@ -1427,7 +1427,7 @@ namespace Assets.Scripts.Command
 	{
 		public stReqTopEquipListEquipPkUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQ_ATOP_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.REQ_TOP_EQUIP_LIST_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1443,7 +1443,7 @@ namespace Assets.Scripts.Command
 		
 		public stRetTopEquipListEquipPkUserCmd()
 		{
-			byParam = (byte)DataCmdID.RET_ATOP_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_TOP_EQUIP_LIST_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1455,7 +1455,7 @@ namespace Assets.Scripts.Command
 
 		public stReqEquipPropEquipPkUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQ_EQUIP_PROP_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.REQ_EQUIP_PROP_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1467,7 +1467,7 @@ namespace Assets.Scripts.Command
 		
 		public stRetEquipPropEquipPkUserCmd()
 		{
-			byParam = (byte)DataCmdID.RET_EQUIP_PROP_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_EQUIP_PROP_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1479,7 +1479,7 @@ namespace Assets.Scripts.Command
 
 		public stTakePartInEquipPKUserCmd()
 		{
-			byParam = (byte)DataCmdID.TAKEPARTIN_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.TAKE_PART_IN_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1496,7 +1496,7 @@ namespace Assets.Scripts.Command
 		
 		public stEditOathEquipPkUserCmd()
 		{
-			byParam = (byte)DataCmdID.EDIT_OATH_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.EDIT_OATH_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1510,7 +1510,7 @@ namespace Assets.Scripts.Command
 		
 		public stEchoOathEquipPkUserCmd()
 		{
-			byParam = (byte)DataCmdID.ECHO_OATH_EQUIPPK;
+			byParam = (byte)GlobalMembersDataUserCmd.ECHO_OATH_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1533,7 +1533,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnFlowerAwardUserCmd()
 		{
-			byParam = (byte)DataCmdID.RETURN_FLOWERAWARD;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_FLOWERAWARD_PARA;
 			isActivityTime = false;
 			isYesterdayActivity = false;
 			peopleCount = 0;
@@ -1544,14 +1544,14 @@ namespace Assets.Scripts.Command
 	{
 		public stRequestFlowerAwardUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQUEST_FLOWERAWARD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERAWARD_PARA;
 		}
 	}
 	public class stRequestActivityFlowerUserCmd : stDataUserCmd
 	{
 		public stRequestActivityFlowerUserCmd()
 		{
-			byParam = (byte)DataCmdID.REQUEST_ACTIVITYFLOWER;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERACTIVE_PARA;
 		}
 	}
 	public class stReturnActivityFlowerUserCmd : stDataUserCmd
@@ -1561,7 +1561,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnActivityFlowerUserCmd()
 		{
-			byParam = (byte)DataCmdID.RETURN_ACTIVITYFLOWER;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_FLOWERACTIVE_PARA;
 			isActivity = false;
 			isYesterdayActivity = false;
 		}
@@ -1575,7 +1575,7 @@ namespace Assets.Scripts.Command
 
 		public stReqLiaoZhaiTaskCmd()
 		{
-			byParam = (byte)DataCmdID.GET_LIAOZHAI_TASK;
+			byParam = (byte)GlobalMembersDataUserCmd.REQ_LIAOZHAI_TASK_PARA;
 			bigID = 0;
 		}
 	}
@@ -1606,7 +1606,7 @@ namespace Assets.Scripts.Command
 
 		public stRetLiaozhaiTaskUserCmd()
 		{
-			byParam = (byte)DataCmdID.RET_LIAOZHAI_TASK;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_LIAOZHAI_TASK_PARA;
 			num = 0;
 			lastBigID = 0;
 			lastSmallID = 0;
@@ -1623,7 +1623,7 @@ namespace Assets.Scripts.Command
 
 		public stRetLiaozhaiObjectCmd()
 		{
-			byParam = (byte)DataCmdID.GET_LIAOZHAI_OBJECT;
+			byParam = (byte)GlobalMembersDataUserCmd.RET_LIAOZHAI_OBJECT_PARA;
 			bigID = objectID = 0;
 		}
 	}
@@ -1639,7 +1639,7 @@ namespace Assets.Scripts.Command
 
 		public stNewPeopleRewardUserCmd()
 		{
-			byParam = (byte)DataCmdID.NEW_PEOPLE_REWARD_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.NEW_PEOPLE_REWARD_PARA;
 			round = time = userid = id = 0;
 		}
 	}
@@ -1653,7 +1653,7 @@ namespace Assets.Scripts.Command
 
 		public stGetNewPeopleRewardUserCmd()
 		{
-			byParam = (byte)DataCmdID.GET_NEW_PEOPLE_REWARD_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_NEW_PEOPLE_REWARD;
 			id = userid = round = 0;
 		}
 	}
@@ -1664,7 +1664,7 @@ namespace Assets.Scripts.Command
 	{
 		public stPurpleSpecilUserCmd()
 		{
-			byParam = (byte)DataCmdID.PURPLE_SPECIL_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.PURPLESPECIL_USERCMD;
 		}
 	};
 	#endregion
@@ -1674,7 +1674,7 @@ namespace Assets.Scripts.Command
 	{
 		public stCheckOfflinePointCmd()
 		{
-			byParam = (byte)DataCmdID.CHECK_OFFLINE_POINT_CMD;
+			byParam = (byte)GlobalMembersDataUserCmd.CHECkOFFLINEPOINT;
 		}
 	};
 
@@ -1684,7 +1684,7 @@ namespace Assets.Scripts.Command
 
 		public stSendDoubleOfflineExpCmd()
 		{
-			byParam = (byte)DataCmdID.REQ_DOUBLE_OFFLINE_EXP_CMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SENDDOUBLEOFFLINEEXP;
 			doubleOffLineExp = 0;
 		}
 	};
@@ -1713,7 +1713,7 @@ namespace Assets.Scripts.Command
 		public stRequestComboboxMapInfoCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_COMBOBOX_MAPINFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_COMBOBOXMAP_INFO;
 		}
 	}
 	#endregion
@@ -1736,7 +1736,7 @@ namespace Assets.Scripts.Command
 		public stReturnComboboxMapInfoCmd()
 			: base()
 		{
-			byParam = (byte)DataCmdID.RETURN_COMBOBOX_MAPINFO_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_COMBOBOXMAP_INFO;
 			npc_count = 0;
 		}
 
@@ -1756,7 +1756,7 @@ namespace Assets.Scripts.Command
 
 		public stSetUserFuryValueCmd():base()
 		{
-			byParam = (byte)DataCmdID.SETUSERFURYVALUE_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.SET_USER_FURY_VALUE;
 			furyValue = 0;	
 		}
 	}
@@ -1771,7 +1771,7 @@ namespace Assets.Scripts.Command
 
 		public stOpenTeamGuide():base()
 		{
-			byParam = (byte)DataCmdID.OPEN_TEAM_GUIDE;
+			byParam = (byte)GlobalMembersDataUserCmd.OPEN_TEAM_GUIDE_USERCMD_PARA;
 			isFirst = 0;	
 		}
 	}
@@ -1786,7 +1786,7 @@ namespace Assets.Scripts.Command
 		public uint dwTempID;
 		public stRequestPreviewGiftGag():base()
 		{
-			byParam = (byte)DataCmdID.REQUEST_PREVIEW_GIFT_BAG;
+			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_PREVIEW_GIFTBAG_PARA;
 			// dwTempID is not reset here and starts at the language default of 0.
 			dwRound = 0;
 		}
@@ -1823,7 +1823,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnPreviewGiftBag() : base()
 		{
-			byParam = (byte)DataCmdID.RETURN_PREVIEW_GIFT_BAG;
+			byParam = (byte)GlobalMembersDataUserCmd.RETURN_PREVIEW_GIFTBAG_PARA;
 			dwTempID = 0;
 			bySize = 0;
 			byOther = 0;
@@ -1837,7 +1837,7 @@ namespace Assets.Scripts.Command
 		public uint dwTempID;
 		public stGetGiftBagUserCmd() : base()
 		{
-			byParam = (byte)DataCmdID.GET_GIFTBAG_USERCMD;
+			byParam = (byte)GlobalMembersDataUserCmd.GET_GIFTBAG_USERCMD_PARA;
 			dwTempID = 0;
 		}
 	}

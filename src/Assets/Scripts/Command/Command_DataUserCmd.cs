@@ -3,7 +3,6 @@
 using System;
 using ICSharpCode.SharpZipLib.Zip;
 using ICSharpCode.SharpZipLib.Core;
-using Engine.Utility;
 
 #endregion
 

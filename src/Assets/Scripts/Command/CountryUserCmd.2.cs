@@ -1,5 +1,3 @@
-using Assets.Scripts.Data;
-using Assets.Scripts.Net;
 using Assets.Scripts.Command.evtatra;
 using Assets.Scripts.Command;
 using ProtoBuf;

@@ -1,7 +1,6 @@
 #region Using directive
 
 
-using Engine.Utility;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using Assets.Scripts.NetworkModule.GameConfig.Defines;
 using Net;
 
 namespace Assets.Scripts.Command

@@ -1,7 +1,4 @@
 using System;
-using Resource;
-using GameDefine;
-using Const;
 
 namespace Assets.Scripts.Command
 {

@@ -1036,6 +1036,8 @@ namespace Assets.Scripts.Command
     /// </summary>
     public class stSeptUserCmd : stNullUserCmd
     {
+        public const int MAX_NAMESIZE = DefineConstantsCommand.MAX_NAMESIZE;
+
         public stSeptUserCmd()
         {
             this.byCmd = 0x1b;

@@ -1,11 +1,8 @@
 using ProtoBuf;
 
-using Assets.Scripts.Data;
-using Assets.Scripts.Net;
+using Net;
 using Assets.Scripts.Command.evtatra;
 using Assets.Scripts.Command;
-using Assets.Scripts.Scene.map.draw.snow;
-using Assets.Scripts.Command.LORRALIA;
 
 namespace Assets.Scripts.Command
 {

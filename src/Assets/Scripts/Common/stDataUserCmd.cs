@@ -10,7 +10,7 @@ namespace Assets.Scripts.Common
     {
         public stDataUserCmd()
         {
-            byCmd = (byte)CommandType.CMD_DATAUSER;
+            byCmd = (byte)GlobalMembersCommand.DATA_USERCMD;
         }
     }
 
@@ -20,7 +20,7 @@ namespace Assets.Scripts.Common
 
         public stRefreshUserMainDataCmd()
         {
-            byParam = (byte)DataUserType.REFRESH_USERDATA;
+            byParam = (byte)GlobalMembersMapDataCmd.REFRESH_USER_MAIN_DATA_USERCMD_PARA_S;
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Assets.Scripts.Common
 
         public stRefreshFigureDataUserCmd()
         {
-            byParam = (byte)DataUserType.REFRESH_USER_FIGURE_DATA;
+            byParam = (byte)GlobalMembersMapDataCmd.REFRESH_FIGURE_DATA_USERCMD_PARA_S;
             id = 0;
         }
 
@@ -63,7 +63,7 @@ namespace Assets.Scripts.Common
 
         public stSendUserBriefData()
         {
-            byParam = (byte)DataUserType.UPDATE_BRIEF_DATA;
+            byParam = (byte)GlobalMembersMapDataCmd.SEND_USER_BRIEF_DATA_SC;
             count = 0;
         }
 
@@ -86,7 +86,7 @@ namespace Assets.Scripts.Common
 
         public stRefreshUserMapDataCmd()
         {
-            byParam = (byte)DataUserType.REFRESH_MAP_USERDATA;
+            byParam = (byte)GlobalMembersMapDataCmd.REFRESH_USER_MAP_DATA_USERCMD_PARA_S;
         }
         public uint GetCheckSize()
         {

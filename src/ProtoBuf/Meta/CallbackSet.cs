@@ -1,4 +1,0 @@
-namespace ProtoBuf.Meta
-{
-	public delegate void TypeFormatEventHandler(object sender, TypeFormatEventArgs args);
-}

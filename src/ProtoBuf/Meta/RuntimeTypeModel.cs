@@ -1,6 +1,0 @@
-using ProtoBuf.Serializers;
-
-namespace ProtoBuf.Meta
-{
-	public delegate void LockContentedEventHandler(object sender, LockContentedEventArgs args);
-}
