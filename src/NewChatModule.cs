@@ -1,5 +1,3 @@
-using ProtobufGenerated;
-using ProtobuffGenerated;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using NGUI;
-using Assets.Scripts.Common.GameModules.MainUI.Model;
 using System;
 using System.Collections.Generic;
 using Assets.Scripts.NewGame.Main;

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using Assets.Scripts;
 using Assets.Scripts.Command;
-using Assets.Scripts.Common.GameModules.MainUI.Model;
 using NGUI;
-using Newbie;
 
-using Sunny;
 using UnityEngine;
 
 /// <summary>

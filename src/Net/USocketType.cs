@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Net.Sockets;
 using ProtoBuf;
-using Shared;
 using Cmd;
 
 namespace Net

@@ -2,14 +2,13 @@ using System;
 using System.Text;
 using Assets.Scripts.Command;
 using Net;
-using NetWork;
 using UnityEngine;
 
 
 
 namespace Com.Norravel.NetWork
 {
-    public class CreateCharacterNetWork : NetWork.NetWorkBase
+    public class CreateCharacterNetWork : NetWorkBase
     {
 
         public override void RegisterMsg()
