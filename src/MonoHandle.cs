@@ -33,13 +33,14 @@ public class MonoHandle : IMonoHandle
         PrePageComponent pagePrePage = prePage.GetComponent<PrePageComponent>();
 
         LoadHelp.Init(m);
-        string httpurl = out_telecom;
+        // The setting GAME_SERVER_LIST_URL, when set, points the zone list elsewhere.
+        string httpurl = System.Environment.GetEnvironmentVariable("GAME_SERVER_LIST_URL") ?? out_telecom;
 
         // If loading the server list throws, the model falls back to its own Init so the login
         // flow can still continue.
         try
         {
-            ServerListModel.Instance.Load(httpurl);
+            ServerListModel.Instance.Load(httpurl, null);
         }
         catch (System.Exception err)
         {

@@ -4,12 +4,13 @@ using UnityEngine;
 public static class NguiTool
 {
 	/// <summary>
-	/// A copy of the template under the same parent, index times the offset away from it, shown.
+	/// A copy of the template under the same parent, index times the offset away from it, shown,
+	/// and named after the template and its index.
 	/// </summary>
 	public static GameObject CreatObj(GameObject template, Vector3 offset, int index)
 	{
 		GameObject obj = (GameObject)Object.Instantiate(template);
-		obj.name = template.name;
+		obj.name = template.name + index;
 		obj.transform.parent = template.transform.parent;
 		obj.transform.localScale = template.transform.localScale;
 		obj.transform.localPosition = template.transform.localPosition + offset * index;
@@ -67,6 +68,27 @@ public static class CommonTool
 		byte[] pure = new byte[end];
 		System.Array.Copy(bytes, pure, end);
 		return pure;
+	}
+
+	/// <summary>The luck of the day as words, on the scale the main screen shows.</summary>
+	public static string GetLuck(ushort luck)
+	{
+		switch (luck)
+		{
+			case 3:
+			case 4:
+				return "小有运道";
+			case 5:
+			case 6:
+				return "吉星高照";
+			case 7:
+			case 8:
+				return "洪福齐天";
+			case 9:
+				return "至尊宝";
+			default:
+				return "运气平平";
+		}
 	}
 }
 

@@ -165,6 +165,90 @@ namespace Net
             }
         }
 
+        private const uint P32 = 0xB7E15163;
+        private const uint Q32 = 0x9E3779B9;
+        private const int RC5_ROUNDS = 12;
+        private static uint[] s_subKey = new uint[0];
+
+        private static uint Rotl(uint x, uint n)
+        {
+            n &= 31;
+            return (x << (int)n) | (x >> (int)(32 - n));
+        }
+
+        private static uint Rotr(uint x, uint n)
+        {
+            n &= 31;
+            return (x >> (int)n) | (x << (int)(32 - n));
+        }
+
+        /// <summary>
+        /// The RC5 key schedule (32-bit words) for the first keyLen bytes of key.
+        /// </summary>
+        public static void generateSubKey(int keyLen, byte[] key, int rounds)
+        {
+            int c = Math.Max(1, (keyLen + 3) / 4);
+            uint[] l = new uint[c];
+            for (int i = keyLen - 1; i >= 0; i--)
+            {
+                l[i / 4] = (l[i / 4] << 8) + key[i];
+            }
+            int t = 2 * (rounds + 1);
+            uint[] s = new uint[t];
+            s[0] = P32;
+            for (int i = 1; i < t; i++)
+            {
+                s[i] = s[i - 1] + Q32;
+            }
+            uint a = 0, b = 0;
+            for (int k = 0, i = 0, j = 0; k < 3 * Math.Max(t, c); k++)
+            {
+                a = s[i] = Rotl(s[i] + a + b, 3);
+                b = l[j] = Rotl(l[j] + a + b, a + b);
+                i = (i + 1) % t;
+                j = (j + 1) % c;
+            }
+            s_subKey = s;
+        }
+
+        /// <summary>RC5 with 12 rounds over the whole 8-byte blocks of data, in place.</summary>
+        public static void RC5Encrypt(byte[] data, byte[] key)
+        {
+            generateSubKey(key.Length, key, RC5_ROUNDS);
+            uint[] s = s_subKey;
+            for (int at = 0; at + 8 <= data.Length; at += 8)
+            {
+                uint a = BitConverter.ToUInt32(data, at) + s[0];
+                uint b = BitConverter.ToUInt32(data, at + 4) + s[1];
+                for (int i = 1; i <= RC5_ROUNDS; i++)
+                {
+                    a = Rotl(a ^ b, b) + s[2 * i];
+                    b = Rotl(b ^ a, a) + s[2 * i + 1];
+                }
+                BitConverter.GetBytes(a).CopyTo(data, at);
+                BitConverter.GetBytes(b).CopyTo(data, at + 4);
+            }
+        }
+
+        /// <summary>The inverse of RC5Encrypt with the same key.</summary>
+        public static void RC5Decrypt(byte[] data, byte[] key)
+        {
+            generateSubKey(key.Length, key, RC5_ROUNDS);
+            uint[] s = s_subKey;
+            for (int at = 0; at + 8 <= data.Length; at += 8)
+            {
+                uint a = BitConverter.ToUInt32(data, at);
+                uint b = BitConverter.ToUInt32(data, at + 4);
+                for (int i = RC5_ROUNDS; i >= 1; i--)
+                {
+                    b = Rotr(b - s[2 * i + 1], a) ^ a;
+                    a = Rotr(a - s[2 * i], b) ^ b;
+                }
+                BitConverter.GetBytes(a - s[0]).CopyTo(data, at);
+                BitConverter.GetBytes(b - s[1]).CopyTo(data, at + 4);
+            }
+        }
+
         public void ReadUInt32s(uint[] buffer)
         {
             for (int i = 0; i < buffer.Length; i++)

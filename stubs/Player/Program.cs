@@ -15,6 +15,10 @@ namespace Player
         {
             Console.OutputEncoding = System.Text.Encoding.UTF8;
             UnityPlayer player = new UnityPlayer(Console.Out);
+            // PLAYER_SPEED runs the frames that many times faster than real time (the tests do).
+            float speed;
+            if (float.TryParse(Environment.GetEnvironmentVariable("PLAYER_SPEED"), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out speed) && speed > 0)
+                player.speed = speed;
             BlockingCollection<string> lines = new BlockingCollection<string>();
             new Thread(() =>
             {

@@ -216,6 +216,7 @@ namespace Player
                     Wait(float.Parse(rest, CultureInfo.InvariantCulture));
                     break;
                 case "screen":
+                    m_output.WriteLine("screen:");
                     m_output.Write(Screen());
                     m_output.WriteLine("--");
                     break;

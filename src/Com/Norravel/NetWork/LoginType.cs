@@ -12,6 +12,14 @@ namespace Com.Norravel.NetWork
 	{
 		UUID,
 		PlATFORM,
-		NONE
+		NONE,
+
+		/// <summary>
+		/// The name check's answer (stCheckNameSelectUserCmd.err_code): 0 the name is free, 1 it
+		/// exists, 2 it can't be used.
+		/// </summary>
+		NAME_OK = 0,
+		NAME_REPEATE = 1,
+		NAME_ILLEGAL = 2
 	}	
 }

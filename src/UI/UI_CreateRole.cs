@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class UI_CreateRole : UIView
+{
+	public UIInput m_uiInput;
+	public GameObject m_BtnCreate;
+	public GameObject m_BtnReturn;
+	public GameObject m_BtnNanNo;
+	public GameObject m_BtnNvNo;
+	public GameObject m_nanYes;
+	public GameObject m_nvYes;
+	public GameObject m_nanIcon;
+	public GameObject m_nvIcon;
+	public GameObject m_BtnDaoNo;
+	public GameObject m_BtnJianNo;
+	public GameObject m_BtnQiangNo;
+	public GameObject m_BtnGongNo;
+	public GameObject m_daoYes;
+	public GameObject m_jianYes;
+	public GameObject m_qiangYes;
+	public GameObject m_gongYes;
+	public GameObject m_DaoDes;
+	public GameObject m_JianDes;
+	public GameObject m_QiangDes;
+	public GameObject m_GongDes;
+	public GameObject jinshen;
+	public GameObject yuancheng;
+	public GameObject m_guoWrap;
+	public UIScrollView m_guoScrollview;
+	public GameObject m_guoTangYes;
+	public GameObject m_guoTangNo;
+	public GameObject m_guoZhaoYes;
+	public GameObject m_guoZhaoNo;
+	public GameObject m_guoWeiYes;
+	public GameObject m_guoWeiNo;
+	public GameObject m_guoWuYes;
+	public GameObject m_guoWuNo;
+	public GameObject m_guoYanYes;
+	public GameObject m_guoYanNo;
+	public GameObject m_guoSongYes;
+	public GameObject m_guoSongNo;
+	public GameObject m_guoChuYes;
+	public GameObject m_guoChuNo;
+	public GameObject m_guoHanYes;
+	public GameObject m_guoHanNo;
+	public GameObject m_guoQiYes;
+	public GameObject m_guoQiNo;
+	public GameObject m_guoQinYes;
+	public GameObject m_guoQinNo;
+}

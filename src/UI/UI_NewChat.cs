@@ -1,0 +1,56 @@
+using UnityEngine;
+
+public class UI_NewChat : UIView
+{
+	public GameObject m_BtnLeftTab;
+	public GameObject m_BtnRightTab;
+	public GameObject m_BtnAll;
+	public GameObject m_BtnGuojia;
+	public GameObject m_BtnBangpai;
+	public GameObject m_BtnJiazu;
+	public GameObject m_WhisperyObj;
+	public GameObject m_BtnSend;
+	public GameObject m_BtnEmotion;
+	public GameObject m_BtnPrivateSend;
+	public GameObject m_BtnClose;
+	public GameObject m_loveGrid;
+	public GameObject m_emoGrid;
+	public GameObject m_friendGrid;
+	public GameObject m_rightTabNum;
+	public GameObject m_private;
+	public GameObject m_public;
+	public GameObject m_publicNoSelect;
+	public GameObject m_publicSelect;
+	public GameObject m_downBar;
+	public GameObject m_privateNoHave;
+	public GameObject m_privateHave;
+	public UISprite m_LeftDownJt;
+	public UISprite m_LeftUpJt;
+	public UISprite m_RightDownJt;
+	public UISprite m_RightUpJt;
+	public UISprite m_LeftSelect;
+	public UISprite m_LeftNoSelect;
+	public UISprite m_RightSelect;
+	public UISprite m_RightNoSelect;
+	public UISprite m_psAllNoSelect;
+	public UISprite m_psAllSelect;
+	public UISprite m_psJiazuNoSelect;
+	public UISprite m_psJiazuSelect;
+	public UISprite m_psBangpaiNoSelect;
+	public UISprite m_psBangpaiSelect;
+	public UISprite m_psGuojiaNoSelect;
+	public UISprite m_psGuojiaiSelect;
+	public UIPanel m_emotionPal;
+	public UIPanel m_lovePal;
+	public UIPanel m_whisperysPal;
+	public UILabel m_siliaoLbl;
+	public UILabel m_chatLabel;
+	public UILabel m_rightTabNumLbl;
+	public UILabel m_uiLblLeft;
+	public UIInput m_uiInput;
+	public UIInput m_inputRoleNameSearch;
+	public UIScrollView m_loveScrollview;
+	public UIScrollView m_emoScrollview;
+	public UIScrollView m_chatScrollview;
+	public UIScrollView privaveScrollview;
+}
