@@ -24,7 +24,7 @@ public class UI_MainModule : Singleton<UI_MainModule> {
     private bool isOpenTask = false;
 
     /// <summary>
-    /// Builds the screen only on the first call; later calls just show it again and reopen the home
+    /// Builds the screen only on the first call; later calls show it again with the role's data and reopen the home
     /// page. The callback runs in both cases, and on first build only after the whole setup inside
     /// the create callback has finished.
     /// </summary>
@@ -125,6 +125,7 @@ public class UI_MainModule : Singleton<UI_MainModule> {
         {
             ui.Show();
             ui.m_home.SetActive(true);
+            setPlayerData();
             if (callback != null)
                 callback();
         }

@@ -65,6 +65,10 @@ namespace GameServer
             sessions.Add(session);
             m_world.Log("gateway: " + account.name + " logged on");
             SendRoles(session);
+            UMessage time = new UMessage();
+            new stGameTimeTimerUserCmd().ToMessage(time);
+            time.WriteUInt64((ulong)DateTimeOffset.UtcNow.ToUnixTimeSeconds());
+            session.Send(time);
             session.Send(new stRequestUserGameTimeTimerUserCmd());
         }
 
@@ -113,10 +117,6 @@ namespace GameServer
             session.role = role;
             m_world.Log("gateway: " + session.account.name + " enters as " + role.name);
             SendMainUserData(session);
-            UMessage time = new UMessage();
-            new stGameTimeTimerUserCmd().ToMessage(time);
-            time.WriteUInt64((ulong)DateTimeOffset.UtcNow.ToUnixTimeSeconds());
-            session.Send(time);
             OnEntered(session);
         }
 

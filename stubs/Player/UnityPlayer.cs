@@ -163,9 +163,18 @@ namespace Player
             return sb.ToString();
         }
 
+        /// <summary>Outside the clip region of a clipping panel above it: not on screen.</summary>
+        private static bool ClippedOut(Transform t)
+        {
+            UIPanel panel = t.parent == null ? null : t.parent.GetComponent<UIPanel>();
+            if (panel == null || panel.clipping == UIDrawCall.Clipping.None) return false;
+            Vector4 r = panel.baseClipRegion;
+            return Math.Abs(t.localPosition.x - r.x) > r.z / 2 || Math.Abs(t.localPosition.y - r.y) > r.w / 2;
+        }
+
         private static void Describe(Transform t, StringBuilder sb)
         {
-            if (!t.gameObject.activeSelf) return;
+            if (!t.gameObject.activeSelf || ClippedOut(t)) return;
             sb.Append(t.GetPath());
             UIInput input = t.GetComponent<UIInput>();
             UILabel label = t.GetComponent<UILabel>();

@@ -57,6 +57,16 @@ public sealed class GameSession : IDisposable
         m_process.StandardInput.WriteLine(command);
     }
 
+    /// <summary>Types the account and password on the login screen and clicks Login.</summary>
+    public void LogIn(string account, string password)
+    {
+        const string login = "UI Root/UI_GameLogin/login/";
+        WaitFor(login + "btnLogin");
+        Do("type " + login + "account \"" + account + "\"");
+        Do("type " + login + "password \"" + password + "\"");
+        Do("click " + login + "btnLogin");
+    }
+
     public string Screen()
     {
         Do("screen");
@@ -95,11 +105,32 @@ public sealed class GameSession : IDisposable
 /// <summary>The server stand-in on free ports, for one test.</summary>
 public sealed class TestServers : IDisposable
 {
-    public readonly Servers Servers = new Servers(0, 0, 0, TextWriter.Null);
+    private readonly StringWriter m_log = new StringWriter();
+    public readonly Servers Servers;
 
     public TestServers()
     {
+        Servers = new Servers(0, 0, 0, m_log);
         Servers.Start();
+    }
+
+    /// <summary>What the servers logged so far.</summary>
+    public string Log
+    {
+        get { lock (m_log) return m_log.ToString(); }
+    }
+
+    /// <summary>An account with roles already made, as if it had played before.</summary>
+    public Account AddAccount(string name, string password, params string[] roleNames)
+    {
+        lock (Servers.World)
+        {
+            Account account = new Account { id = Servers.World.NewId(), name = name, password = password };
+            Servers.World.accounts[name] = account;
+            foreach (string roleName in roleNames)
+                Servers.World.CreateRole(account, roleName, 1, 9);
+            return account;
+        }
     }
 
     public string ZoneListUrl

@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.Json;
 using Assets.Scripts.Command;
 using Net;
 
@@ -88,7 +89,20 @@ namespace Com.Norravel.NetWork
             stServerReturnLoginFailedCmd cmd = new stServerReturnLoginFailedCmd();
             cmd.FromMessage(message);
             SingletonForMono<NetWorkModule>.Instance.DisposeSocket();
-            string text = Encoding.UTF8.GetString(cmd.data);
+            // data is JSON; its "msg" says why.
+            string text = null;
+            try
+            {
+                using (JsonDocument json = JsonDocument.Parse(cmd.data))
+                {
+                    JsonElement msg;
+                    if (json.RootElement.ValueKind == JsonValueKind.Object && json.RootElement.TryGetProperty("msg", out msg))
+                        text = msg.GetString();
+                }
+            }
+            catch (JsonException)
+            {
+            }
             Singleton<LoginModule>.Instance.ShowTips(string.IsNullOrEmpty(text) ? "登录失败(" + cmd.byReturnCode + ")" : text);
         }
 

@@ -1,0 +1,81 @@
+using GameServer;
+using Xunit;
+
+public class LoginTests
+{
+    private const string Role = "UI Root/UI_GameLogin/role/";
+    private const string Header = "UI Root/UI_Main/header/";
+
+    [Fact]
+    public void AnAccountWithTwoRolesSeesBothNames()
+    {
+        using (TestServers servers = new TestServers())
+        using (GameSession game = new GameSession(servers.ZoneListUrl))
+        {
+            servers.AddAccount("bob", "pw", "张三丰", "李寻欢");
+            game.LogIn("bob", "pw");
+            string screen = game.WaitFor(Role + "slot2/btnRoleTwo/name");
+            Assert.Contains(Role + "slot1/btnRoleOne/name label=\"张三丰\"", screen);
+            Assert.Contains(Role + "slot2/btnRoleTwo/name label=\"李寻欢\"", screen);
+            Assert.Contains(Role + "account label=\"账号bob登录成功\"", screen);
+        }
+    }
+
+    [Fact]
+    public void AWrongPasswordIsRefusedWithItsTip()
+    {
+        using (TestServers servers = new TestServers())
+        using (GameSession game = new GameSession(servers.ZoneListUrl))
+        {
+            servers.AddAccount("carol", "right", "王五");
+            game.LogIn("carol", "wrong");
+            string screen = game.WaitFor("MessageHint");
+            Assert.Contains("MessageHint label=\"密码错误\"", screen);
+            Assert.DoesNotContain("UI Root/UI_GameLogin/loading", screen);
+            Assert.DoesNotContain("UI_Main", screen);
+        }
+    }
+
+    [Fact]
+    public void PickingARoleEntersTheGameWithThatRolesDataAndAnswersTheGameTime()
+    {
+        using (TestServers servers = new TestServers())
+        using (GameSession game = new GameSession(servers.ZoneListUrl))
+        {
+            Account dave = servers.AddAccount("dave", "pw", "甲一", "乙二");
+            dave.roles[1].level = 37;
+            game.LogIn("dave", "pw");
+            game.WaitFor(Role + "slot2/btnRoleTwo/name");
+            game.Do("click " + Role + "slot2/btnRoleTwo");
+            string screen = game.WaitFor(Header + "level");
+            Assert.Contains(Header + "name label=\"乙二\"", screen);
+            Assert.Contains(Header + "level label=\"37\"", screen);
+            Assert.DoesNotContain("UI_GameLogin/login", screen);
+            Assert.Matches("game time answer from temp id [1-9][0-9]*", servers.Log);
+        }
+    }
+
+    [Fact]
+    public void SwitchingAccountGoesBackToLoginAndLoggingInAgainWorks()
+    {
+        using (TestServers servers = new TestServers())
+        using (GameSession game = new GameSession(servers.ZoneListUrl))
+        {
+            servers.AddAccount("erin", "pw", "丙三");
+            servers.AddAccount("frank", "pw", "丁四");
+            game.LogIn("erin", "pw");
+            Assert.Contains(Header + "name label=\"丙三\"", game.WaitFor(Header + "name"));
+            game.Do("click UI Root/UI_Main/bar/btnMore");
+            game.Do("wait 0.5");
+            game.Do("click UI Root/UI_Main/menuPanel/menu/btnAccount");
+            Assert.Contains("UI Root/UI_TipsDialog/text label=\"确认要切换账户吗？\"", game.Screen());
+            game.Do("click UI Root/UI_TipsDialog/btnOk");
+            string screen = game.WaitFor("UI Root/UI_GameLogin/login/btnLogin");
+            Assert.DoesNotContain("UI Root/UI_Main", screen);
+
+            game.LogIn("frank", "pw");
+            screen = game.WaitFor(Header + "name label=\"丁四\"");
+            Assert.Contains(Header + "name label=\"丁四\"", screen);
+        }
+    }
+}
