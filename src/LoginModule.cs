@@ -557,6 +557,7 @@ public class LoginModule : Singleton<LoginModule>
 	public void BackToLogin()
 	{
 		SingletonForMono<Net.NetWorkModule>.Instance.DisposeSocket();
+		ShowLoginUi();
 		Show();
 		HideLoadingAim();
         Singleton<CreateCharacterModule>.Instance.Hide();

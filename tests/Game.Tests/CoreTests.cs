@@ -12,7 +12,7 @@ using Xunit;
 
 public class CoreTests
 {
-    private readonly UnityPlayer m_player = new UnityPlayer(TextWriter.Null) { speed = 20 };
+    private readonly UnityPlayer m_player = new UnityPlayer(TextWriter.Null) { speed = 2 };
 
     private static byte[] Frame(stNullUserCmd cmd)
     {
