@@ -15,6 +15,13 @@ namespace GameServer
         public ushort level = 1;
         public uint money;
         public uint createTime;
+        /// <summary>Online-soul: what was gathered since the last claim, and the total claimed.</summary>
+        public uint soulValue;
+        public uint soulTotal;
+        public uint signCount;
+        public int lastSignDay;
+        public int lastRabbitDay;
+        public ushort questId;
     }
 
     public class Account
@@ -88,8 +95,21 @@ namespace GameServer
             int slot = Array.IndexOf(account.roles, null);
             if (slot < 0) return null;
             Role role = new Role { id = NewId(), name = name, type = type, country = country, level = 1, money = 1000, createTime = (uint)DateTimeOffset.UtcNow.ToUnixTimeSeconds() };
+            role.soulValue = 10u * role.level;
             account.roles[slot] = role;
             return role;
+        }
+
+        /// <summary>Today's number, for what a role may do once a day.</summary>
+        public static int Today()
+        {
+            return (int)(DateTime.Now.Date - new DateTime(2000, 1, 1)).TotalDays;
+        }
+
+        /// <summary>The luck of the day, 1 to 9, from the role and the date.</summary>
+        public static ushort Luck(Role role)
+        {
+            return (ushort)((role.id * 7919u + (uint)Today() * 104729u + role.questId * 31u) % 9 + 1);
         }
 
         public static string Text(byte[] bytes)
