@@ -66,19 +66,34 @@ public class UILabel : UIWidget
     }
 
     /// <summary>
-    /// The [url=...] under the point: the point's x names the character counted from the left
-    /// edge of the text's first line.
+    /// The [url=...] under the point, in the label's own space: y counts lines of finalSize down
+    /// from the first, x the width from the line's start.
     /// </summary>
     public string GetUrlAtPosition(Vector3 localPoint)
     {
         UpdateNGUIText();
         string plain = NGUIText.StripUrls(mText, out List<(int start, int end, string url)> urls);
-        int index = NGUIText.CharacterAt(plain, localPoint.x);
+        int line = Mathf.RoundToInt(-localPoint.y / finalSizeOrOne());
+        int lineStart = 0;
+        for (int i = 0; i < line; i++)
+        {
+            int next = plain.IndexOf('\n', lineStart);
+            if (next < 0) return null;
+            lineStart = next + 1;
+        }
+        int lineEnd = plain.IndexOf('\n', lineStart);
+        string lineText = lineEnd < 0 ? plain.Substring(lineStart) : plain.Substring(lineStart, lineEnd - lineStart);
+        int index = lineStart + NGUIText.CharacterAt(lineText, localPoint.x);
         foreach (var u in urls)
         {
             if (index >= u.start && index < u.end) return u.url;
         }
         return null;
+    }
+
+    private static int finalSizeOrOne()
+    {
+        return NGUIText.finalSize > 0 ? NGUIText.finalSize : 1;
     }
 }
 

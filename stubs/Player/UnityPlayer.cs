@@ -82,17 +82,46 @@ namespace Player
             return true;
         }
 
+        /// <summary>
+        /// The object at a path of names from a root; "name#k" is the k-th (from 0) of the
+        /// siblings with that name, as the screen prints them.
+        /// </summary>
         public static GameObject FindPath(string path)
         {
-            string[] parts = path.Trim('/').Split(new[] { '/' }, 2);
+            string[] parts = path.Trim('/').Split('/');
             foreach (GameObject root in PlayerLoop.Roots)
             {
                 if (root.name != parts[0]) continue;
-                if (parts.Length == 1) return root;
-                Transform t = root.transform.Find(parts[1]);
+                Transform t = root.transform;
+                for (int i = 1; i < parts.Length && t != null; i++) t = Child(t, parts[i]);
                 if (t != null) return t.gameObject;
             }
             return null;
+        }
+
+        private static Transform Child(Transform parent, string part)
+        {
+            int hash = part.LastIndexOf('#');
+            int k = 0;
+            if (hash > 0 && int.TryParse(part.Substring(hash + 1), out k)) part = part.Substring(0, hash);
+            for (int i = 0; i < parent.childCount; i++)
+            {
+                Transform child = parent.GetChild(i);
+                if (child.name == part && k-- == 0) return child;
+            }
+            return null;
+        }
+
+        /// <summary>The names from the root down; a name that an earlier sibling has gets "#k".</summary>
+        private static string PathOf(Transform t)
+        {
+            if (t.parent == null) return t.name;
+            int k = 0;
+            for (int i = 0; i < t.parent.childCount && t.parent.GetChild(i) != t; i++)
+            {
+                if (t.parent.GetChild(i).name == t.name) k++;
+            }
+            return PathOf(t.parent) + "/" + t.name + (k > 0 ? "#" + k : "");
         }
 
         private GameObject Shown(string path)
@@ -122,7 +151,13 @@ namespace Player
                 label.UpdateNGUIText();
                 string plain = NGUIText.StripUrls(label.text, out _);
                 int at = plain.IndexOf(text, StringComparison.Ordinal);
-                if (at >= 0) point.x = NGUIText.CalculatePrintedSize(plain.Substring(0, at)).x + 1;
+                if (at >= 0)
+                {
+                    int lineStart = plain.LastIndexOf('\n', Math.Max(0, at - 1)) + 1;
+                    if (at == 0) lineStart = 0;
+                    int line = plain.Substring(0, lineStart).Count(c => c == '\n');
+                    point = new Vector3(NGUIText.CalculatePrintedSize(plain.Substring(lineStart, at - lineStart)).x + 1, -line * NGUIText.finalSize, 0);
+                }
             }
             UICamera.lastHit = new RaycastHit { point = point, collider = go.GetComponent<Collider>() };
             Input.ReleaseMouse();
@@ -175,7 +210,7 @@ namespace Player
         private static void Describe(Transform t, StringBuilder sb)
         {
             if (!t.gameObject.activeSelf || ClippedOut(t)) return;
-            sb.Append(t.GetPath());
+            sb.Append(PathOf(t));
             UIInput input = t.GetComponent<UIInput>();
             UILabel label = t.GetComponent<UILabel>();
             UISprite sprite = t.GetComponent<UISprite>();

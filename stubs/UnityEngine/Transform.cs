@@ -72,11 +72,5 @@ namespace UnityEngine
         {
             return Find(path);
         }
-
-        /// <summary>The names from the root down, joined by '/'.</summary>
-        public string GetPath()
-        {
-            return m_parent == null ? name : m_parent.GetPath() + "/" + name;
-        }
     }
 }

@@ -67,6 +67,13 @@ public sealed class GameSession : IDisposable
         Do("click " + login + "btnLogin");
     }
 
+    /// <summary>Logs in to an account the servers hold, with one role, and waits for the main screen.</summary>
+    public string EnterGame(string account)
+    {
+        LogIn(account, "pw");
+        return WaitFor("UI Root/UI_Main/header/luck");
+    }
+
     public string Screen()
     {
         Do("screen");
