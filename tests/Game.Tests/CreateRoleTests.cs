@@ -58,7 +58,7 @@ public class CreateRoleTests
             game.Do("type " + Create + "input \"东方不败\"");
             game.Do("click " + Create + "btnCreate");
             string screen = game.WaitFor("label=\"该用户名重复!\"");
-            Assert.Contains("MessageHint label=\"该用户名重复!\"", screen);
+            Assert.Matches("MessageHint(#1)? label=\"该用户名重复!\"", screen);
             Assert.Contains(Create + "input", screen);
             lock (servers.Servers.World)
                 Assert.All(servers.Servers.World.accounts["second"].roles, r => Assert.Null(r));
