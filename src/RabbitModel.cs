@@ -66,7 +66,7 @@ public class RabbitModel
             // 25.
             if (lines.Length >= 20)
             {
-                File.WriteAllText(path, string.Join(Environment.NewLine, lines, 10, lines.Length - 10));
+                File.WriteAllText(path, string.Join(Environment.NewLine, lines, 10, lines.Length - 10) + Environment.NewLine);
             }
             return lines;
         }
