@@ -28,6 +28,7 @@ namespace GameServer
             map.WriteBytesWithoutLength(new byte[512]);
             session.Send(map);
 
+            SendSociety(session);
             SendFightPoints(session);
             SendSoul(session);
             UMessage limit = new UMessage();
@@ -58,6 +59,8 @@ namespace GameServer
             fight.WriteByte(0);
             session.Send(fight);
         }
+
+        partial void SendSociety(Session session);
 
         public static uint FightPoints(Role role)
         {
@@ -132,11 +135,11 @@ namespace GameServer
                 m.WriteBytesWithoutLength(World.Bytes(r.name, 33));
                 m.WriteUInt16(World.Luck(r));
                 m.WriteUInt16(0);
-                m.WriteUInt16(0);
-                m.WriteUInt16(r.questId);
-                m.WriteUInt16((ushort)(r.questId % 5));
+                m.WriteUInt16(World.HelpCount(r));
+                m.WriteUInt16(World.QuestId(r));
+                m.WriteUInt16((ushort)(World.QuestId(r) % 5 + 1));
                 m.WriteUInt32(0);
-                m.WriteByte(0);
+                m.WriteByte(World.QuestState(r));
             }
             session.Send(m);
         }

@@ -112,6 +112,27 @@ namespace GameServer
             return (ushort)((role.id * 7919u + (uint)Today() * 104729u + role.questId * 31u) % 9 + 1);
         }
 
+        /// <summary>The quests a clan member may be given.</summary>
+        public static readonly ushort[] Quests = { 21053, 21054, 21055, 21056, 21057 };
+
+        /// <summary>The member's quest of the day, from the role, the date and its refreshes.</summary>
+        public static ushort QuestId(Role role)
+        {
+            return Quests[(role.id + (uint)Today() + role.questId) % Quests.Length];
+        }
+
+        /// <summary>The quest's state (PersonalRandomQuestState, 1 to 5), from the same.</summary>
+        public static byte QuestState(Role role)
+        {
+            return (byte)((role.id * 3 + (uint)Today() + role.questId) % 5 + 1);
+        }
+
+        /// <summary>How many times others helped the member today.</summary>
+        public static ushort HelpCount(Role role)
+        {
+            return (ushort)((role.id + (uint)Today()) % 4);
+        }
+
         public static string Text(byte[] bytes)
         {
             int end = Array.IndexOf(bytes, (byte)0);

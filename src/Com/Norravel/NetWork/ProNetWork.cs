@@ -5,7 +5,8 @@ namespace Com.Norravel.NetWork
 {
     /// <summary>
     /// The property messages the main screen and the society page show: the luck of the day for
-    /// the role and its clan, and the money limit.
+    /// the role and its clan, and the money limit; and the friend and clan lists the society page
+    /// reads from RelationModule and SeptModule.
     /// </summary>
     public class ProNetWork : NetWorkBase
     {
@@ -17,6 +18,30 @@ namespace Com.Norravel.NetWork
             base.RegisterMsg();
             RegisterMsg(new stAnsTodayLuckStatusUserCmd().GetCmdId(), Receive_stAnsTodayLuckStatusUserCmd);
             RegisterMsg(new stNotifyBindMoneyLimit().GetCmdId(), Receive_stNotifyBindMoneyLimit);
+            RegisterMsg(new stSendRelationListCmd().GetCmdId(), Receive_stSendRelationListCmd);
+            RegisterMsg(new stSeptBaseInfoCmd().GetCmdId(), Receive_stSeptBaseInfoCmd);
+            RegisterMsg(new stAllSeptMemberCmd().GetCmdId(), Receive_stAllSeptMemberCmd);
+        }
+
+        private void Receive_stSendRelationListCmd(UMessage message)
+        {
+            stSendRelationListCmd cmd = new stSendRelationListCmd();
+            cmd.FromMessage(message);
+            Singleton<RelationModule>.Instance.model.relationList = cmd;
+        }
+
+        private void Receive_stSeptBaseInfoCmd(UMessage message)
+        {
+            stSeptBaseInfoCmd cmd = new stSeptBaseInfoCmd();
+            cmd.FromMessage(message);
+            Singleton<SeptModule>.Instance.model.septBaseInfo = cmd;
+        }
+
+        private void Receive_stAllSeptMemberCmd(UMessage message)
+        {
+            stAllSeptMemberCmd cmd = new stAllSeptMemberCmd();
+            cmd.FromMessage(message);
+            Singleton<SeptModule>.Instance.model.AllSeptMember = cmd;
         }
 
         private void Receive_stAnsTodayLuckStatusUserCmd(UMessage message)
