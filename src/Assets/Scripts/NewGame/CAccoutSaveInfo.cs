@@ -205,14 +205,14 @@ namespace Assets.Scripts.NewGame
                 }
                 int len = buffer.Length - 1;
                 this.EncryptString(buffer, false, ref len);
-                byte index = (byte) (this.m_szPassPodwd.Length * 2);
+                byte index = (byte) this.m_nEncryptPodLen;
                 if (index < 0x21)
                 {
                     buffer[index] = 0;
                     pszPass[0] = index;
                     for (int j = 1; j < (index + 1); j++)
                     {
-                        pszPass[j] = buffer[j];
+                        pszPass[j] = buffer[j - 1];
                     }
                 }
                 this.ClearUserPassPod();
@@ -281,7 +281,7 @@ namespace Assets.Scripts.NewGame
             }
             while (list.Count > 0)
             {
-                byte num = 3;
+                byte num = (byte) UnityEngine.Random.Range(0, list.Count);
                 buffer[index] = pszContent[list[num] * 2];
                 buffer[index + 1] = pszContent[(list[num] * 2) + 1];
                 buffer[index + 1] = (byte) (buffer[index + 1] & 240);
@@ -290,6 +290,10 @@ namespace Assets.Scripts.NewGame
                 buffer[index] = (byte) (buffer[index] ^ list[num]);
                 list.RemoveAt(num);
                 index = (byte) (index + 2);
+            }
+            for (int j = 0; j < nNum; j++)
+            {
+                pszContent[j] = buffer[j];
             }
         }
 
@@ -372,12 +376,12 @@ namespace Assets.Scripts.NewGame
             }
             this.m_szPlayerName[this.m_lenPlayerName] = '\0';
             byte[] pString = new byte[this.m_szUserAccount.Length];
-            for (int i = 0; i < this.m_szUserAccount.Length; i++)
+            for (int i = 0; i < this.m_szPlayerName.Length; i++)
             {
                 pString[i] = (byte) this.m_szPlayerName[i];
             }
             this.EncryptString(pString, true, ref this.m_lenPlayerName);
-            for (int k = 0; k < this.m_szUserAccount.Length; k++)
+            for (int k = 0; k < this.m_szPlayerName.Length; k++)
             {
                 this.m_szPlayerName[k] = (char) pString[k];
             }
