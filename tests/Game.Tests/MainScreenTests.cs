@@ -6,21 +6,14 @@ public class MainScreenTests
     private const string Main = "UI Root/UI_Main/";
     private const string Header = Main + "header/";
 
-    private static string Enter(TestServers servers, GameSession game, string account, out Role role)
-    {
-        role = servers.AddAccount(account, "pw", account + "侠").roles[0];
-        game.LogIn(account, "pw");
-        return game.WaitFor(Header + "luck label=\"" + "");
-    }
-
     [Fact]
     public void TheHeaderShowsTheRolesDataAndFollowsTheServer()
     {
         using (TestServers servers = new TestServers())
         using (GameSession game = new GameSession(servers.ZoneListUrl))
         {
-            Role role;
-            Enter(servers, game, "gina", out role);
+            Role role = servers.AddAccount("gina", "pw", "gina侠").roles[0];
+            game.EnterGame("gina");
             string screen = game.WaitFor(Header + "combat label=\"110\"");
             Assert.Contains(Header + "name label=\"gina侠\"", screen);
             Assert.Contains(Header + "level label=\"1\"", screen);
@@ -51,8 +44,8 @@ public class MainScreenTests
         using (TestServers servers = new TestServers())
         using (GameSession game = new GameSession(servers.ZoneListUrl))
         {
-            Role role;
-            Enter(servers, game, "hank", out role);
+            servers.AddAccount("hank", "pw", "hank侠");
+            game.EnterGame("hank");
             game.Do("click " + Main + "home/btnStrengthen");
             Assert.Contains(Main + "home/strengthenMore/btnHorseSoul", game.Screen());
             game.Do("click " + Main + "home/btnTaskPublish");
@@ -72,8 +65,8 @@ public class MainScreenTests
         using (TestServers servers = new TestServers())
         using (GameSession game = new GameSession(servers.ZoneListUrl))
         {
-            Role role;
-            Enter(servers, game, "ivan", out role);
+            servers.AddAccount("ivan", "pw", "ivan侠");
+            game.EnterGame("ivan");
             Assert.DoesNotContain(Main + "menuPanel/menu", game.Screen());
             game.Do("click " + Main + "bar/btnMore");
             game.Do("wait 0.5");
