@@ -34,7 +34,8 @@ public static class CoreLoadHelp
 }
 
 /// <summary>
-/// The per-frame load queue: each queued LoadItem is fetched with WWW on the runner.
+/// The loader's runner, and its per-frame hook once loading is done; this client queues nothing
+/// on it.
 /// </summary>
 public static class LoadHelp
 {
