@@ -73,17 +73,16 @@ namespace GameServer
         }
     }
 
-    /// <summary>Accepts clients on 127.0.0.1 and hands each message to OnMessage.</summary>
-    public abstract class MessageServer
+    /// <summary>Listens on 127.0.0.1 and serves each client on a thread of its own.</summary>
+    public abstract class TcpService
     {
         private readonly TcpListener m_listener;
-        protected readonly World m_world;
 
         public int Port { get; private set; }
 
-        protected MessageServer(int port, World world)
+        /// <summary>Port 0 takes a free one; the port is known as soon as this is made.</summary>
+        protected TcpService(int port)
         {
-            m_world = world;
             m_listener = new TcpListener(IPAddress.Loopback, port);
             m_listener.Start();
             Port = ((IPEndPoint)m_listener.LocalEndpoint).Port;
@@ -106,9 +105,26 @@ namespace GameServer
                 TcpClient client;
                 try { client = m_listener.AcceptTcpClient(); }
                 catch (Exception) { return; }
-                Session session = new Session(client);
-                new Thread(() => Serve(session)) { IsBackground = true }.Start();
+                new Thread(() => Serve(client)) { IsBackground = true }.Start();
             }
+        }
+
+        protected abstract void Serve(TcpClient client);
+    }
+
+    /// <summary>Hands each message a client sends to OnMessage.</summary>
+    public abstract class MessageServer : TcpService
+    {
+        protected readonly World m_world;
+
+        protected MessageServer(int port, World world) : base(port)
+        {
+            m_world = world;
+        }
+
+        protected override void Serve(TcpClient client)
+        {
+            Serve(new Session(client));
         }
 
         private void Serve(Session session)

@@ -1,9 +1,7 @@
 // Stand-in for the game's servers: the zone list over HTTP. Not the game's server code.
 using System;
-using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 
 namespace GameServer
 {
@@ -11,22 +9,18 @@ namespace GameServer
     /// Serves the zone list (GET /srvlist.xml) on 127.0.0.1: zones of type 1xx and 2xx, each
     /// naming this stand-in's own login server.
     /// </summary>
-    public class ZoneListServer
+    public class ZoneListServer : TcpService
     {
-        private readonly TcpListener m_listener;
         private readonly LoginServer m_login;
-
-        public int Port { get; private set; }
 
         public string Url
         {
             get { return "http://127.0.0.1:" + Port + "/srvlist.xml"; }
         }
 
-        public ZoneListServer(int port, LoginServer login)
+        public ZoneListServer(int port, LoginServer login) : base(port)
         {
             m_login = login;
-            m_listener = new TcpListener(IPAddress.Loopback, port);
         }
 
         public string ZoneListXml()
@@ -47,31 +41,8 @@ namespace GameServer
             return sb.ToString();
         }
 
-        public void Start()
-        {
-            m_listener.Start();
-            Port = ((IPEndPoint)m_listener.LocalEndpoint).Port;
-            new Thread(Accept) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            m_listener.Stop();
-        }
-
-        private void Accept()
-        {
-            while (true)
-            {
-                TcpClient client;
-                try { client = m_listener.AcceptTcpClient(); }
-                catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Serve(client));
-            }
-        }
-
         /// <summary>A plain HTTP/1.0 answer: the list for /srvlist.xml, else 404.</summary>
-        private void Serve(TcpClient client)
+        protected override void Serve(TcpClient client)
         {
             using (client)
             {
