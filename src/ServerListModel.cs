@@ -139,6 +139,8 @@ public class ServerListModel : Singleton<ServerListModel>
             zone.zoneName = "测试区(写死)";
             zone.id = 11;
             string ips = "203.0.113.1:203.0.113.2:203.0.113.3:203.0.113.4:203.0.113.5";
+            // The setting GAME_TEST_ZONE_IPS, when set, points the test zone elsewhere.
+            ips = System.Environment.GetEnvironmentVariable("GAME_TEST_ZONE_IPS") ?? ips;
             string[] ipList = ips.Split(new char[] { ':' });
             zone.ips = new string[ipList.Length];
             zone.ports = new uint[ipList.Length];

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
-using System.Security.Cryptography;
+using Org.BouncyCastle.Crypto.Engines;
+using Org.BouncyCastle.Crypto.Parameters;
 
 namespace Net
 {
 	/// <summary>
-	/// DES over whole 8-byte blocks (ECB), in place; the cipher is the framework's.
+	/// DES over whole 8-byte blocks (ECB), in place; the cipher is BouncyCastle's, which takes any key.
 	/// </summary>
 	public class CEncrypt
 	{
@@ -40,18 +41,11 @@ namespace Net
 		/// <summary>Encrypts (enc) or decrypts the whole blocks of data[offset, offset+len).</summary>
 		public void encdec_des(byte[] data, int offset, int len, bool enc)
 		{
-			int blocks = len / 8 * 8;
-			if (blocks <= 0)
-				return;
-			using (DES des = DES.Create())
+			DesEngine des = new DesEngine();
+			des.Init(enc, new KeyParameter(m_schedule.key));
+			for (int i = 0; i + 8 <= len; i += 8)
 			{
-				des.Mode = CipherMode.ECB;
-				des.Padding = PaddingMode.None;
-				using (ICryptoTransform t = enc ? des.CreateEncryptor(m_schedule.key, null) : des.CreateDecryptor(m_schedule.key, null))
-				{
-					byte[] result = t.TransformFinalBlock(data, offset, blocks);
-					result.CopyTo(data, offset);
-				}
+				des.ProcessBlock(data, offset + i, data, offset + i);
 			}
 		}
 	}

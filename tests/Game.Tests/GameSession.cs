@@ -32,6 +32,7 @@ public sealed class GameSession : IDisposable
         info.Environment["GAME_SERVER_LIST_URL"] = zoneListUrl;
         info.Environment["GAME_PERSISTENT_DATA_PATH"] = PersistentPath;
         info.Environment["PLAYER_SPEED"] = "4";
+        info.Environment["GAME_TEST_ZONE_IPS"] = "127.0.0.1";
         m_process = Process.Start(info);
         m_process.StandardInput.AutoFlush = true;
         new Thread(() =>
@@ -115,9 +116,9 @@ public sealed class TestServers : IDisposable
     private readonly StringWriter m_log = new StringWriter();
     public readonly Servers Servers;
 
-    public TestServers()
+    public TestServers(int loginPort = 0)
     {
-        Servers = new Servers(0, 0, 0, m_log);
+        Servers = new Servers(0, loginPort, 0, m_log);
         Servers.Start();
     }
 

@@ -49,12 +49,16 @@ public class LoginScreenTests
     }
 
     [Fact]
-    public void AZoneListThatFailsToDownloadGivesTheFallbackZone()
+    public void AZoneListThatFailsToDownloadGivesTheFallbackZoneOnTheSetAddresses()
     {
+        using (TestServers servers = new TestServers(7000))
         using (GameSession game = new GameSession("http://127.0.0.1:1/srvlist.xml"))
         {
             string screen = game.WaitFor(Login + "serverName");
             Assert.Contains(Login + "serverName label=\"测试区(写死)\"", screen);
+            game.LogIn("fallback", "pw");
+            Assert.Contains("UI Root/UI_CreateRole/btnCreate", game.WaitFor("UI Root/UI_CreateRole/btnCreate"));
+            Assert.Contains("login: new account fallback", servers.Log);
         }
     }
 }

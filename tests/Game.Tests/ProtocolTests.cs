@@ -50,5 +50,7 @@ public class ProtocolTests
         var message = new UMessage();
         chat.ToMessage(message);
         Assert.Equal(chat.GetCmdId(), new UMessage(message.ToArray()).GetCmdId());
+        Assert.Equal(22 + (15 << 8), new stUpdateCountryStarCmd().GetCmdId());
+        Assert.NotEmpty(typeof(stNullUserCmd).Assembly.GetTypes());
     }
 }

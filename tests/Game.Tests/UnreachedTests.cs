@@ -43,13 +43,20 @@ public class UnreachedTests
         Assert.Equal(8, got[0]);
         Assert.Equal("secret12", Encoding.ASCII.GetString(got, 1, 8));
 
-        byte[] pod = Sized("pod45678", 0x41);
+        byte[] pod = Sized("pw34", 0x41);
         store.EncryptString(pod, true, ref len);
-        store.SetPassPod(pod, 8);
+        store.SetPassPod(pod, 4);
         got = new byte[0x41];
         store.GetPassPod(got);
-        Assert.Equal(8, got[0]);
-        Assert.Equal("pod45678", Encoding.ASCII.GetString(got, 1, 8));
+        Assert.Equal(4, got[0]);
+        Assert.Equal("pw34", Encoding.ASCII.GetString(got, 1, 4));
+
+        byte[] secret = Sized("zero key", 8);
+        len = 8;
+        store.EncryptSecString(secret, true, ref len);
+        Assert.NotEqual(Sized("zero key", 8), secret);
+        store.EncryptSecString(secret, false, ref len);
+        Assert.Equal(Sized("zero key", 8), secret);
 
         byte[] data = Sized("dynamic key data", 16);
         byte[] encoded = (byte[])data.Clone();

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace Assets.Scripts.Command
 {
@@ -237,6 +238,7 @@ namespace Assets.Scripts.Command
     /// <summary>
     /// Every country message sends command family 22; subclasses set only byParam.
     /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
     public class stCountryUserCmd : stNullUserCmd
     {
         public stCountryUserCmd()

@@ -1,8 +1,10 @@
 using UnityEngine;
 using Net;
+using System.Runtime.InteropServices;
 
 namespace Assets.Scripts.Command
 {
+    [StructLayout(LayoutKind.Sequential)]
     public class stNullUserCmd
     {
         public byte byCmd;

@@ -323,7 +323,7 @@ namespace Assets.Scripts.NewGame
         public void SetPassPod(byte[] pszPass, byte size)
         {
             this.m_nEncryptPodLen = size;
-            for (int i = 0; i < this.m_nEncryptPodLen; i++)
+            for (int i = 0; i < this.m_szEncryptPassPodwd.Length; i++)
             {
                 this.m_szEncryptPassPodwd[i] = pszPass[i];
             }
