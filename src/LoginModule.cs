@@ -514,7 +514,7 @@ public class LoginModule : Singleton<LoginModule>
 				{
 					if(roles[i].state == stRole.enumRoleState.eRoleState_DONE)
 					{
-						nameList.Add(Encoding.GetEncoding("GB2312").GetString(roles[i].name));
+						nameList.Add(Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(roles[i].name)));
 					}				
 				}
 				

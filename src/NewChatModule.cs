@@ -393,8 +393,8 @@ public class NewChatModule : Singleton<NewChatModule>
                 Singleton<NewChatModule>.Instance.model.SumNewMessageCount = 0;
                 ui.m_rightTabNum.SetActive(false);
             }
-            Singleton<UI_MainModule>.Instance.SetNewMessageCount();
         }
+        Singleton<UI_MainModule>.Instance.SetNewMessageCount();
     }
 
     #region Friend
@@ -441,6 +441,17 @@ public class NewChatModule : Singleton<NewChatModule>
                 UpdateChatLabel();
             };
         }
+    }
+
+    /// <summary>
+    /// Closes every open conversation, as the close button does for one.
+    /// </summary>
+    public void CloseConversations()
+    {
+        clearFriendList();
+        m_currPlayerName = string.Empty;
+        isHavePrivate = false;
+        chanelTab();
     }
 
     private void clearFriendList()

@@ -45,6 +45,7 @@ public class SocietyModule : Singleton<SocietyModule>
         else
         {
             ui.Show();
+            SetDefaultUiData();
             if (callback != null)
                 callback();
         }

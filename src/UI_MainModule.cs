@@ -102,9 +102,10 @@ public class UI_MainModule : Singleton<UI_MainModule> {
                                 HideLastPage();
                                 curIndex = 0;
                             }
-                            // Chat history is cleared so the next account does not see this
-                            // account's messages.
+                            // Chat history and the open conversations are cleared so the next
+                            // account does not see this account's messages.
                             Singleton<NewChatModule>.Instance.model.Clear();
+                            Singleton<NewChatModule>.Instance.CloseConversations();
                             if(Singleton<SocietyModule>.Instance.ui != null){
                                 Singleton<SocietyModule>.Instance.SetType(0);
                             }

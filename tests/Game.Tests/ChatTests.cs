@@ -44,7 +44,7 @@ public class ChatTests
     }
 
     [Fact]
-    public void APrivateLineReachesOnlyItsReceiverAndRaisesTheBadge()
+    public void APrivateLineReachesOnlyItsReceiverAndRaisesTheBadgeAndItsConversationEndsWithTheAccount()
     {
         using (TestServers servers = new TestServers())
         using (GameSession a = new GameSession(servers.ZoneListUrl))
@@ -54,11 +54,10 @@ public class ChatTests
             servers.AddAccount("cat", "pw", "猫猫");
             servers.AddAccount("dan", "pw", "丹丹");
             servers.AddAccount("eve", "pw", "夏娃");
+            servers.AddAccount("fox", "pw", "狐狸");
             a.EnterGame("cat");
             b.EnterGame("dan");
             c.EnterGame("eve");
-            OpenChat(b);
-            b.Do("click UI Root/UI_Main/bar/btnFirstPage");
             OpenChat(c);
             OpenChat(a);
             a.Do("click " + Chat + "tabs/btnRightTab");
@@ -70,10 +69,19 @@ public class ChatTests
             string screen = b.WaitFor("UI Root/UI_Main/bar/badge");
             Assert.Contains("UI Root/UI_Main/bar/badge/btnNum/num label=\"1\"", screen);
             OpenChat(b);
+            b.Do("click " + Chat + "tabs/btnRightTab");
             screen = b.Screen();
             Assert.Contains("【玩家】猫猫：", screen);
             Assert.Contains("悄悄话", screen);
             Assert.DoesNotContain("悄悄话", c.Screen());
+            string conversation = "friendGrid/item(Clone)/php_name label=\"猫猫\"";
+            Assert.Contains(conversation, screen);
+            b.SwitchAccount();
+            b.EnterGame("fox");
+            OpenChat(b);
+            screen = b.Screen();
+            Assert.DoesNotContain(conversation, screen);
+            Assert.DoesNotContain("悄悄话", screen);
         }
     }
 

@@ -75,6 +75,16 @@ public sealed class GameSession : IDisposable
         return WaitFor("UI Root/UI_Main/header/luck");
     }
 
+    /// <summary>更多, 切换账号, 确定: back to the login form.</summary>
+    public void SwitchAccount()
+    {
+        Do("click UI Root/UI_Main/bar/btnMore");
+        Do("wait 0.5");
+        Do("click UI Root/UI_Main/menuPanel/menu/btnAccount");
+        Do("click UI Root/UI_TipsDialog/btnOk");
+        WaitFor("UI Root/UI_GameLogin/login/btnLogin");
+    }
+
     public string Screen()
     {
         Do("screen");

@@ -1,3 +1,4 @@
+using System;
 using GameServer;
 using Xunit;
 
@@ -5,21 +6,6 @@ public class LoginTests
 {
     private const string Role = "UI Root/UI_GameLogin/role/";
     private const string Header = "UI Root/UI_Main/header/";
-
-    [Fact]
-    public void AnAccountWithTwoRolesSeesBothNames()
-    {
-        using (TestServers servers = new TestServers())
-        using (GameSession game = new GameSession(servers.ZoneListUrl))
-        {
-            servers.AddAccount("bob", "pw", "张三丰", "李寻欢");
-            game.LogIn("bob", "pw");
-            string screen = game.WaitFor(Role + "slot2/btnRoleTwo/name");
-            Assert.Contains(Role + "slot1/btnRoleOne/name label=\"张三丰\"", screen);
-            Assert.Contains(Role + "slot2/btnRoleTwo/name label=\"李寻欢\"", screen);
-            Assert.Contains(Role + "account label=\"账号bob登录成功\"", screen);
-        }
-    }
 
     [Fact]
     public void AWrongPasswordIsRefusedWithItsTip()
@@ -37,7 +23,7 @@ public class LoginTests
     }
 
     [Fact]
-    public void PickingARoleEntersTheGameWithThatRolesDataAndAnswersTheGameTime()
+    public void AnAccountWithTwoRolesSeesBothNamesAndPickingOneEntersTheGameWithItsDataAndAnswersTheGameTime()
     {
         using (TestServers servers = new TestServers())
         using (GameSession game = new GameSession(servers.ZoneListUrl))
@@ -45,9 +31,12 @@ public class LoginTests
             Account dave = servers.AddAccount("dave", "pw", "甲一", "乙二");
             dave.roles[1].level = 37;
             game.LogIn("dave", "pw");
-            game.WaitFor(Role + "slot2/btnRoleTwo/name");
+            string screen = game.WaitFor(Role + "slot2/btnRoleTwo/name");
+            Assert.Contains(Role + "slot1/btnRoleOne/name label=\"甲一\"", screen, StringComparison.Ordinal);
+            Assert.Contains(Role + "slot2/btnRoleTwo/name label=\"乙二\"", screen, StringComparison.Ordinal);
+            Assert.Contains(Role + "account label=\"账号dave登录成功\"", screen);
             game.Do("click " + Role + "slot2/btnRoleTwo");
-            string screen = game.WaitFor(Header + "level");
+            screen = game.WaitFor(Header + "level");
             Assert.Contains(Header + "name label=\"乙二\"", screen);
             Assert.Contains(Header + "level label=\"37\"", screen);
             Assert.DoesNotContain("UI_GameLogin/login", screen);

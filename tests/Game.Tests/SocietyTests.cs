@@ -12,13 +12,14 @@ public class SocietyTests
     };
 
     [Fact]
-    public void TheFriendsTabListsTheOtherRolesAndItsChatButtonOpensAConversation()
+    public void TheFriendsTabListsTheOtherRolesAndItsChatButtonOpensAConversationAlsoAfterASwitchOfAccount()
     {
         using (TestServers servers = new TestServers())
         using (GameSession game = new GameSession(servers.ZoneListUrl))
         {
             servers.AddAccount("liu", "pw", "刘备");
             servers.AddAccount("guan", "pw", "关羽");
+            servers.AddAccount("cao", "pw", "曹操").roles[0].country = 4;
             game.EnterGame("liu");
             game.Do("click UI Root/UI_Main/bar/btnSociety");
             string screen = game.Screen();
@@ -30,6 +31,20 @@ public class SocietyTests
             screen = game.Screen();
             Assert.DoesNotContain(Society, screen);
             Assert.Contains("UI Root/UI_NewChat/private/have/ScrollView/friendGrid/item(Clone)/php_name label=\"关羽\"", screen);
+
+            game.SwitchAccount();
+            game.EnterGame("cao");
+            game.Do("click UI Root/UI_Main/bar/btnSociety");
+            game.Do("wait 0.1");
+            screen = game.Screen();
+            Assert.Contains(Society + "friends/friend0/word label=\"刘备(唐国)\"", screen);
+            Assert.DoesNotContain("label=\"曹操(", screen);
+            game.Do("click " + Society + "tabs/clan");
+            screen = game.Screen();
+            Assert.Contains(Society + "clanName label=\"魏氏家族\"", screen);
+            Assert.Contains(Society + "clan/member0/name label=\"曹操\"", screen);
+            Assert.DoesNotContain(Society + "clan/member1", screen);
+            Assert.DoesNotContain("Exception", game.Output);
         }
     }
 

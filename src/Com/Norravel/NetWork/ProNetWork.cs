@@ -50,7 +50,11 @@ namespace Com.Norravel.NetWork
             cmd.FromMessage(message);
             LuckData = cmd;
             Singleton<UI_MainModule>.Instance.SetLuck();
-            Singleton<SocietyModule>.Instance.RefreshSociety();
+            // A hidden society page rebuilds its rows when it is shown again.
+            if (Singleton<SocietyModule>.Instance.ui != null && Singleton<SocietyModule>.Instance.ui.gameObject.activeSelf)
+            {
+                Singleton<SocietyModule>.Instance.RefreshSociety();
+            }
         }
 
         private void Receive_stNotifyBindMoneyLimit(UMessage message)
