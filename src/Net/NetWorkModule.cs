@@ -19,22 +19,15 @@ namespace Net
 		/// <summary>A request still waiting for its response after this long may be sent again.</summary>
 		public const float BLOCKING_TIMEOUT = 10f;
 
-		private readonly Dictionary<ushort, OnMessageCallback> m_handlers = new Dictionary<ushort, OnMessageCallback>();
-		private readonly Dictionary<ushort, ushort> m_blockingResponses = new Dictionary<ushort, ushort>();
-		private readonly Dictionary<ushort, BlockingState> m_blockingStates = new Dictionary<ushort, BlockingState>();
-		private readonly Dictionary<ushort, float> m_blockingSince = new Dictionary<ushort, float>();
-		private readonly ConcurrentQueue<Action> m_mainThread = new ConcurrentQueue<Action>();
+		private Dictionary<ushort, OnMessageCallback> m_handlers = new Dictionary<ushort, OnMessageCallback>();
+		private Dictionary<ushort, ushort> m_blockingResponses = new Dictionary<ushort, ushort>();
+		private Dictionary<ushort, BlockingState> m_blockingStates = new Dictionary<ushort, BlockingState>();
+		private Dictionary<ushort, float> m_blockingSince = new Dictionary<ushort, float>();
+		private ConcurrentQueue<Action> m_mainThread = new ConcurrentQueue<Action>();
 
 		private TcpClient m_client;
 		private NetworkStream m_stream;
 		private int m_connection;
-
-		public USocketType socketType { get; private set; }
-
-		public bool IsConnected
-		{
-			get { return m_client != null && m_client.Connected; }
-		}
 
 		public void RegisterMsg(ushort cmdId, OnMessageCallback callback)
 		{
@@ -50,13 +43,6 @@ namespace Net
 			m_blockingStates[requestID] = BlockingState.Sendable;
 		}
 
-		public BlockingState GetBlockingState(ushort requestID)
-		{
-			BlockingState state;
-			m_blockingStates.TryGetValue(requestID, out state);
-			return state;
-		}
-
 		/// <summary>
 		/// Connects on a background thread; onConnected or onFailed runs on the main thread. An
 		/// open connection is closed first.
@@ -64,7 +50,6 @@ namespace Net
 		public void Connect(string ip, int port, USocketType type, OnSocketCallback onConnected, OnSocketCallback onFailed = null)
 		{
 			DisposeSocket();
-			socketType = type;
 			int connection = m_connection;
 			TcpClient client = new TcpClient();
 			m_client = client;
@@ -78,12 +63,24 @@ namespace Net
 				if (task.IsFaulted || !client.Connected)
 				{
 					ZtDebug.LogWarning("连接失败 " + ip + ":" + port);
-					if (onFailed != null) m_mainThread.Enqueue(() => onFailed());
+					if (onFailed != null)
+					{
+						m_mainThread.Enqueue(() => onFailed());
+					}
 					return;
 				}
 				m_stream = client.GetStream();
 				new Thread(() => Read(client, connection)) { IsBackground = true }.Start();
-				if (onConnected != null) m_mainThread.Enqueue(() => { if (connection == m_connection) onConnected(); });
+				if (onConnected != null)
+				{
+					m_mainThread.Enqueue(() =>
+					{
+						if (connection == m_connection)
+						{
+							onConnected();
+						}
+					});
+				}
 			});
 		}
 
@@ -100,7 +97,10 @@ namespace Net
 					ReadFully(stream, body);
 					m_mainThread.Enqueue(() =>
 					{
-						if (connection == m_connection) Dispatch(body);
+						if (connection == m_connection)
+						{
+							Dispatch(body);
+						}
 					});
 				}
 			}
@@ -116,7 +116,10 @@ namespace Net
 			while (read < buffer.Length)
 			{
 				int n = stream.Read(buffer, read, buffer.Length - read);
-				if (n <= 0) throw new EndOfStreamException();
+				if (n <= 0)
+				{
+					throw new EndOfStreamException();
+				}
 				read += n;
 			}
 		}
@@ -164,7 +167,10 @@ namespace Net
 			catch (Exception e)
 			{
 				ZtDebug.LogWarning("发送失败: " + e.Message);
-				if (m_blockingStates.ContainsKey(id)) m_blockingStates[id] = BlockingState.Exception;
+				if (m_blockingStates.ContainsKey(id))
+				{
+					m_blockingStates[id] = BlockingState.Exception;
+				}
 			}
 		}
 
@@ -174,7 +180,10 @@ namespace Net
 			ushort id = message.GetCmdId();
 			foreach (KeyValuePair<ushort, ushort> pair in m_blockingResponses)
 			{
-				if (pair.Value == id) m_blockingStates[pair.Key] = BlockingState.Sendable;
+				if (pair.Value == id)
+				{
+					m_blockingStates[pair.Key] = BlockingState.Sendable;
+				}
 			}
 			OnMessageCallback callback;
 			if (m_handlers.TryGetValue(id, out callback))
@@ -196,11 +205,17 @@ namespace Net
 		public void DisposeSocket()
 		{
 			m_connection++;
-			if (m_client != null) m_client.Close();
+			if (m_client != null)
+			{
+				m_client.Close();
+			}
 			m_client = null;
 			m_stream = null;
 			List<ushort> requests = new List<ushort>(m_blockingStates.Keys);
-			foreach (ushort request in requests) m_blockingStates[request] = BlockingState.Sendable;
+			foreach (ushort request in requests)
+			{
+				m_blockingStates[request] = BlockingState.Sendable;
+			}
 		}
 
 		void OnApplicationQuit()

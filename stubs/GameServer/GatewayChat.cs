@@ -18,7 +18,7 @@ namespace GameServer
         {
             Role from = session.role;
             enumChatType type = (enumChatType)cmd.dwType;
-            byte[] text = Pure(cmd.pstrChat);
+            byte[] text = CommonTool.GetPureBytes(cmd.pstrChat);
             if (type == enumChatType.CHAT_TYPE_PRIVATE)
             {
                 string to = World.Text(cmd.pstrName);
@@ -60,15 +60,6 @@ namespace GameServer
             line.pstrName = World.GB2312.GetBytes(from.name);
             line.pstrChat = text;
             return line;
-        }
-
-        private static byte[] Pure(byte[] bytes)
-        {
-            int end = Array.IndexOf(bytes, (byte)0);
-            if (end < 0) return bytes;
-            byte[] pure = new byte[end];
-            Array.Copy(bytes, pure, end);
-            return pure;
         }
     }
 }

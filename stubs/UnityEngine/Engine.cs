@@ -13,13 +13,6 @@ namespace UnityEngine
         public static float deltaTime { get; private set; }
         public static int frameCount { get; private set; }
 
-        public static float realtimeSinceStartup
-        {
-            get { return (float)(DateTime.UtcNow - s_start).TotalSeconds; }
-        }
-
-        private static readonly DateTime s_start = DateTime.UtcNow;
-
         internal static void Advance(float dt)
         {
             deltaTime = dt;
@@ -47,8 +40,6 @@ namespace UnityEngine
         private static bool s_mouseUp;
 
         public static bool GetKey(KeyCode key) { return s_keys.Contains(key); }
-        public static bool GetKeyDown(KeyCode key) { return s_keys.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return s_keys.Contains(key); }
         public static bool GetMouseButtonUp(int button) { return button == 0 && s_mouseUp; }
 
         /// <summary>Holds the key down for the next frame.</summary>

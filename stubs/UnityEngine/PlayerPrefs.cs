@@ -45,10 +45,5 @@ namespace UnityEngine
         {
             Write(key, value.ToString());
         }
-
-        public static bool HasKey(string key)
-        {
-            return Read().ContainsKey(key);
-        }
     }
 }

@@ -67,10 +67,5 @@ namespace UnityEngine
             }
             return t;
         }
-
-        public Transform FindChild(string path)
-        {
-            return Find(path);
-        }
     }
 }
