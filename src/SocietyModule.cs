@@ -45,7 +45,10 @@ public class SocietyModule : Singleton<SocietyModule>
         else
         {
             ui.Show();
+            // The lists are built again for the role now in the game; the open tab stays.
+            int type = curTypeIndex;
             SetDefaultUiData();
+            SetType(type);
             if (callback != null)
                 callback();
         }
