@@ -135,8 +135,7 @@ namespace GameServer
 
         public static string Text(byte[] bytes)
         {
-            int end = Array.IndexOf(bytes, (byte)0);
-            return GB2312.GetString(bytes, 0, end < 0 ? bytes.Length : end);
+            return GB2312.GetString(CommonTool.GetPureBytes(bytes));
         }
 
         public static string Text(char[] chars)
