@@ -27,7 +27,7 @@ public static class GamePath
 
     public static string TerrainPic
     {
-        get { return "file:///" + GetDataRootPath() + "terran/pic/terrain/"; }
+        get { return GetDataRootPath() + "terran/pic/terrain/"; }
     }
 
 

@@ -124,7 +124,7 @@ public class LoginModule : Singleton<LoginModule>
 		}	
 		if(Ui.m_LoadingObj.GetComponent<ActionHandler>() != null)
 		{
-			iAction.ClearAction(Ui.m_uiLblWaiting.gameObject);	
+			iAction.ClearAction(Ui.m_LoadingObj.gameObject);	
 		}	
 	}
 	
@@ -269,7 +269,8 @@ public class LoginModule : Singleton<LoginModule>
         {
 			PlayerPrefs.SetString("Account",Ui.m_uiInputAccount.value);
             Singleton<BootstrapModels>.Instance.mLoginNetWork.LoginModel.account = Ui.m_uiInputAccount.value;
-			PlayerPrefs.SetString("Password", Ui.m_uiInputPassword.value);
+			// The password is not kept on the device; one saved before is cleared.
+			PlayerPrefs.SetString("Password", string.Empty);
 			Singleton<BootstrapModels>.Instance.mLoginNetWork.LoginModel.pwd = Ui.m_uiInputPassword.value;
 			Singleton<BootstrapModels>.Instance.mLoginNetWork.LoginModel.FirServerIp = CurZone.ips[0];
 			Singleton<BootstrapModels>.Instance.mLoginNetWork.LoginModel.FirServerPort = (int)CurZone.ports[0];
@@ -439,7 +440,7 @@ public class LoginModule : Singleton<LoginModule>
 		iAction.AddAction(Ui.m_uiLblProcess.gameObject, new ActionLbRateChange(loadingTime,0,99));
 		if(Ui.m_LoadingObj.GetComponent<ActionHandler>() != null)
 		{
-			iAction.ClearAction(Ui.m_uiLblWaiting.gameObject);	
+			iAction.ClearAction(Ui.m_LoadingObj.gameObject);	
 		}
 		if(isLast)
 		{
@@ -460,6 +461,10 @@ public class LoginModule : Singleton<LoginModule>
 		{
 			iAction.ClearAction(Ui.m_uiLblProcess.gameObject);	
 		}		
+		if(Ui.m_LoadingObj.GetComponent<ActionHandler>() != null)
+		{
+			iAction.ClearAction(Ui.m_LoadingObj.gameObject);	
+		}
 		Ui.m_LoadingObj.SetActive(false);
 	}
 	

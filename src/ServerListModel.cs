@@ -49,7 +49,7 @@ public class ServerListModel : Singleton<ServerListModel>
 
     /// <summary>
     /// The list is cleared at once and filled later when the download finishes. If the download
-    /// fails, Init replaces it with the single hard-coded test zone.
+    /// fails, Init replaces it with the single hard-coded test zone. Either way callback runs then.
     /// </summary>
     public void Load(string url, Action callback)
     {
@@ -61,6 +61,10 @@ public class ServerListModel : Singleton<ServerListModel>
             {
                 ZtDebug.Log("加载服务器列表失败：" + url);
                 Singleton<ServerListModel>.Instance.Init(null);
+                if (callback != null)
+                {
+                    callback();
+                }
                 return;
             }
             XmlDocument xml = new XmlDocument();
@@ -122,6 +126,10 @@ public class ServerListModel : Singleton<ServerListModel>
                         }
                     }
                 }
+            }
+            if (callback != null)
+            {
+                callback();
             }
         });
     }

@@ -206,7 +206,6 @@ public class SocietyModule : Singleton<SocietyModule>
                 {
                     f_obj.transform.Find("refresh").gameObject.SetActive(false);
                 }
-                m_FamilyObjs.Add(f_obj);
             }
         }
     }

@@ -16,10 +16,10 @@ public enum enumMapDirection
 public enum enumMapIdInterval
 {
     /// <summary>
-    /// The normal and FUBEN ranges overlap on 1001 to 1500, so an id there lies in both.
+    /// The normal, FUBEN and relation ranges follow one another without overlap.
     /// </summary>
     MII_NORMAL_BEGIN = 1,
-    MII_NORMAL_END = 1500,
+    MII_NORMAL_END = 1000,
     MII_FUBEN_BEGIN = 1001,
     MII_FUBEN_END = 2000,
     MII_RELATION_BEGIN = 2001,

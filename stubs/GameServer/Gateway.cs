@@ -122,12 +122,13 @@ namespace GameServer
 
         partial void OnEntered(Session session);
 
-        /// <summary>stMainUserDataUserCmd: t_MainUserData in its read order, then the data type.</summary>
+        /// <summary>stMainUserDataUserCmd: the data type, then t_MainUserData in its read order.</summary>
         public void SendMainUserData(Session session)
         {
             Role role = session.role;
             UMessage m = new UMessage();
             new stMainUserDataUserCmd().ToMessage(m);
+            m.WriteByte(0);
             m.WriteUInt32(role.id);
             m.WriteUInt16(role.level);
             m.WriteUInt32(0);
@@ -157,7 +158,6 @@ namespace GameServer
             m.WriteByte(0);
             m.WriteUInt32(0);
             m.WriteUInt64(0);
-            m.WriteByte(0);
             session.Send(m);
         }
     }

@@ -1,3 +1,4 @@
+using System.IO;
 using Xunit;
 
 public class LoginScreenTests
@@ -36,6 +37,7 @@ public class LoginScreenTests
             Assert.DoesNotContain(Server + "shade", screen);
 
             game.Do("type " + Login + "account \"zoneuser\"");
+            game.Do("type " + Login + "password \"hunter2\"");
             game.Do("click " + Login + "btnLogin");
             game.WaitFor("UI Root/UI_GameLogin/loading");
             game.Dispose();
@@ -44,6 +46,7 @@ public class LoginScreenTests
                 screen = again.WaitFor(Login + "serverName");
                 Assert.Contains(Login + "serverName label=\"网通一区\"", screen);
                 Assert.Contains(Login + "account input=\"zoneuser\"", screen);
+                Assert.DoesNotContain("hunter2", screen + File.ReadAllText(Path.Combine(game.PersistentPath, "PlayerPrefs.json")));
             }
         }
     }

@@ -62,7 +62,15 @@ public class LoginTests
             string screen = game.WaitFor("UI Root/UI_GameLogin/login/btnLogin");
             Assert.DoesNotContain("UI Root/UI_Main", screen);
 
-            game.LogIn("frank", "pw");
+            // A slow login after the switch keeps its loading: the first entry's 15 s timeout is gone.
+            lock (servers.Servers.World)
+            {
+                game.LogIn("frank", "pw");
+                game.Do("wait 16");
+                screen = game.Screen();
+            }
+            Assert.DoesNotContain("连接不到服务器", screen);
+            Assert.Contains("UI Root/UI_GameLogin/loading", screen);
             screen = game.WaitFor(Header + "name label=\"丁四\"");
             Assert.Contains(Header + "name label=\"丁四\"", screen);
         }

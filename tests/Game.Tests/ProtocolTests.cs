@@ -51,6 +51,7 @@ public class ProtocolTests
         chat.ToMessage(message);
         Assert.Equal(chat.GetCmdId(), new UMessage(message.ToArray()).GetCmdId());
         Assert.Equal(22 + (15 << 8), new stUpdateCountryStarCmd().GetCmdId());
+        Assert.NotEqual(new stUpgradeCountryBuildCmd().GetCmdId(), new stFixCountryBuildCmd().GetCmdId());
         Assert.NotEmpty(typeof(stNullUserCmd).Assembly.GetTypes());
     }
 }

@@ -164,8 +164,7 @@ namespace Assets.Scripts.Command
 			qinglongdan_num	= message.ReadByte();
 			baihudan_num	= message.ReadByte();
 			zhenqi			= message.ReadUInt32();
-			// Last field of the block; the caller reads dataType straight after this, so any field
-			// added at the end of the block must also be added here before it.
+			// Last field of the block.
 			blooddiamond	= message.ReadUInt64();
 		}
 
@@ -273,15 +272,13 @@ namespace Assets.Scripts.Command
 			dataType = 0;
 		}
 		/// <summary>
-		/// The header comes first, then the whole stats block, and dataType only after the block,
-		/// so dataType cannot be read before data is fully consumed.
+		/// The header comes first, then dataType, then the whole stats block, in field order.
 		/// </summary>
 		public override void FromMessage(UMessage message)
 		{
 			base.FromMessage(message);
-			data.FromMessage(message);
-			// dataType is the trailing byte, after the variable stats block, not before it.
 			dataType = message.ReadByte();
+			data.FromMessage(message);
 		}
 	};
 	#endregion

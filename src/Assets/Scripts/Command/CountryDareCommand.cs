@@ -1610,16 +1610,13 @@ namespace Assets.Scripts.Command
         public uint level;
         public stUpgradeCountryBuildCmd()
         {
-            // The sub-command 0x73 is the same one stFixCountryBuildCmd uses. Both classes have
-            // two uints after the header, so the two messages are laid out identically on the
-            // wire.
             this.byParam = 0x73;
             this.npcID = 0;
             this.level = 0;
         }
     }
     //[""]=pkt_fix_country_build -143
-    [ProtoContract(0x8f, 0x73)]
+    [ProtoContract(0x8f, 0x74)]
     [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Ansi)]
     public class stFixCountryBuildCmd : stCountryUserCmd
     {
@@ -1627,7 +1624,7 @@ namespace Assets.Scripts.Command
         public uint flag;
         public stFixCountryBuildCmd()
         {
-            this.byParam = 0x73;
+            this.byParam = 0x74;
             this.npcID = 0;
             this.flag = 0;
         }

@@ -61,7 +61,7 @@ namespace Com.Norravel.NetWork
 				chatInfo.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stServerChannelChatUserCmd.dwType];
 				chatInfo.timeSec = stServerChannelChatUserCmd.dwChatTime;
 				chatInfo.timeSec = DateTime.Now.Ticks;
-				string str = DateTime.Now.ToString("yyyy/MM/dd hh:mm");
+				string str = DateTime.Now.ToString("yyyy/MM/dd HH:mm");
 				Assets.Scripts.Command.SelectUserInfo selectUserInfo = Singleton<SelectModule>.Instance.model.userInfo.charInfo[(int)Singleton<CreateCharacterModel>.Instance.m_eSelRoleID];
 				chatInfo.playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
 				text = text.Replace("45451786125445313579431357453034348", "对方向你发送了抖动信息");
