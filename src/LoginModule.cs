@@ -520,6 +520,7 @@ public class LoginModule : Singleton<LoginModule>
 					if(roles[i].state == stRole.enumRoleState.eRoleState_DONE)
 					{
 						nameList.Add(Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(roles[i].name)));
+						playerSeq = (uint)i;
 					}				
 				}
 				

@@ -41,6 +41,11 @@ public class LoginTests
             Assert.Contains(Header + "level label=\"37\"", screen);
             Assert.DoesNotContain("UI_GameLogin/login", screen);
             Assert.Matches("game time answer from temp id [1-9][0-9]*", servers.Log);
+
+            // An account with one role enters with that role, whichever slot the last one picked.
+            servers.AddAccount("gina", "pw", "戊五");
+            game.SwitchAccount();
+            Assert.Contains(Header + "name label=\"戊五\"", game.EnterGame("gina"));
         }
     }
 
