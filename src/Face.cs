@@ -42,13 +42,13 @@ public class Face
         {
             // 特殊替换
             show = (ushort)(c_nPicCharSpecialBase + (id - 1200));
-            type = (byte)2;
+            type = 2;
         }
         else
         {
             // 读读人聊天气泡
             show = (ushort)(c_nPicCharDuDuPropBase + (id - 1400));
-            type = (byte)3;
+            type = 3;
         }
 
         showid = show;

@@ -275,7 +275,7 @@ public class NewChatModule : Singleton<NewChatModule>
             obj.SetActive(false);
             for (int i = 0; i < model.defineDes.Length; i++)
             {
-                GameObject item = UnityEngine.Object.Instantiate(obj) as GameObject;
+                GameObject item = UnityEngine.Object.Instantiate(obj);
                 item.transform.parent = grid_1.transform;
                 item.SetActive(true);
 
@@ -338,7 +338,7 @@ public class NewChatModule : Singleton<NewChatModule>
             {
                 if (atlas.spriteList[i].name.Substring(0, 1).Equals("0"))
                 {
-                    GameObject item = UnityEngine.Object.Instantiate(obj) as GameObject;
+                    GameObject item = UnityEngine.Object.Instantiate(obj);
                     item.transform.parent = grid_1.transform;
                     item.transform.localScale = Vector3.one;
                     UISprite sp = item.GetComponent<UISprite>();
@@ -518,7 +518,7 @@ public class NewChatModule : Singleton<NewChatModule>
             {
                 FriendItem item = new FriendItem();
                 item.m_playerName = cInfo.playerName;
-                item.go = UnityEngine.Object.Instantiate(m_fSingleItem) as GameObject;
+                item.go = UnityEngine.Object.Instantiate(m_fSingleItem);
                 item.go.transform.parent = m_friendGrid.transform;
                 item.go.SetActive(true);
                 item.m_name = item.go.transform.Find("php_name").GetComponent<UILabel>();
@@ -611,7 +611,7 @@ public class NewChatModule : Singleton<NewChatModule>
             float labH = ui.m_chatLabel.height;
             if (m_chatScrollViewH > labH)
             {
-                ui.m_chatLabel.transform.localPosition = new Vector3(0, (float)(m_chatScrollViewH / 2 - 5), 0);
+                ui.m_chatLabel.transform.localPosition = new Vector3(0, m_chatScrollViewH / 2 - 5, 0);
                 ui.m_chatScrollview.enabled = false;
             }
             else

@@ -9,7 +9,7 @@ public static class NguiTool
 	/// </summary>
 	public static GameObject CreatObj(GameObject template, Vector3 offset, int index)
 	{
-		GameObject obj = (GameObject)Object.Instantiate(template);
+		GameObject obj = Object.Instantiate(template);
 		obj.name = template.name + index;
 		obj.transform.parent = template.transform.parent;
 		obj.transform.localScale = template.transform.localScale;

@@ -62,7 +62,7 @@ public class RabbitModule : Singleton<RabbitModule>
         UIAtlas uiatlas = Resources.Load<UIAtlas>("PicPrefabs/TreeIcon");
         // The atlas is instantiated and parented under the UI so reordering its sprite list leaves
         // the loaded resource untouched.
-        UIAtlas newAtlas = GameObject.Instantiate(uiatlas) as UIAtlas;
+        UIAtlas newAtlas = GameObject.Instantiate(uiatlas);
         newAtlas.transform.parent = ui.transform;
         ui.m_uiSprTree.atlas = newAtlas;
         List<UISpriteData> newList = new List<UISpriteData>();
@@ -81,7 +81,7 @@ public class RabbitModule : Singleton<RabbitModule>
         rabbitSpriteAnimation.loop = false;
         rabbitSpriteAnimation.Pause();
         UIAtlas uiatlas1 = Resources.Load<UIAtlas>("PicPrefabs/RabbitIcon");
-        UIAtlas newAtlas1 = GameObject.Instantiate(uiatlas1) as UIAtlas;
+        UIAtlas newAtlas1 = GameObject.Instantiate(uiatlas1);
         newAtlas1.transform.parent = ui.transform;
         ui.m_uiSprRabbit.atlas = newAtlas1;
         List<UISpriteData> newList1 = new List<UISpriteData>();
@@ -166,7 +166,7 @@ public class RabbitModule : Singleton<RabbitModule>
                 ui.m_recordScrollview.enabled = records.Length > 12;
                 for (int i = 0; i < records.Length; i++)
                 {
-                    GameObject recordItem = GameObject.Instantiate(itemObj) as GameObject;
+                    GameObject recordItem = GameObject.Instantiate(itemObj);
                     Transform itemTra = recordItem.transform;
                     itemTra.parent = m_recordGrid.transform;
                     recordItem.SetActive(true);

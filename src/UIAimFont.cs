@@ -197,7 +197,7 @@ public class UIAimFont
 				tempObj = uiLabel.transform.Find ("aimObj").gameObject;
 			}
 			for (int i = 0; i < m_EInfoList.Count; i++) {
-				GameObject aimObj = (GameObject)GameObject.Instantiate (tempObj);
+				GameObject aimObj = GameObject.Instantiate(tempObj);
 				aimObj.transform.parent = tempObj.transform.parent;
 				aimObj.transform.localScale = Vector3.one;
 				aimObj.name = "aimObj_" + i;
