@@ -38,7 +38,7 @@ namespace NGUI
 				ZtDebug.LogError("没有界面 " + UI_PATH + name);
 				return null;
 			}
-			GameObject view = (GameObject)UnityEngine.Object.Instantiate(prefab);
+			GameObject view = UnityEngine.Object.Instantiate(prefab);
 			view.name = name;
 			view.transform.parent = rootObj.transform;
 			return view;

@@ -65,7 +65,7 @@ namespace Com.Norravel.NetWork
 				Assets.Scripts.Command.SelectUserInfo selectUserInfo = Singleton<SelectModule>.Instance.model.userInfo.charInfo[(int)Singleton<CreateCharacterModel>.Instance.m_eSelRoleID];
 				chatInfo.playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
 				text = text.Replace("45451786125445313579431357453034348", "对方向你发送了抖动信息");
-				if (stServerChannelChatUserCmd.dwFromID == (uint)selectUserInfo.id)
+				if (stServerChannelChatUserCmd.dwFromID == selectUserInfo.id)
 				{
 					chatInfo.content = string.Format("[00FF00FF]【玩家】我：【{0}】\n{1}", str, text);
 				}
@@ -271,7 +271,7 @@ namespace Com.Norravel.NetWork
 				array[num] = chattext[i];
 				if ((chattext[i] & 128) != 0 && i + 1 < chattext.Length)
 				{
-					ushort num2 = (ushort)((int)chattext[i] + ((int)chattext[i + 1] << 8));
+					ushort num2 = (ushort)(chattext[i] + (chattext[i + 1] << 8));
 					if (ChatModel.faces.ContainsKey(num2))
 					{
 						Face face = ChatModel.faces[num2];
