@@ -33,7 +33,7 @@ public class stUplevelEquipUserCmd  : stPropertyUserCmd
     public stUplevelEquipUserCmd()
     {
         // Only byParam is set here; the five equipment ids stay at the uint default of 0.
-        byParam = (byte)GlobalMembersPropertyUserCmd.UPLEVEL_EQUIP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.UPLEVEL_EQUIP_PARA;
     }
 };
 
@@ -48,7 +48,7 @@ public class stDrinkWineUserCmd : stPropertyUserCmd
 
     public stDrinkWineUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.DRINK_WINE_PARA;
+        byParam = GlobalMembersPropertyUserCmd.DRINK_WINE_PARA;
         objid = 0;
         price = 0;
         flag = 0;
@@ -67,7 +67,7 @@ public class stBuyStateForScene : stPropertyUserCmd
     public byte[] mapName = new byte[33];
     public stBuyStateForScene()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.BUY_STATE_FOR_SCENE_CS;
+        byParam = GlobalMembersPropertyUserCmd.BUY_STATE_FOR_SCENE_CS;
         state = 0;
         time = 0;
         x = 0;
@@ -81,7 +81,7 @@ public class stNotifyEnergyState : stPropertyUserCmd
     public System.UInt32 energy;
     public stNotifyEnergyState()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_ENERGY_STATE_SC;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_ENERGY_STATE_SC;
         state = 0;
         energy = 0;
     }
@@ -92,7 +92,7 @@ public class stEnableEnergyState : stPropertyUserCmd
 {
     public stEnableEnergyState()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.ENABLE_ENERGY_STATE_SC;
+        byParam = GlobalMembersPropertyUserCmd.ENABLE_ENERGY_STATE_SC;
     }
 }
 
@@ -108,7 +108,7 @@ public class stMoneyEnterScene : stPropertyUserCmd
 
     public stMoneyEnterScene()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.MONEY_ENTER_SCENE_CS;
+        byParam = GlobalMembersPropertyUserCmd.MONEY_ENTER_SCENE_CS;
         money_id = 0;
         x = 0;
         y = 0;
@@ -120,7 +120,7 @@ public class stNotifySoulCmd : stPropertyUserCmd
     public uint skillSoul;
     public stNotifySoulCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_SKILL_SOUL_SC;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_SKILL_SOUL_SC;
         skillSoul = 0;
     }
 }
@@ -130,7 +130,7 @@ public class stNotifyShowMapCmd : stPropertyUserCmd
     public byte show;
     public stNotifyShowMapCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_SHOWMAP_SC;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_SHOWMAP_SC;
         show = 0;
     }
 }
@@ -170,7 +170,7 @@ public class stEquipRaiseUserCmd : stPropertyUserCmd
 
     public stEquipRaiseUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.EQUIP_RAISE_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.EQUIP_RAISE_USERCMD_PARA;
     }
 };
 
@@ -184,7 +184,7 @@ public class stEquipRaiseUpUserCmd : stPropertyUserCmd
 
     public stEquipRaiseUpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.EQUIP_RAISEUP_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.EQUIP_RAISEUP_USERCMD_PARA;
     }
 };
 
@@ -215,7 +215,7 @@ public class stLimitLevelUpUserCmd : stPropertyUserCmd
 
     public stLimitLevelUpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.LIMIT_LEVELUP_NOTIFY_PARA;
+        byParam = GlobalMembersPropertyUserCmd.LIMIT_LEVELUP_NOTIFY_PARA;
         limit_level = 0;
         secondary_soul_level = 0;
         current_top_secondary_soul_level = 0;
@@ -234,7 +234,7 @@ public class stLimitLevelUpOpen : stPropertyUserCmd
 
     public stLimitLevelUpOpen()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.LIMIT_LEVELUP_OPEN_PARA;
+        byParam = GlobalMembersPropertyUserCmd.LIMIT_LEVELUP_OPEN_PARA;
         level = 0;
     }
 };
@@ -248,7 +248,7 @@ public class stNotifyOldenNeutralStatus : stPropertyUserCmd
     {
         status = 0;
         first_down_complete = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_OLDENNEUTRAL_STATUS_PARA;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_OLDENNEUTRAL_STATUS_PARA;
     }
 }
 #endregion
@@ -262,7 +262,7 @@ public class stEquipLimitUserCmd : stPropertyUserCmd
     public bool isNew;          //装备洗炼
     public stEquipLimitUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.EQUIP_LIMIT_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.EQUIP_LIMIT_USERCMD_PARA;
         isNew = false;
     }
 };
@@ -294,7 +294,7 @@ public class stGuideUserCmd : stPropertyUserCmd
     public EnumType type;
     public stGuideUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.GUIDE_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.GUIDE_USERCMD_PARA;
         // GUIDE_ENERGY is the first member, value 0, so this matches the default.
         type = EnumType.GUIDE_ENERGY;
         trige = 0;
@@ -326,7 +326,7 @@ public class stReqExploitRewardUserCmd : stPropertyUserCmd
 {
     public stReqExploitRewardUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_EXPLOIT_REWARD_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_EXPLOIT_REWARD_USERCMD_PARA;
     }
 }
 
@@ -346,7 +346,7 @@ public class stRetLuckyCoinUserCmd : stPropertyUserCmd
     {
         objid = 0;
         type = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.RET_LUCKYCOIN_ITEMS_PARA;
+        byParam = GlobalMembersPropertyUserCmd.RET_LUCKYCOIN_ITEMS_PARA;
     }
 }
 public class stReqOpenLuckyCoinUserCmd : stPropertyUserCmd
@@ -355,7 +355,7 @@ public class stReqOpenLuckyCoinUserCmd : stPropertyUserCmd
     public stReqOpenLuckyCoinUserCmd()
     {
         objid = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_OPEN_LUCKYCOIN_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_OPEN_LUCKYCOIN_PARA;
     }
 }
 
@@ -363,7 +363,7 @@ public class stReqXKDChangeObjectUserCmd : stPropertyUserCmd
 {
     public stReqXKDChangeObjectUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_XKD_CHANGEOBJECT_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_XKD_CHANGEOBJECT_USERCMD_PARA;
     }
 }
 
@@ -386,7 +386,7 @@ public class stRetXKDChangeObjectUserCmd : stPropertyUserCmd
 
     public stRetXKDChangeObjectUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.RET_XKD_CHANGEOBJECT_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.RET_XKD_CHANGEOBJECT_USERCMD_PARA;
         score = 0;
         size = 0;
     }
@@ -399,7 +399,7 @@ public class stStartXKDChangeObjectUserCmd : stPropertyUserCmd
 
     public stStartXKDChangeObjectUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.START_XKD_CHANGEOBJECT_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.START_XKD_CHANGEOBJECT_USERCMD_PARA;
         objid = 0;
         objnum = 0;
     }
@@ -410,7 +410,7 @@ public class stPracticeForEquipUserCmd : stPropertyUserCmd
     public uint equipid;
     public stPracticeForEquipUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.PRACTICE_FOR_EQUIP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.PRACTICE_FOR_EQUIP_PARA;
         equipid = 0;
     }
 }
@@ -421,7 +421,7 @@ public class stExploitForExpUserCmd : stPropertyUserCmd
     public uint exchangeType;
     public stExploitForExpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.EXPLOIT_FOR_EXP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.EXPLOIT_FOR_EXP_PARA;
         exchangeType = 0;
     }
 }
@@ -438,7 +438,7 @@ public class stReqInfoExploitForExpUserCmd : stPropertyUserCmd
     public uint exploit;
     public stReqInfoExploitForExpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_INFO_EXPLOIT_FOR_EXP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_INFO_EXPLOIT_FOR_EXP_PARA;
         dayCount = 0;
         weekCount = 0;
         dayLimit = 0;
@@ -460,7 +460,7 @@ public class stNpcCaptionCmd : stPropertyUserCmd
     public uint size;
     public stNpcCaptionCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NPC_CAPTION_PARA;
+        byParam = GlobalMembersPropertyUserCmd.NPC_CAPTION_PARA;
         size = 0;
     }
     public class NpcCaptionData
@@ -484,7 +484,7 @@ public class stFlameExploitForExpUserCmd : stPropertyUserCmd
     public uint exchangeType;
     public stFlameExploitForExpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.FLAME_EXPLOIT_FOR_EXP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.FLAME_EXPLOIT_FOR_EXP_PARA;
         exchangeType = 0;
     }
 }
@@ -501,7 +501,7 @@ public class stReqInfoFlameExploitForExpUserCmd : stPropertyUserCmd
     public uint flameExploit;
     public stReqInfoFlameExploitForExpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_INFO_FLAME_EXPLOIT_FOR_EXP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_INFO_FLAME_EXPLOIT_FOR_EXP_PARA;
         dayCount = 0;
         weekCount = 0;
         dayLimit = 0;
@@ -518,7 +518,7 @@ public class stCanUseScrollSkillObjectCmd : stPropertyUserCmd
     public uint objectID;
     public stCanUseScrollSkillObjectCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.CAN_USE_SCROLL_SKILL_OBJECT_S;
+        byParam = GlobalMembersPropertyUserCmd.CAN_USE_SCROLL_SKILL_OBJECT_S;
         thisID = 0;
         objectID = 0;
     }
@@ -534,7 +534,7 @@ public class stReqClientDataUserCmd : stPropertyUserCmd
 
     public stReqClientDataUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_CLIENT_DATA_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_CLIENT_DATA_PARA;
         uid = 0;
     }
 }
@@ -554,7 +554,7 @@ public class stClientDataUserCmd : stPropertyUserCmd
 
     public stClientDataUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.CLIENT_DATA_PARA;
+        byParam = GlobalMembersPropertyUserCmd.CLIENT_DATA_PARA;
         uid = 0;
         size = 0;
     }
@@ -577,7 +577,7 @@ public class stNotifyWorldGloryValue : stPropertyUserCmd
     public stNotifyWorldGloryValue(uint val)
     {
         glory_value = val;
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_WORLD_GLORY_VALUE;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_WORLD_GLORY_VALUE;
     }
 }
 #endregion v1.0.22 又一写问题 [骊山]
@@ -597,7 +597,7 @@ public class stNotifyBindMoneyLimit : stPropertyUserCmd
     public stNotifyBindMoneyLimit(uint val)
     {
         bindmoney_limit = val;
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_BINDMONEY_LIMIT;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_BINDMONEY_LIMIT;
     }
 
     /// <summary>
@@ -617,7 +617,7 @@ public class stClearAllAccelKeyUserCmd : stPropertyUserCmd
 {
     public stClearAllAccelKeyUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.CLEAR_ALLACCELKEY_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.CLEAR_ALLACCELKEY_USERCMD_PARA;
     }
 }
 #endregion
@@ -627,7 +627,7 @@ public class stReqLevelSealListBoardUserCmd : stPropertyUserCmd
 {
     public stReqLevelSealListBoardUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQUSET_LEVELSEALLISTBOARD_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQUSET_LEVELSEALLISTBOARD_USERCMD_PARA;
     }
 }
 public class stRetLevelSealListBoardUserCmd : stPropertyUserCmd
@@ -650,7 +650,7 @@ public class stRetLevelSealListBoardUserCmd : stPropertyUserCmd
     public stUserData[] data=new stUserData[0];
     public stRetLevelSealListBoardUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.RETURN_LEVELSEALLISTBOARD_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.RETURN_LEVELSEALLISTBOARD_USERCMD_PARA;
         rank = 0;
         size = 0;
     }
@@ -667,7 +667,7 @@ public class stNotifyAccumExpLimitUserCmd : stPropertyUserCmd
     
     public stNotifyAccumExpLimitUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_ACCUMEXP_LIMIT_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_ACCUMEXP_LIMIT_USERCMD_PARA;
         limit = 0;
     }
 }
@@ -679,7 +679,7 @@ public class stReqSysShopItemsUserCmd : stPropertyUserCmd
 {
     public stReqSysShopItemsUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_SYSSHOP_ITEMS_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_SYSSHOP_ITEMS_PARA;
     }
 }
 
@@ -713,7 +713,7 @@ public class stRetSysShopItemsUserCmd : stPropertyUserCmd
     public stRetSysShopItemsUserCmd()
     {
         size = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.RET_SYSSHOP_ITEMS_PARA;
+        byParam = GlobalMembersPropertyUserCmd.RET_SYSSHOP_ITEMS_PARA;
     }
 }
 #endregion
@@ -730,7 +730,7 @@ public class stSellToSysShopUserCmd : stPropertyUserCmd
 		dwThisID = 0;
 		num = 0;
 		price = 0;
-		byParam = (byte)GlobalMembersPropertyUserCmd.SELL_TO_SYSSHOP_PARA;
+		byParam = GlobalMembersPropertyUserCmd.SELL_TO_SYSSHOP_PARA;
 	}
 }
 
@@ -748,7 +748,7 @@ public class stBuyFromSysShopUserCmd : stPropertyUserCmd
 		upgrade = 0;
 		num = 0;
 		price = 0;
-		byParam = (byte)GlobalMembersPropertyUserCmd.BUY_FROM_SYSSHOP_PARA;
+		byParam = GlobalMembersPropertyUserCmd.BUY_FROM_SYSSHOP_PARA;
 	}
 }
 #endregion
@@ -758,7 +758,7 @@ public class stClearAllObjectUserCmd : stPropertyUserCmd
 {
 	public stClearAllObjectUserCmd()
 	{
-		byParam = (byte)GlobalMembersPropertyUserCmd.CLEAR_ALL_OBJECT_PARA;
+		byParam = GlobalMembersPropertyUserCmd.CLEAR_ALL_OBJECT_PARA;
 	}
 }
 
@@ -769,7 +769,7 @@ public class stReqOfflineExpInfoUserCmd : stPropertyUserCmd
 {
     public stReqOfflineExpInfoUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_OFFLINE_EXP_INFO_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_OFFLINE_EXP_INFO_PARA;
     }
 }
 
@@ -796,7 +796,7 @@ public class stRetOfflineExpInfoUserCmd : stPropertyUserCmd
     public uint jytask_count; //军营护送领取离线经验次数
     public stRetOfflineExpInfoUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.RET_OFFLINE_EXP_INFO_PARA;
+        byParam = GlobalMembersPropertyUserCmd.RET_OFFLINE_EXP_INFO_PARA;
         accum_exp = 0;
         overflow_energy = 0;
         wcguard_point = 0;
@@ -826,7 +826,7 @@ public class stReqOfflineExpAwardUserCmd : stPropertyUserCmd
 
     public stReqOfflineExpAwardUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_OFFLINE_EXP_AWARD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_OFFLINE_EXP_AWARD_PARA;
         type = 0;
         flag = 0;
     }
@@ -841,7 +841,7 @@ public class stReqDirectlyBuyItem : stPropertyUserCmd
     {
         obj_id = 0;
         num = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_DIRECTLY_BUY_ITEM_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_DIRECTLY_BUY_ITEM_PARA;
     }
 };
 
@@ -850,7 +850,7 @@ public class stReqDirectlyBuyPrice : stPropertyUserCmd
 {
     public stReqDirectlyBuyPrice()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_DIRECTLY_BUY_PRICE_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_DIRECTLY_BUY_PRICE_PARA;
     }
 };
 
@@ -875,7 +875,7 @@ public class stRetDirectlyBuyPrice : stPropertyUserCmd
     public stRetDirectlyBuyPrice()
     {
         num = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.RET_DIRECTLY_BUY_PRICE_PARA;
+        byParam = GlobalMembersPropertyUserCmd.RET_DIRECTLY_BUY_PRICE_PARA;
     }
 }
 
@@ -890,7 +890,7 @@ public class stConfirmDiscountLevelup : stPropertyUserCmd
     {
         rate = 0;
         store_exp = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.CONFIRM_DISCOUNT_LEVELUP_PARA;
+        byParam = GlobalMembersPropertyUserCmd.CONFIRM_DISCOUNT_LEVELUP_PARA;
     }
 }
 #endregion 圣域巡礼3
@@ -915,7 +915,7 @@ public class stSwapObjectListPropertyUserCmd : stPropertyUserCmd
     public stSwapObjectListPropertyUserCmd()
     {
         dwNum = 0;
-        byParam = (byte)DefineConstantsPropertyUserCmd.SWAPUSEROBJECTLIST_PROPERTY_USERCMD_PARAMETER_C;
+        byParam = DefineConstantsPropertyUserCmd.SWAPUSEROBJECTLIST_PROPERTY_USERCMD_PARAMETER_C;
     }
 }
 #region GM命令
@@ -948,7 +948,7 @@ public class stShowAllUserCmd : stPropertyUserCmd
     public stAllUserList[] AllUserList = new stAllUserList[0];
     public stShowAllUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SHOW_ALLUSER_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SHOW_ALLUSER_USERCMD_PARA;
         size = 0;
         flag = 0;
         batch = 0;
@@ -974,7 +974,7 @@ public class stGmFenghaoUserCmd : stPropertyUserCmd
     public st_needmap[] maplist = new st_needmap[0];
     public stGmFenghaoUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.GM_FENGHAO_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.GM_FENGHAO_USERCMD_PARA;
         size = 0;
     }
 }
@@ -1003,7 +1003,7 @@ public class stMapinfoCmd : stPropertyUserCmd
     public stMapinfoCmd()
     {
         size = 0;
-        byParam = (byte)DefineConstantsPropertyUserCmd.GM_MAPINFO_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.GM_MAPINFO_USERCMD_PARA;
     }
 
 }
@@ -1019,7 +1019,7 @@ public class stEquipTankUpUserCmd : stPropertyUserCmd
 
     public stEquipTankUpUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.EQUIP_TANK_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.EQUIP_TANK_USERCMD_PARA;
     }
 };
 #endregion //剧情甄选03 [醴陵]
@@ -1033,7 +1033,7 @@ public class stNotifyZoneOpenTimeUserCmd : stPropertyUserCmd
 
     public stNotifyZoneOpenTimeUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_ZONE_OPENTIME_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_ZONE_OPENTIME_USERCMD_PARA;
         opentime = 0;
         protecttime = 0;
     }
@@ -1045,7 +1045,7 @@ public class stShowAdditonEmotionUserCmd : stPropertyUserCmd
 
     public stShowAdditonEmotionUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.SHOW_ADDITION_EMOTION_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.SHOW_ADDITION_EMOTION_USERCMD_PARA;
         type = 0;
     }
 };
@@ -1061,7 +1061,7 @@ public class stUpgradeMantleUserCmd : stPropertyUserCmd
     public uint right_obj;
     public stUpgradeMantleUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.UPGRADE_MANTLE_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.UPGRADE_MANTLE_USERCMD_PARA;
         left_obj = 0;
         right_obj = 0;
     }
@@ -1077,7 +1077,7 @@ public class stRefreshMantleUserCmd : stPropertyUserCmd
 
     public stRefreshMantleUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REFRESH_MANTLE_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REFRESH_MANTLE_USERCMD_PARA;
         left_obj = 0;
         right_obj = 0;
     }
@@ -1093,7 +1093,7 @@ public class stUserUpgradeUserCmd : stPropertyUserCmd
     public uint charID;
     public stUserUpgradeUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.USER_UPGRAD_EQUIP_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.USER_UPGRAD_EQUIP_USERCMD_PARA;
         obj_id = 0;
         stars = 0;
         charID = 0;
@@ -1107,7 +1107,7 @@ public class stRefreshHorseFashionUserCmd : stPropertyUserCmd
 
     public stRefreshHorseFashionUserCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.REFRESH_HORSEFASHION_USERCMD_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REFRESH_HORSEFASHION_USERCMD_PARA;
         thisID = 0;
         materialid = 0;
     }
@@ -1122,7 +1122,7 @@ public class stSetAutoFeedHorseCmd : stPropertyUserCmd
 
     public stSetAutoFeedHorseCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.SET_AUTO_FEED_HORSE_PARA_C;
+        byParam = GlobalMembersPropertyUserCmd.SET_AUTO_FEED_HORSE_PARA_C;
         bySwitch = 0;
         bySetting = 0;
     }
@@ -1137,7 +1137,7 @@ public class stReqTodayLuckStatusUserCmd : stPropertyUserCmd
     public stReqTodayLuckStatusUserCmd()
     {
         flag = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_TODAY_LUCK_STATUS_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_TODAY_LUCK_STATUS_PARA;
     }
     /// <summary>
     /// Writes the base header and then the one flag byte. Any field added to this class must also
@@ -1260,7 +1260,7 @@ public class stAnsTodayLuckStatusUserCmd : stPropertyUserCmd
         quest_exp = 0;
         refresh_self = 0;
         sept_data_size = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.ANS_TODAY_LUCK_STATUS_PARA;
+        byParam = GlobalMembersPropertyUserCmd.ANS_TODAY_LUCK_STATUS_PARA;
     }
 
     /// <summary>
@@ -1303,7 +1303,7 @@ public class stReqRefreshRandomQuestUserCmd : stPropertyUserCmd
     public stReqRefreshRandomQuestUserCmd()
     {
         uid = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_REFRESH_RANDOM_QUEST_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_REFRESH_RANDOM_QUEST_PARA;
     }
     /// <summary>
     /// Writes only uid after the base header. Further fields must be appended here to reach the
@@ -1320,7 +1320,7 @@ public class stReqRandomQuestHistoryUserCmd : stPropertyUserCmd
 {    
     public stReqRandomQuestHistoryUserCmd()
     {        
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_RANDOM_QUEST_HISTORY_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_RANDOM_QUEST_HISTORY_PARA;
     }
 }
 
@@ -1348,7 +1348,7 @@ public class stAnsRandomQuestHistoryUserCmd : stPropertyUserCmd
     public Data[] data = new Data[0];
     public stAnsRandomQuestHistoryUserCmd()
     {        
-        byParam = (byte)GlobalMembersPropertyUserCmd.ANS_RANDOM_QUEST_HISTORY_PARA;
+        byParam = GlobalMembersPropertyUserCmd.ANS_RANDOM_QUEST_HISTORY_PARA;
     }
 }
 
@@ -1359,7 +1359,7 @@ public class stReqRandomQuestHelpMeListUserCmd : stPropertyUserCmd
     public stReqRandomQuestHelpMeListUserCmd()
     {
         flag = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_RANDOM_QUEST_HELPME_LIST_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_RANDOM_QUEST_HELPME_LIST_PARA;
     }
 }
 
@@ -1392,7 +1392,7 @@ public class stAnsRandomQuestHelpMeListUserCmd : stPropertyUserCmd
     {
         flag = 0;
         size = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.ANS_RANDOM_QUEST_HELPME_LIST_PARA;
+        byParam = GlobalMembersPropertyUserCmd.ANS_RANDOM_QUEST_HELPME_LIST_PARA;
     }
 }
 
@@ -1415,7 +1415,7 @@ public class stNotifyRandomQuestRefreshUserCmd : stPropertyUserCmd
         old_quest_color = 0;
         new_quest_id = 0;
         new_quest_color = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_RANDOM_QUEST_REFRESH_PARA;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_RANDOM_QUEST_REFRESH_PARA;
     }
     /// <summary>
     /// The read order must match the declared wire layout: type, uid, a fixed 33-byte name, then
@@ -1450,7 +1450,7 @@ public class stNotifyRandomQuestDescUserCmd : stPropertyUserCmd
     {
         from_uid = 0;
         to_uid = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.NOTIFY_RANDOM_QUEST_DESC_PARA;
+        byParam = GlobalMembersPropertyUserCmd.NOTIFY_RANDOM_QUEST_DESC_PARA;
     }
 }
 
@@ -1461,7 +1461,7 @@ public class stReqAcceptRandomQuestUserCmd : stPropertyUserCmd
     public stReqAcceptRandomQuestUserCmd()
     {
         type = 0;
-        byParam = (byte)GlobalMembersPropertyUserCmd.REQ_ACCEPT_RANDOM_QUEST_PARA;
+        byParam = GlobalMembersPropertyUserCmd.REQ_ACCEPT_RANDOM_QUEST_PARA;
     }
 }
 
@@ -1485,7 +1485,7 @@ public class stNpcClockDelayCmd : stPropertyUserCmd
 
     public stNpcClockDelayCmd()
     {
-        byParam = (byte)GlobalMembersPropertyUserCmd.NPC_CLOCK_DELAY_PARA_S;
+        byParam = GlobalMembersPropertyUserCmd.NPC_CLOCK_DELAY_PARA_S;
         size = 0;
     }
 

@@ -245,7 +245,7 @@ public class stPropertyUserCmd : stNullUserCmd
     /// </summary>
     public stPropertyUserCmd()
     {
-        byCmd = (byte)GlobalMembersCommand.PROPERTY_USERCMD;
+        byCmd = GlobalMembersCommand.PROPERTY_USERCMD;
     }
 }
 
@@ -264,7 +264,7 @@ public class stAddObjectPropertyUserCmd : stPropertyUserCmd
 
     public stAddObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.ADDUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.ADDUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
     }
 
     /// <summary>
@@ -296,7 +296,7 @@ public class stRemoveObjectPropertyUserCmd : stPropertyUserCmd
 
     public stRemoveObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.REMOVEUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.REMOVEUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
     }
 }
 
@@ -308,7 +308,7 @@ public class stSwapObjectPropertyUserCmd : stPropertyUserCmd
 
     public stSwapObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SWAPUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.SWAPUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
     }
 }
 
@@ -323,7 +323,7 @@ public class stSplitObjectPropertyUserCmd : stPropertyUserCmd
 
     public stSplitObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SPLITUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.SPLITUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
     }
 
 }
@@ -336,7 +336,7 @@ public class stUnionObjectPropertyUserCmd : stPropertyUserCmd
 
     public stUnionObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.UNIONUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.UNIONUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
     }
 }
 
@@ -351,7 +351,7 @@ public class stRefCountObjectPropertyUserCmd : stPropertyUserCmd
 
     public stRefCountObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.REFCOUNTOBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.REFCOUNTOBJECT_PROPERTY_USERCMD_PARAMETER;
         // 255 is the default type until FromMessage overwrites it. notify defaults to true.
         type = 255;
         notify = true;
@@ -382,7 +382,7 @@ public class stUseObjectPropertyUserCmd : stPropertyUserCmd
 
     public stUseObjectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.USEUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.USEUSEROBJECT_PROPERTY_USERCMD_PARAMETER;
         useType = (byte)enumUseObjectType.USEOBJECT_TYPE_NORMAL;
     }
 }
@@ -408,7 +408,7 @@ public class stFoundItemPropertyUserCmd : stPropertyUserCmd
 
     public stFoundItemPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.FOUNDITEM_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.FOUNDITEM_PROPERTY_USERCMD_PARA;
         count = 0;
     }
 
@@ -424,7 +424,7 @@ public class stUpgradeItemPropertyUserCmd : stPropertyUserCmd
 
     public stUpgradeItemPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.UPGRADEITEM_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.UPGRADEITEM_PROPERTY_USERCMD_PARA;
         this_id = 0;
     }
 }
@@ -435,7 +435,7 @@ public class stComposeItemPropertyUserCmd : stPropertyUserCmd
 
     public stComposeItemPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.COMPOSEITEM_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.COMPOSEITEM_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -487,7 +487,7 @@ public class stAddUserSkillPropertyUserCmd : stPropertyUserCmd
     public stSkillProperty[] data = new stSkillProperty[0];/// 技能内容
     public stAddUserSkillPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.ADDUSERSKILL_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.ADDUSERSKILL_PROPERTY_USERCMD_PARA;
         size = 0;
     }
 }
@@ -499,7 +499,7 @@ public class stUpgradeUserSkillPropertyUserCmd : stPropertyUserCmd
 
     public stUpgradeUserSkillPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.UPGRADEUSERSKILL_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.UPGRADEUSERSKILL_PROPERTY_USERCMD_PARA;
     }
     
 }
@@ -511,7 +511,7 @@ public class stRemoveUserSkillPropertyUserCmd : stPropertyUserCmd
 
     public stRemoveUserSkillPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.REMOVEUSERSKILL_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.REMOVEUSERSKILL_PROPERTY_USERCMD_PARAMETER;
     }
 }
 
@@ -534,7 +534,7 @@ public class stSystemSettingsUserCmd : stPropertyUserCmd
 
     public stSystemSettingsUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SYSTEMSETTINGS_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SYSTEMSETTINGS_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -545,7 +545,7 @@ public class stDistributePointPropertyUserCmd : stPropertyUserCmd
 
     public stDistributePointPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.DISTRIBUTEUPOINT_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.DISTRIBUTEUPOINT_PROPERTY_USERCMD_PARA;
     }
 }
 ///增加技能点
@@ -557,7 +557,7 @@ public class stAddSkillPointPropertyUserCmd : stPropertyUserCmd
 
     public stAddSkillPointPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.ADDSKILLPOINT_PROPERTY_USERCMD;
+        byParam = DefineConstantsPropertyUserCmd.ADDSKILLPOINT_PROPERTY_USERCMD;
         dwSkillID = 0;
         level = 0;
         type = 0;
@@ -571,7 +571,7 @@ public class stClearPointPropertyUserCmd : stPropertyUserCmd
 
     public stClearPointPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.CLEARPOINT_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.CLEARPOINT_PROPERTY_USERCMD_PARA;
     }
 }
 ///技能点重置
@@ -581,7 +581,7 @@ public class stClearUserSkillPointPropertyUserCmd : stPropertyUserCmd
 
     public stClearUserSkillPointPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.CLEARUSERSKILLPOINT_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.CLEARUSERSKILLPOINT_PROPERTY_USERCMD_PARAMETER;
     }
 }
 
@@ -592,7 +592,7 @@ public class stComposeSoulStonePropertyUserCmd : stPropertyUserCmd
 
     public stComposeSoulStonePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.COMPOSE_SOUL_STONE_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.COMPOSE_SOUL_STONE_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -606,7 +606,7 @@ public class stEnchasePropertyUserCmd : stPropertyUserCmd
 
     public stEnchasePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.ENCHASEL_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.ENCHASEL_PROPERTY_USERCMD_PARA;
         up_id = 0;
         enhanceObj_id = 0;
         gem_id = 0;
@@ -630,7 +630,7 @@ public class stHolePropertyUserCmd : stPropertyUserCmd
 
     public stHolePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.HOLE_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.HOLE_PROPERTY_USERCMD_PARA;
         action = 0;
         socketIndex = 0;
         up_id = 0;
@@ -648,7 +648,7 @@ public class stDecomposePropertyUserCmd : stPropertyUserCmd
 
     public stDecomposePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.DECOMPOSE_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.DECOMPOSE_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -659,7 +659,7 @@ public class stBodyColorPropertyUserCmd : stPropertyUserCmd
 
     public stBodyColorPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.BODYCOLOR_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.BODYCOLOR_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -672,7 +672,7 @@ public class stHairPropertyUserCmd : stPropertyUserCmd
 
     public stHairPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.HAIR_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.HAIR_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -686,7 +686,7 @@ public class stSelectPropertyUserCmd : stPropertyUserCmd
 
     public stSelectPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SELECT_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SELECT_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -698,7 +698,7 @@ public class stSelectMainUserPropertyUserCmd : stPropertyUserCmd
 
     public stSelectMainUserPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SELECT_MAINUSER_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SELECT_MAINUSER_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -747,7 +747,7 @@ public unsafe  class stSelectReturnMainUserPropertyUserCmd : stPropertyUserCmd
 
     public stSelectReturnMainUserPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SELECT_RETURN_MAINUSER_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SELECT_RETURN_MAINUSER_PROPERTY_USERCMD_PARA;
         dwSize = 0;
     }
     /// <summary>
@@ -818,7 +818,7 @@ public class stSelectReturnStatesPropertyUserCmd : stPropertyUserCmd
     public AnonymousClass[] states = new AnonymousClass[0];
     public stSelectReturnStatesPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SELECT_RETURN_STATES_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SELECT_RETURN_STATES_PROPERTY_USERCMD_PARA;
     }
 }
 ///技能点数清零
@@ -842,7 +842,7 @@ public class stFacePropertyUserCmd : stPropertyUserCmd
     public uint dwFace;				/// 角色脸型
     public stFacePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.FACE_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.FACE_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -851,7 +851,7 @@ public class stHonorToPkValuePropertyUserCmd : stPropertyUserCmd
 {
     public stHonorToPkValuePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.HONOR_TO_PKVALUE_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.HONOR_TO_PKVALUE_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -882,7 +882,7 @@ public class stClearPointLimitPropertyUserCmd : stPropertyUserCmd
     public byte byProperty;///0,属性点，非0技能点
     public stClearPointLimitPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.CLEARPOINT_LIMIT_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.CLEARPOINT_LIMIT_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -984,7 +984,7 @@ public class stSelectReturnHorsePropertyUserCmd : stPropertyUserCmd
     public t_HorseData data = new t_HorseData();
     public stSelectReturnHorsePropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.SELECT_RETURN_HORSE_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.SELECT_RETURN_HORSE_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -993,7 +993,7 @@ public class stGoTrainPropertyUserCmd : stPropertyUserCmd
     public uint level;
     public stGoTrainPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.GO_TRAIN_PROPERTY_USERCMD_PARA;
+        byParam = DefineConstantsPropertyUserCmd.GO_TRAIN_PROPERTY_USERCMD_PARA;
     }
 }
 /// 新加物品列表
@@ -1008,7 +1008,7 @@ public class stAddObjectListPropertyUserCmd : stPropertyUserCmd
     public AnonymousClass4[] list = new AnonymousClass4[0];
     public stAddObjectListPropertyUserCmd()
     {
-        byParam = (byte)DefineConstantsPropertyUserCmd.ADDUSEROBJECT_LIST_PROPERTY_USERCMD_PARAMETER;
+        byParam = DefineConstantsPropertyUserCmd.ADDUSEROBJECT_LIST_PROPERTY_USERCMD_PARAMETER;
         num = 0;
     }
     /// <summary>

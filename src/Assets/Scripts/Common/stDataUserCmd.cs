@@ -10,7 +10,7 @@ namespace Assets.Scripts.Common
     {
         public stDataUserCmd()
         {
-            byCmd = (byte)GlobalMembersCommand.DATA_USERCMD;
+            byCmd = GlobalMembersCommand.DATA_USERCMD;
         }
     }
 
@@ -20,7 +20,7 @@ namespace Assets.Scripts.Common
 
         public stRefreshUserMainDataCmd()
         {
-            byParam = (byte)GlobalMembersMapDataCmd.REFRESH_USER_MAIN_DATA_USERCMD_PARA_S;
+            byParam = GlobalMembersMapDataCmd.REFRESH_USER_MAIN_DATA_USERCMD_PARA_S;
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Assets.Scripts.Common
 
         public stRefreshFigureDataUserCmd()
         {
-            byParam = (byte)GlobalMembersMapDataCmd.REFRESH_FIGURE_DATA_USERCMD_PARA_S;
+            byParam = GlobalMembersMapDataCmd.REFRESH_FIGURE_DATA_USERCMD_PARA_S;
             id = 0;
         }
 
@@ -63,7 +63,7 @@ namespace Assets.Scripts.Common
 
         public stSendUserBriefData()
         {
-            byParam = (byte)GlobalMembersMapDataCmd.SEND_USER_BRIEF_DATA_SC;
+            byParam = GlobalMembersMapDataCmd.SEND_USER_BRIEF_DATA_SC;
             count = 0;
         }
 
@@ -86,7 +86,7 @@ namespace Assets.Scripts.Common
 
         public stRefreshUserMapDataCmd()
         {
-            byParam = (byte)GlobalMembersMapDataCmd.REFRESH_USER_MAP_DATA_USERCMD_PARA_S;
+            byParam = GlobalMembersMapDataCmd.REFRESH_USER_MAP_DATA_USERCMD_PARA_S;
         }
         public uint GetCheckSize()
         {
