@@ -253,7 +253,7 @@ public class stChatUserCmd : Assets.Scripts.Command.stNullUserCmd
     {
         // Every chat command shares this main command byte; subclasses pick their sub-command only
         // through byParam.
-        byCmd = (byte)GlobalMembersCommand.CHAT_USERCMD;
+        byCmd = GlobalMembersCommand.CHAT_USERCMD;
     }
 };
 
@@ -339,7 +339,7 @@ public class stChannelChatUserCmd : stChatUserCmd
 
     public stChannelChatUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.ALL_CHAT_USERCMD_PARAMETER;
+        byParam = DefineConstantsChatUserCmd.ALL_CHAT_USERCMD_PARAMETER;
         dwChannelID = 0;
         dwSysInfoType = (uint)ENUM_SYSTEMINFO.SYSTEMINFO_NORMAL;
         dwCharType = (uint)ENUM_CHARACTER_TYPE.ENUM_CHARACTER_TYPE_PLAYER;
@@ -436,7 +436,7 @@ public class stServerChannelChatUserCmd : stChatUserCmd
         dwSysInfoType = (uint)ENUM_SYSTEMINFO.SYSTEMINFO_NORMAL;
         dwCharType = (uint)ENUM_CHARACTER_TYPE.ENUM_CHARACTER_TYPE_PLAYER;
         flag = 0;
-        size = (byte)0;
+        size = 0;
         dwColor = 0;
         zoneid = 0;
     }
@@ -524,7 +524,7 @@ public class stRemoveTeamUserCmd : stChatUserCmd      // 需要从服务器发�
 
     public stRemoveTeamUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.REMOVE_TEAM_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.REMOVE_TEAM_USERCMD_PARA;
         type = 0;
     }
 };
@@ -560,7 +560,7 @@ public class stAddTeamMemberUserCmd : stChatUserCmd		//需要发消息告诉队�
 
     public stAddTeamMemberUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.ADD_TEAMMEMBER_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.ADD_TEAMMEMBER_USERCMD_PARA;
     }
 
 };
@@ -573,7 +573,7 @@ public class stRemoveTeamMemberUserCmd : stChatUserCmd     //服务器不用通�
 
     public stRemoveTeamMemberUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.REMOVE_TEAMMEMBER_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.REMOVE_TEAMMEMBER_USERCMD_PARA;
     }
 
 };
@@ -621,7 +621,7 @@ public class stCreateChannelUserCmd : stChatUserCmd		//自己发起自己结束�
     public byte[] name2 = new byte[32];
     public stCreateChannelUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.CREATE_CHANNEL_USERCMD_PARAMETER;
+        byParam = DefineConstantsChatUserCmd.CREATE_CHANNEL_USERCMD_PARAMETER;
         dwCharType = (uint)ENUM_CHARACTER_TYPE.ENUM_CHARACTER_TYPE_PLAYER;
     }
 
@@ -636,7 +636,7 @@ public class stInvite_ChannelUserCmd : stChatUserCmd     //服务器不用关心
 
     public stInvite_ChannelUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.INVITE_CHANNEL_USERCMD_PARAMETER;
+        byParam = DefineConstantsChatUserCmd.INVITE_CHANNEL_USERCMD_PARAMETER;
     }
 
 };
@@ -649,7 +649,7 @@ public class stJoin_ChannelUserCmd : stChatUserCmd    //服务器需要转发给
     public byte[] name = new byte[32];
     public stJoin_ChannelUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.JOIN_CHANNEL_USERCMD_PARAMETER;
+        byParam = DefineConstantsChatUserCmd.JOIN_CHANNEL_USERCMD_PARAMETER;
         dwCharType = (uint)ENUM_CHARACTER_TYPE.ENUM_CHARACTER_TYPE_PLAYER;
     }
 
@@ -662,7 +662,7 @@ public class stLeave_ChannelUserCmd : stChatUserCmd		//自己发起自己结束�
     public byte[] name = new byte[32];
     public stLeave_ChannelUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.LEAVE_CHANNEL_USERCMD_PARAMETER;
+        byParam = DefineConstantsChatUserCmd.LEAVE_CHANNEL_USERCMD_PARAMETER;
     }
 
 };
@@ -671,7 +671,7 @@ public class stRequestTeamMemberPosition : stChatUserCmd
 {
     public stRequestTeamMemberPosition()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.REQUEST_TEAMMEMBER_POSITION_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.REQUEST_TEAMMEMBER_POSITION_USERCMD_PARA;
     }
 };
 
@@ -698,7 +698,7 @@ public class stReturnTeamMemberPosition : stChatUserCmd
 
     public stReturnTeamMemberPosition()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.RETURN_TEAMMEMBER_POSITION_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.RETURN_TEAMMEMBER_POSITION_USERCMD_PARA;
         size = 0;
     }
 };
@@ -713,7 +713,7 @@ public class stQuestionObject : stChatUserCmd
 
     public stQuestionObject()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.QUESTION_OBJECT_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.QUESTION_OBJECT_USERCMD_PARA;
     }
 
 };
@@ -726,7 +726,7 @@ public class stReturnQuestionObject : stChatUserCmd
 
     public stReturnQuestionObject()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.RETURN_QUESTION_OBJECT_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.RETURN_QUESTION_OBJECT_USERCMD_PARA;
     }
 
 };
@@ -736,7 +736,7 @@ public class stTeamMemberOfflineUserCmd : stChatUserCmd
     public uint dwCanAddMember;
     public stTeamMemberOfflineUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.TEAMMEMBER_OFFLINE_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.TEAMMEMBER_OFFLINE_USERCMD_PARA;
         dwCanAddMember = 0;
     }
 
@@ -747,7 +747,7 @@ public class stAutoReplyUserCmd : stChatUserCmd
 
     public stAutoReplyUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.AUTO_REPLY_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.AUTO_REPLY_USERCMD_PARA;
     }
 };
 
@@ -758,7 +758,7 @@ public class stExpModeTeamMemberUserCmd : stChatUserCmd
 
     public stExpModeTeamMemberUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.EXPMODE_TEAMMEMBER_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.EXPMODE_TEAMMEMBER_USERCMD_PARA;
     }
 };
 
@@ -769,7 +769,7 @@ public class stObjModeTeamMemberUserCmd : stChatUserCmd
 
     public stObjModeTeamMemberUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.OBJMODE_TEAMMEMBER_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.OBJMODE_TEAMMEMBER_USERCMD_PARA;
     }
 };
 
@@ -780,7 +780,7 @@ public class stTeamModeUserCmd : stChatUserCmd
 
     public stTeamModeUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.TEAM_MODE_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.TEAM_MODE_USERCMD_PARA;
     }
 };
 //刷新队员
@@ -798,7 +798,7 @@ public class stFreshTeamMemberUserCmd : stChatUserCmd
 
     public stFreshTeamMemberUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.FRESH_TEAMMEMBER_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.FRESH_TEAMMEMBER_USERCMD_PARA;
     }
 };
 
@@ -808,7 +808,7 @@ public class stDirtyUserUserCmd : stChatUserCmd
 
     public stDirtyUserUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.DIRTY_USER_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.DIRTY_USER_USERCMD_PARA;
     }
 };
 
@@ -826,7 +826,7 @@ public class stAnswerNameTeamUserCmd : stChatUserCmd
 
     public stAnswerNameTeamUserCmd()
     {
-        byParam = (byte)DefineConstantsChatUserCmd.ANSWER_NAME_TEAM_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.ANSWER_NAME_TEAM_USERCMD_PARA;
         type = 0;
     }
 };
@@ -842,7 +842,7 @@ public class stRequestNameTeamUserCmd : stChatUserCmd
     public stRequestNameTeamUserCmd()
     {
         // type starts at 0 and the caller sets it as needed.
-        byParam = (byte)DefineConstantsChatUserCmd.REQUEST_NAME_TEAM_USERCMD_PARA;
+        byParam = DefineConstantsChatUserCmd.REQUEST_NAME_TEAM_USERCMD_PARA;
 
         type = 0;
     }

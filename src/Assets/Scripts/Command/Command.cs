@@ -203,7 +203,7 @@ namespace Assets.Scripts.Command
 		public stDataUserCmd()
 			: base()
 		{
-			byCmd = (byte)GlobalMembersCommand.DATA_USERCMD;
+			byCmd = GlobalMembersCommand.DATA_USERCMD;
 		}	
 	};
 	#endregion
@@ -224,7 +224,7 @@ namespace Assets.Scripts.Command
 
 		public stRetDailyWarningQuestUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_DAILY_WARNING_QUEST_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.RET_DAILY_WARNING_QUEST_USERCMD_PARA;
 			count	= 0;
 			flag = 0;
 			countryGuard = 0;
@@ -268,7 +268,7 @@ namespace Assets.Scripts.Command
 		
 		public stMainUserDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.MAIN_USER_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.MAIN_USER_DATA_USERCMD_PARA;
 			dataType = 0;
 		}
 		/// <summary>
@@ -296,7 +296,7 @@ namespace Assets.Scripts.Command
 
 		public stSetHPAndMPDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SETHPANDMP_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.SETHPANDMP_DATA_USERCMD_PARA;
 			type = 0;
 		}
 	}
@@ -338,7 +338,7 @@ namespace Assets.Scripts.Command
 
 		public stMapScreenSizeDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.MAPSCREENSIZE_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.MAPSCREENSIZE_DATA_USERCMD_PARA;
 			width = 0;
 			height = 0;
 			mapid = 0;
@@ -357,7 +357,7 @@ namespace Assets.Scripts.Command
 	{
 		public stLoadMapOKDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.LOADMAPOK_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.LOADMAPOK_DATA_USERCMD_PARA;
 		}
 	};
 	#endregion
@@ -368,7 +368,7 @@ namespace Assets.Scripts.Command
 		
 		public stLevelDegreeDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.LEVELDEGREE_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.LEVELDEGREE_DATA_USERCMD_PARA;
 		}
 	};
 	
@@ -378,7 +378,7 @@ namespace Assets.Scripts.Command
 		public byte cross;
 		public stNpcOccupiedORNotDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.NPCOCCUPIEDORNOT_PARA;
+			byParam = GlobalMembersDataUserCmd.NPCOCCUPIEDORNOT_PARA;
 			// Unlike most commands here, cross defaults to 1, not 0.
 			cross = 1;
 		}
@@ -413,7 +413,7 @@ namespace Assets.Scripts.Command
 
 		public stStampDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.STAMP_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.STAMP_DATA_USERCMD_PARA;
 
 			dwID = dwOffset = 0;
 			size = 0;
@@ -431,7 +431,7 @@ namespace Assets.Scripts.Command
 
 		public stStampCheckUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.STAMP_CHECK_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.STAMP_CHECK_USERCMD_PARA;
 			flag = 0;
 		}
 	}
@@ -444,7 +444,7 @@ namespace Assets.Scripts.Command
 
 		public stMergeVersionCheckUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.MERGE_VERSION_CHECK_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.MERGE_VERSION_CHECK_USERCMD_PARA;
 			dwMergeVersion = 0;
 		}
 		/// <summary>
@@ -470,7 +470,7 @@ namespace Assets.Scripts.Command
 		
 		public stRequestMacUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_MAC_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_MAC_USERCMD_PARA;
 			accid = 0;
 		}
 	}
@@ -483,7 +483,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnMacUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_MAC_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.RETURN_MAC_USERCMD_PARA;
 		}
 	}
 	#endregion
@@ -498,7 +498,7 @@ namespace Assets.Scripts.Command
 
 		public stValidateCodeUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.VALIDATE_CODE_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.VALIDATE_CODE_USERCMD_PARA;
 		}
 	}
 	#endregion
@@ -513,7 +513,7 @@ namespace Assets.Scripts.Command
 		public StateLastTime[] list = new StateLastTime[0];
 		public stUserBufferDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.USER_BUFFER_PARA;
+			byParam = GlobalMembersDataUserCmd.USER_BUFFER_PARA;
 		}
 		public class StateLastTime
 		{
@@ -531,7 +531,7 @@ namespace Assets.Scripts.Command
 		public stClearBufferDataUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.CLEAR_BUFFER_PARA;
+			byParam = GlobalMembersDataUserCmd.CLEAR_BUFFER_PARA;
 			state = 0;
 		}
 	};
@@ -544,7 +544,7 @@ namespace Assets.Scripts.Command
 
 		public stValidateCodeDataUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.VALIDATECODE_PARA;
+			byParam = GlobalMembersDataUserCmd.VALIDATECODE_PARA;
 		}
 	}
 	#endregion
@@ -556,7 +556,7 @@ namespace Assets.Scripts.Command
 
 		public stRetValidateCodeDataUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.VALIDATECODE_RET_PARA;
+			byParam = GlobalMembersDataUserCmd.VALIDATECODE_RET_PARA;
 			// okay starts as true, so a command that is never filled in reads as passed.
 			okay = true;
 		}
@@ -572,7 +572,7 @@ namespace Assets.Scripts.Command
 
 		public stReqHWInfoDataUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_HW_INFO_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_HW_INFO_PARA;
 			qwHW = 0;
 			qwHW1 = 0;
 			qwHW2 = 0;
@@ -585,7 +585,7 @@ namespace Assets.Scripts.Command
 	{
 		public stRequestHealthyGameUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_HEALTHY_GAME_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_HEALTHY_GAME_PARA;
 		}
 	}
 	#endregion
@@ -607,7 +607,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnHealthyGameUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_HEALTHY_GAME_PARA;
+			byParam = GlobalMembersDataUserCmd.RETURN_HEALTHY_GAME_PARA;
 		}
 	}
 	#endregion
@@ -619,7 +619,7 @@ namespace Assets.Scripts.Command
 
 		public stDisplayHealthyGameUserCmd(): base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.DISPLAY_HEALTHY_GMAE;
+			byParam = GlobalMembersDataUserCmd.DISPLAY_HEALTHY_GMAE;
 			type = 0;
 		}
 	}
@@ -638,7 +638,7 @@ namespace Assets.Scripts.Command
 		
 		public stIdentifierAndNameUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.IDENTIFIER_NAME;
+			byParam = GlobalMembersDataUserCmd.IDENTIFIER_NAME;
 		}
 	}
 	#endregion
@@ -649,7 +649,7 @@ namespace Assets.Scripts.Command
 	{
 		public stQuestTempCaptionUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.QUEST_TEMPCAPTION_PARA;
+			byParam = GlobalMembersDataUserCmd.QUEST_TEMPCAPTION_PARA;
 		}
 	}
 	#endregion
@@ -673,7 +673,7 @@ namespace Assets.Scripts.Command
 		
 		public stGetTempCaptionUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_TEMPCAPTION_PARA;
+			byParam = GlobalMembersDataUserCmd.GET_TEMPCAPTION_PARA;
 			
 			// useCaption defaults to 1, the "use" value, not 0.
 			useCaption = 1;
@@ -691,7 +691,7 @@ namespace Assets.Scripts.Command
 		/// </summary>
 		public stSetConsortCaption(ushort use) : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SET_CONSORT_CAPTION_PARA;
+			byParam = GlobalMembersDataUserCmd.SET_CONSORT_CAPTION_PARA;
 			useCaption = use;
 		}
 	}
@@ -702,7 +702,7 @@ namespace Assets.Scripts.Command
 	{
 		public stEndOfInitDataDataUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.ENDOFINITDATA_DATA_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.ENDOFINITDATA_DATA_USERCMD_PARA;
 		}
 	}
 	#endregion
@@ -712,7 +712,7 @@ namespace Assets.Scripts.Command
 	{
 		public stGetHardWareInfo() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_HW_INFO;
+			byParam = GlobalMembersDataUserCmd.GET_HW_INFO;
 		}
 	}
 	#endregion
@@ -750,7 +750,7 @@ namespace Assets.Scripts.Command
 		public stUpdatePhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.UPDATE_PHOTO_PARA;
+			byParam = GlobalMembersDataUserCmd.UPDATE_PHOTO_PARA;
 		}
 	};
 
@@ -763,7 +763,7 @@ namespace Assets.Scripts.Command
 		public stRequestDownLoadPhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_DOWNLOAD_PHOTO_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_DOWNLOAD_PHOTO_PARA;
 		}
 	};
 	
@@ -777,7 +777,7 @@ namespace Assets.Scripts.Command
 		public stDownLoadPhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.DOWNLOAD_PHOTO_PARA;
+			byParam = GlobalMembersDataUserCmd.DOWNLOAD_PHOTO_PARA;
 
 			lastTime = 0;
 			flag = 0;
@@ -791,7 +791,7 @@ namespace Assets.Scripts.Command
 		public stReportBadPhotoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REPORT_BADPHOTO_PARA;
+			byParam = GlobalMembersDataUserCmd.REPORT_BADPHOTO_PARA;
 		}
 	}
 	//---------------------个人魅力和设置宣言--------------------------
@@ -802,7 +802,7 @@ namespace Assets.Scripts.Command
 		public stSetAgePhotoInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SET_AGE_PHOTOINFO_PARA;
+			byParam = GlobalMembersDataUserCmd.SET_AGE_PHOTOINFO_PARA;
 			age = 0;
 		}
 		/// <summary>
@@ -811,7 +811,7 @@ namespace Assets.Scripts.Command
 		public stSetAgePhotoInfoUserCmd(byte _age)
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SET_AGE_PHOTOINFO_PARA;
+			byParam = GlobalMembersDataUserCmd.SET_AGE_PHOTOINFO_PARA;
 			age = _age;
 		}
 	}
@@ -828,7 +828,7 @@ namespace Assets.Scripts.Command
 		public stGetPhotoInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_PHOTOINFO_PARA;
+			byParam = GlobalMembersDataUserCmd.GET_PHOTOINFO_PARA;
 			age = 0;
 			score = 0;
 			flower = 0;
@@ -858,7 +858,7 @@ namespace Assets.Scripts.Command
 		public stGiveFlowerUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GIVE_FLOWER_PARA;
+			byParam = GlobalMembersDataUserCmd.GIVE_FLOWER_PARA;
 
 			isMask = false;
 			num = 0;
@@ -877,7 +877,7 @@ namespace Assets.Scripts.Command
 		public stGiveEggUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GIVE_EGG_PARA;
+			byParam = GlobalMembersDataUserCmd.GIVE_EGG_PARA;
 			num = 0;
 		}
 	}
@@ -892,7 +892,7 @@ namespace Assets.Scripts.Command
 		public stNotifyGiveMeFlowerUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.NOTIFY_GIVEME_FLOWER_PARA;
+			byParam = GlobalMembersDataUserCmd.NOTIFY_GIVEME_FLOWER_PARA;
 			num = 0;
 			flowerType = 0;
 			is_self = 0;
@@ -906,7 +906,7 @@ namespace Assets.Scripts.Command
 		public stResponsesGiveMeFlowerUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RESPONSES_GIVEME_FLOWER_PARA;
+			byParam = GlobalMembersDataUserCmd.RESPONSES_GIVEME_FLOWER_PARA;
 			type = 0;
 		}
 	}
@@ -916,7 +916,7 @@ namespace Assets.Scripts.Command
 		public stRequestMyPhotoInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_MYPHOTOINFO_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_MYPHOTOINFO_PARA;
 		}
 	}
 	//--------------------请求送花列表---------------------
@@ -927,13 +927,13 @@ namespace Assets.Scripts.Command
 		public stRequestFlowerListUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERLIST_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_FLOWERLIST_PARA;
 			type = 0;
 		}
 		public stRequestFlowerListUserCmd(byte _type)
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERLIST_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_FLOWERLIST_PARA;
 			type = _type;
 		}
 	}
@@ -950,7 +950,7 @@ namespace Assets.Scripts.Command
 		public stReturnFlowerListUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_FLOWERLIST_PARA;
+			byParam = GlobalMembersDataUserCmd.RETURN_FLOWERLIST_PARA;
 			num = 0;
 		}
 
@@ -975,7 +975,7 @@ namespace Assets.Scripts.Command
 		public byte result;
 		public stQuestUploadMyPhotoUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.QUEST_UPLOAD_MYPHOTO_PARA;
+			byParam = GlobalMembersDataUserCmd.QUEST_UPLOAD_MYPHOTO_PARA;
 			result = 0;
 		}
 	}
@@ -986,7 +986,7 @@ namespace Assets.Scripts.Command
 	{
 		public stReqBossListUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQ_BOSS_LIST_PARA;
+			byParam = GlobalMembersDataUserCmd.REQ_BOSS_LIST_PARA;
 		}
 	}
 	#endregion
@@ -1022,7 +1022,7 @@ namespace Assets.Scripts.Command
 		public BossTraceItem[]	list = new BossTraceItem[0];
 		public stRetBossListUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_BOSS_LIST_PARA;
+			byParam = GlobalMembersDataUserCmd.RET_BOSS_LIST_PARA;
 			num = 0;
 		}
 	}
@@ -1036,7 +1036,7 @@ namespace Assets.Scripts.Command
 		
 		public stGotoBossUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GOTO_BOSS_PARA;
+			byParam = GlobalMembersDataUserCmd.GOTO_BOSS_PARA;
 			mapID = tempID = 0;
 		}
 	}
@@ -1052,7 +1052,7 @@ namespace Assets.Scripts.Command
 		public stRequestDownLoadPhotoExUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_DOWNLOAD_PHOTO_EX_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_DOWNLOAD_PHOTO_EX_PARA;
 		}
 	}
 	#endregion
@@ -1068,7 +1068,7 @@ namespace Assets.Scripts.Command
 		public stResearchUserByPopularityUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RESERCH_USER_BY_POPULARITY;
+			byParam = GlobalMembersDataUserCmd.RESERCH_USER_BY_POPULARITY;
 			size = 0;
 		}
 	}
@@ -1110,7 +1110,7 @@ namespace Assets.Scripts.Command
 		public FindCond						cond=new FindCond();
 		public stRequestFindUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FIND_USER;
+			byParam = GlobalMembersDataUserCmd.REQUEST_FIND_USER;
 			begin = 0;
 		}
 	}
@@ -1121,7 +1121,7 @@ namespace Assets.Scripts.Command
 	{    
 		public stFinishFindUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.FINISH_FIND_USER;
+			byParam = GlobalMembersDataUserCmd.FINISH_FIND_USER;
 		}
 	};
 	#endregion
@@ -1138,7 +1138,7 @@ namespace Assets.Scripts.Command
 		public byte 						fivetype;
 		public stHorseSoul2EquipUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.HORSE_SOUL_2_EQUIP;
+			byParam = GlobalMembersDataUserCmd.HORSE_SOUL_2_EQUIP;
 			round = 0;
 			level = 0;
 			objid = 0;
@@ -1169,7 +1169,7 @@ namespace Assets.Scripts.Command
 		public stSuzerainListUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SUZERAIN_LIST_USER;
+			byParam = GlobalMembersDataUserCmd.SUZERAIN_LIST_USER;
 			count = 0;
 		}
 	}
@@ -1183,7 +1183,7 @@ namespace Assets.Scripts.Command
 		public stChargeForRentStoreUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.CHARGE_FOR_RENT_STORE;
+			byParam = GlobalMembersDataUserCmd.CHARGE_FOR_RENT_STORE;
 			days = 0;
 			objid = 0;
 		}
@@ -1195,7 +1195,7 @@ namespace Assets.Scripts.Command
 	{
 		public stClearRentStoreUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.CLEAR_RENT_STORE;
+			byParam = GlobalMembersDataUserCmd.CLEAR_RENT_STORE;
 		}
 	}
 	#endregion
@@ -1208,7 +1208,7 @@ namespace Assets.Scripts.Command
 		public stNotifyRentPackInfoUserCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RENT_PACK_INFO;
+			byParam = GlobalMembersDataUserCmd.RENT_PACK_INFO;
 			dwDueTime = dwPrice = 0;
 		}
 	}
@@ -1219,7 +1219,7 @@ namespace Assets.Scripts.Command
 	{
 		public stReqRentPackUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQ_RENT_PACK_OBJ;
+			byParam = GlobalMembersDataUserCmd.REQ_RENT_PACK_OBJ;
 		}
 	};
 	#endregion
@@ -1236,7 +1236,7 @@ namespace Assets.Scripts.Command
 
 		public stReqBlogLinkDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQ_BLOG_LINK_DATA_USERCMD;
+			byParam = GlobalMembersDataUserCmd.REQ_BLOG_LINK_DATA_USERCMD;
 			tempID = 0;
 		}
 	};
@@ -1250,7 +1250,7 @@ namespace Assets.Scripts.Command
 
 		public stRetBlogLinkDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_BLOG_LINK_DATA_USERCMD;
+			byParam = GlobalMembersDataUserCmd.RET_BLOG_LINK_DATA_USERCMD;
 		}
 	};
 	#endregion
@@ -1263,7 +1263,7 @@ namespace Assets.Scripts.Command
 
 		public stSetBlogLinkDataUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SET_BLOG_LINK_DATA_USERCMD;
+			byParam = GlobalMembersDataUserCmd.SET_BLOG_LINK_DATA_USERCMD;
 		}
 	};
 	#endregion
@@ -1273,7 +1273,7 @@ namespace Assets.Scripts.Command
 	{
 		public stGetFlowerListAward()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_FLOWERLIST_AWARD;
+			byParam = GlobalMembersDataUserCmd.GET_FLOWERLIST_AWARD;
 		}
 	};
 	#endregion
@@ -1283,7 +1283,7 @@ namespace Assets.Scripts.Command
 	{
 		public stGetClearRentPackTime()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_CLEAR_RENTPACK_TIME;
+			byParam = GlobalMembersDataUserCmd.GET_CLEAR_RENTPACK_TIME;
 		}
 	};
 
@@ -1297,7 +1297,7 @@ namespace Assets.Scripts.Command
 		/// </summary>
 		public stReturnClearRentPackTime(ulong t)
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_CLEAR_RENTPACK_TIME;
+			byParam = GlobalMembersDataUserCmd.RETURN_CLEAR_RENTPACK_TIME;
 			time = t;					// 单位：s
 			type = 0;					// 0 可以退出，1取消退出
 		}
@@ -1307,7 +1307,7 @@ namespace Assets.Scripts.Command
 	{
 		public stCancelClearRentPackTime()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.CANCEL_CLEAR_RENTPACK_TIME;
+			byParam = GlobalMembersDataUserCmd.CANCEL_CLEAR_RENTPACK_TIME;
 		}
 	}
 	#endregion
@@ -1318,7 +1318,7 @@ namespace Assets.Scripts.Command
 		public byte							type;	// 领取类型：1-武士套装，2-武侠套装
 		public stGetNewbieSuitUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_NEWBIE_SUIT;
+			byParam = GlobalMembersDataUserCmd.GET_NEWBIE_SUIT;
 			type = 0;
 		}
 	}
@@ -1330,7 +1330,7 @@ namespace Assets.Scripts.Command
 		public byte[] 						passwd = new byte[CharDefine.MAX_CONNECTION_PASSWORD + 1];
 		public stRequestChatAccountUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_CHAT_ACCOUNT;
+			byParam = GlobalMembersDataUserCmd.REQUEST_CHAT_ACCOUNT;
 		}
 	}
 	#endregion
@@ -1341,7 +1341,7 @@ namespace Assets.Scripts.Command
 		public byte							op;
 		public stFrozenAccountUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.FROZEN_CHAT_ACCOUNT;
+			byParam = GlobalMembersDataUserCmd.FROZEN_CHAT_ACCOUNT;
 			// op defaults to 1, not 0.
 			op = 1;
 		}
@@ -1354,7 +1354,7 @@ namespace Assets.Scripts.Command
 		public uint							dwUserID;	// 被添加的好友的ID
 		public stRequestAddNewFriendUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_ADD_NEW_FRIEND;
+			byParam = GlobalMembersDataUserCmd.REQUEST_ADD_NEW_FRIEND;
 			dwUserID = 0;
 		}
 	}
@@ -1364,7 +1364,7 @@ namespace Assets.Scripts.Command
 		public byte[]						name=new byte[DefineConstantsCommand.MAX_NAMESIZE+1];
 		public stQuestionAddBuddyUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.QUESTION_ADD_BUDDY_PARA;
+			byParam = GlobalMembersDataUserCmd.QUESTION_ADD_BUDDY_PARA;
 		}
 	}
 
@@ -1374,7 +1374,7 @@ namespace Assets.Scripts.Command
 		public byte[] name = new byte[DefineConstantsCommand.MAX_NAMESIZE + 1];
 		public stAgreeAddBuddyOrNotUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.ANSWER_ADD_BUDDY_PARA;
+			byParam = GlobalMembersDataUserCmd.ANSWER_ADD_BUDDY_PARA;
 		}
 	}
 	#endregion
@@ -1424,7 +1424,7 @@ namespace Assets.Scripts.Command
 	{
 		public stReqTopEquipListEquipPkUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQ_TOP_EQUIP_LIST_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.REQ_TOP_EQUIP_LIST_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1440,7 +1440,7 @@ namespace Assets.Scripts.Command
 		
 		public stRetTopEquipListEquipPkUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_TOP_EQUIP_LIST_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.RET_TOP_EQUIP_LIST_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1452,7 +1452,7 @@ namespace Assets.Scripts.Command
 
 		public stReqEquipPropEquipPkUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQ_EQUIP_PROP_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.REQ_EQUIP_PROP_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1464,7 +1464,7 @@ namespace Assets.Scripts.Command
 		
 		public stRetEquipPropEquipPkUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_EQUIP_PROP_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.RET_EQUIP_PROP_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1476,7 +1476,7 @@ namespace Assets.Scripts.Command
 
 		public stTakePartInEquipPKUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.TAKE_PART_IN_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.TAKE_PART_IN_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1493,7 +1493,7 @@ namespace Assets.Scripts.Command
 		
 		public stEditOathEquipPkUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.EDIT_OATH_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.EDIT_OATH_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1507,7 +1507,7 @@ namespace Assets.Scripts.Command
 		
 		public stEchoOathEquipPkUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.ECHO_OATH_EQUIP_PK_PARA;
+			byParam = GlobalMembersDataUserCmd.ECHO_OATH_EQUIP_PK_PARA;
 		}
 	}
 	#endregion
@@ -1530,7 +1530,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnFlowerAwardUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_FLOWERAWARD_PARA;
+			byParam = GlobalMembersDataUserCmd.RETURN_FLOWERAWARD_PARA;
 			isActivityTime = false;
 			isYesterdayActivity = false;
 			peopleCount = 0;
@@ -1541,14 +1541,14 @@ namespace Assets.Scripts.Command
 	{
 		public stRequestFlowerAwardUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERAWARD_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_FLOWERAWARD_PARA;
 		}
 	}
 	public class stRequestActivityFlowerUserCmd : stDataUserCmd
 	{
 		public stRequestActivityFlowerUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_FLOWERACTIVE_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_FLOWERACTIVE_PARA;
 		}
 	}
 	public class stReturnActivityFlowerUserCmd : stDataUserCmd
@@ -1558,7 +1558,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnActivityFlowerUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_FLOWERACTIVE_PARA;
+			byParam = GlobalMembersDataUserCmd.RETURN_FLOWERACTIVE_PARA;
 			isActivity = false;
 			isYesterdayActivity = false;
 		}
@@ -1572,7 +1572,7 @@ namespace Assets.Scripts.Command
 
 		public stReqLiaoZhaiTaskCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQ_LIAOZHAI_TASK_PARA;
+			byParam = GlobalMembersDataUserCmd.REQ_LIAOZHAI_TASK_PARA;
 			bigID = 0;
 		}
 	}
@@ -1603,7 +1603,7 @@ namespace Assets.Scripts.Command
 
 		public stRetLiaozhaiTaskUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_LIAOZHAI_TASK_PARA;
+			byParam = GlobalMembersDataUserCmd.RET_LIAOZHAI_TASK_PARA;
 			num = 0;
 			lastBigID = 0;
 			lastSmallID = 0;
@@ -1620,7 +1620,7 @@ namespace Assets.Scripts.Command
 
 		public stRetLiaozhaiObjectCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RET_LIAOZHAI_OBJECT_PARA;
+			byParam = GlobalMembersDataUserCmd.RET_LIAOZHAI_OBJECT_PARA;
 			bigID = objectID = 0;
 		}
 	}
@@ -1636,7 +1636,7 @@ namespace Assets.Scripts.Command
 
 		public stNewPeopleRewardUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.NEW_PEOPLE_REWARD_PARA;
+			byParam = GlobalMembersDataUserCmd.NEW_PEOPLE_REWARD_PARA;
 			round = time = userid = id = 0;
 		}
 	}
@@ -1650,7 +1650,7 @@ namespace Assets.Scripts.Command
 
 		public stGetNewPeopleRewardUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_NEW_PEOPLE_REWARD;
+			byParam = GlobalMembersDataUserCmd.GET_NEW_PEOPLE_REWARD;
 			id = userid = round = 0;
 		}
 	}
@@ -1661,7 +1661,7 @@ namespace Assets.Scripts.Command
 	{
 		public stPurpleSpecilUserCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.PURPLESPECIL_USERCMD;
+			byParam = GlobalMembersDataUserCmd.PURPLESPECIL_USERCMD;
 		}
 	};
 	#endregion
@@ -1671,7 +1671,7 @@ namespace Assets.Scripts.Command
 	{
 		public stCheckOfflinePointCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.CHECkOFFLINEPOINT;
+			byParam = GlobalMembersDataUserCmd.CHECkOFFLINEPOINT;
 		}
 	};
 
@@ -1681,7 +1681,7 @@ namespace Assets.Scripts.Command
 
 		public stSendDoubleOfflineExpCmd()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SENDDOUBLEOFFLINEEXP;
+			byParam = GlobalMembersDataUserCmd.SENDDOUBLEOFFLINEEXP;
 			doubleOffLineExp = 0;
 		}
 	};
@@ -1710,7 +1710,7 @@ namespace Assets.Scripts.Command
 		public stRequestComboboxMapInfoCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_COMBOBOXMAP_INFO;
+			byParam = GlobalMembersDataUserCmd.REQUEST_COMBOBOXMAP_INFO;
 		}
 	}
 	#endregion
@@ -1733,7 +1733,7 @@ namespace Assets.Scripts.Command
 		public stReturnComboboxMapInfoCmd()
 			: base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_COMBOBOXMAP_INFO;
+			byParam = GlobalMembersDataUserCmd.RETURN_COMBOBOXMAP_INFO;
 			npc_count = 0;
 		}
 
@@ -1753,7 +1753,7 @@ namespace Assets.Scripts.Command
 
 		public stSetUserFuryValueCmd():base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.SET_USER_FURY_VALUE;
+			byParam = GlobalMembersDataUserCmd.SET_USER_FURY_VALUE;
 			furyValue = 0;	
 		}
 	}
@@ -1768,7 +1768,7 @@ namespace Assets.Scripts.Command
 
 		public stOpenTeamGuide():base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.OPEN_TEAM_GUIDE_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.OPEN_TEAM_GUIDE_USERCMD_PARA;
 			isFirst = 0;	
 		}
 	}
@@ -1783,7 +1783,7 @@ namespace Assets.Scripts.Command
 		public uint dwTempID;
 		public stRequestPreviewGiftGag():base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.REQUEST_PREVIEW_GIFTBAG_PARA;
+			byParam = GlobalMembersDataUserCmd.REQUEST_PREVIEW_GIFTBAG_PARA;
 			// dwTempID is not reset here and starts at the language default of 0.
 			dwRound = 0;
 		}
@@ -1820,7 +1820,7 @@ namespace Assets.Scripts.Command
 
 		public stReturnPreviewGiftBag() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.RETURN_PREVIEW_GIFTBAG_PARA;
+			byParam = GlobalMembersDataUserCmd.RETURN_PREVIEW_GIFTBAG_PARA;
 			dwTempID = 0;
 			bySize = 0;
 			byOther = 0;
@@ -1834,7 +1834,7 @@ namespace Assets.Scripts.Command
 		public uint dwTempID;
 		public stGetGiftBagUserCmd() : base()
 		{
-			byParam = (byte)GlobalMembersDataUserCmd.GET_GIFTBAG_USERCMD_PARA;
+			byParam = GlobalMembersDataUserCmd.GET_GIFTBAG_USERCMD_PARA;
 			dwTempID = 0;
 		}
 	}

@@ -23,7 +23,7 @@ namespace Assets.Scripts.Command
             // these classes and match the server's numbering.
             this.byParam = 144;
 
-            this.practice = ((ulong)0);
+            this.practice = 0;
 
         }
     }
@@ -37,7 +37,7 @@ namespace Assets.Scripts.Command
         {
             this.byParam = 145;
 
-            this.state = ((uint)0);
+            this.state = 0;
 
         }
     }
@@ -57,7 +57,7 @@ namespace Assets.Scripts.Command
         {
             this.byParam = 146;
 
-            this.num = ((uint)0);
+            this.num = 0;
             // Starts empty; the sender fills num ids, so num and data.Length have to be kept in
             // step by hand.
             this.data = new uint[0];  ///< uint[num],TDDParam
@@ -78,7 +78,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stRoleName()
         {
-            this.id = ((uint)0);
+            this.id = 0;
             // Fixed length of 16 bytes; the field keeps this size whatever the name's length, with
             // unused bytes left as zero.
             this.name = new byte[16];
@@ -101,7 +101,7 @@ namespace Assets.Scripts.Command
         {
             this.byParam = 147;
 
-            this.num = ((uint)0);
+            this.num = 0;
             this.data = new stRoleName[0];  ///< stRoleName[num],TDDParam
 
         }
@@ -117,7 +117,7 @@ namespace Assets.Scripts.Command
         {
             this.byParam = 148;
 
-            this.userTempID = ((uint)0);
+            this.userTempID = 0;
 
         }
     }
@@ -191,7 +191,7 @@ namespace Assets.Scripts.Command
         {
             this.byParam = 149;
 
-            this.type = ((byte)0);
+            this.type = 0;
 
         }
     }
@@ -241,8 +241,8 @@ namespace Assets.Scripts.Command
         public stInitSoulUserCmd()
         {
             this.byParam = 152;
-            this.current_soul = ((UInt16)1);
-            this.enable_soul = ((UInt16)1);
+            this.current_soul = 1;
+            this.enable_soul = 1;
             // Three slots with null entries; each CharSoulData has to be assigned before any field
             // is read.
             this.data = new CharSoulData[3];
@@ -262,9 +262,9 @@ namespace Assets.Scripts.Command
         {
             this.byParam = 153;
 
-            this.current_soul = ((UInt16)1);
-            this.enable_soul = ((UInt16)1);
-            this.remain_time = ((uint)0);
+            this.current_soul = 1;
+            this.enable_soul = 1;
+            this.remain_time = 0;
         }
     }
 
@@ -293,7 +293,7 @@ namespace Assets.Scripts.Command
         public stReturnChangeSoulEffectUserCmd()
         {
             this.byParam = 155;
-            this.userTempID = ((uint)0);
+            this.userTempID = 0;
 
         }
     }
@@ -345,7 +345,7 @@ namespace Assets.Scripts.Command
         public stDefaultBodyIDUserCmd()
         {
             this.byParam = 158;
-            this.bodyID = (uint)0;
+            this.bodyID = 0;
 
         }
     }
@@ -398,11 +398,11 @@ namespace Assets.Scripts.Command
             // Methods
             public Info()
             {
-                this.uid = ((uint)0);
-                this.level = ((UInt16)0);
-                this.total = ((uint)0);
-                this.activity_level = ((UInt16)0);
-                this.ip = ((uint)0);
+                this.uid = 0;
+                this.level = 0;
+                this.total = 0;
+                this.activity_level = 0;
+                this.ip = 0;
 
                 // 33 bytes, a 32-byte name plus one terminator byte.
                 this.name = new byte[32 + 1];//uint8[MAX_NAMESIZE+1]
@@ -429,9 +429,9 @@ namespace Assets.Scripts.Command
 
             this.byParam = 161;
             //获得用户状态(玩家与玩家间) 
-            this.step = ((uint)0);
+            this.step = 0;
             //uint32,协议命令标记,ASK_FOR_LIST客户端请求玩家数据,SEND_LIST服务端发送玩家数据
-            this.size = ((uint)0);
+            this.size = 0;
             //uint32,玩家数量
             this.info = new Info[0];  ///< Info[size],TDDParam
         }
@@ -544,12 +544,12 @@ namespace Assets.Scripts.Command
         // Methods
         public PromoteeState()
         {
-            this.id = ((UInt32)0);
-            this.online = ((byte)0);
-            this.level = ((UInt32)0);
-            this.state = ((UInt32)0);
-            this.createtime = ((UInt32)0);
-            this.getseventytime = ((UInt32)0);
+            this.id = 0;
+            this.online = 0;
+            this.level = 0;
+            this.state = 0;
+            this.createtime = 0;
+            this.getseventytime = 0;
 
             // 33 bytes, a 32-byte name plus a terminator.
             this.name = new byte[32 + 1];//MAX_NAMESIZE+1
@@ -566,8 +566,8 @@ namespace Assets.Scripts.Command
         public stPromoteeStaticsUserCmd()
         {
             this.byParam = 165;
-            this.charid = ((UInt32)0);
-            this.count = ((UInt32)0);
+            this.charid = 0;
+            this.count = 0;
             // Holds count entries once filled; empty by default.
             this.statics = new PromoteeState[0];  ///< PromoteeState[count],TDDParam
         }
@@ -585,10 +585,10 @@ namespace Assets.Scripts.Command
         // Methods
         public RankFellow()
         {
-            this.id = ((uint)0);
-            this.rank = ((uint)0);
-            this.country = ((uint)0);
-            this.mainlevel = ((uint)0);
+            this.id = 0;
+            this.rank = 0;
+            this.country = 0;
+            this.mainlevel = 0;
 
             // exp is left at its default of zero; name is sized 32 + 1 for the terminator.
             this.name = new byte[32 + 1];//MAX_NAMESIZE+1
@@ -605,8 +605,8 @@ namespace Assets.Scripts.Command
         public stRankFellowsStaticsUserCmd()
         {
             this.byParam = 166;
-            this.state = ((byte)0);
-            this.size = ((uint)0);
+            this.state = 0;
+            this.size = 0;
             this.statics = new RankFellow[0];  ///< RankFellow[size],TDDParam
         }
     }
@@ -648,11 +648,11 @@ namespace Assets.Scripts.Command
         // Methods
         public ProfSortItem()
         {
-            this.rank = ((UInt32)0);
-            this.id = ((UInt32)0);
-            this.country = ((UInt32)0);
+            this.rank = 0;
+            this.id = 0;
+            this.country = 0;
             // score is a 64-bit field; the 32-bit zero literal widens without loss.
-            this.score = ((UInt32)0);
+            this.score = 0;
 
             this.name = new byte[32 + 1];//MAX_NAMESIZE+1
         }
@@ -791,13 +791,13 @@ namespace Assets.Scripts.Command
             // Methods
             public TDCreditData()
             {
-                this.user_id = ((uint)0);
+                this.user_id = 0;
 
-                this.score = ((uint)0);
+                this.score = 0;
 
-                this.country = ((byte)0);
+                this.country = 0;
 
-                this.wave = ((byte)0);
+                this.wave = 0;
 
                 // 32 bytes with no extra terminator byte, unlike the 33-byte names elsewhere.
                 this.user_name = new byte[32];///< uint8[MAX_NAMESIZE],
@@ -818,9 +818,9 @@ namespace Assets.Scripts.Command
 
             this.byParam = 175;
 
-            this.count = ((uint)0);
+            this.count = 0;
             ///< uint32,有多少个数据
-            this.flag = ((byte)0);
+            this.flag = 0;
             // Holds count entries; empty by default.
             this.data = new TDCreditData[0];  ///< TDCreditData[count],TDDParam
 
@@ -839,9 +839,9 @@ namespace Assets.Scripts.Command
 
             this.byParam = 176;
 
-            this.max_credit = ((uint)0);
+            this.max_credit = 0;
 
-            this.last_credit = ((uint)0);
+            this.last_credit = 0;
 
         }
     }
@@ -890,7 +890,7 @@ namespace Assets.Scripts.Command
         public stRetUserInfoGmUserCmd()
         {
             this.byParam = 177;
-            this.size = ((uint)0);
+            this.size = 0;
             this.info = new GmCheckUserInfo[0];
         }
     }
@@ -1000,7 +1000,7 @@ namespace Assets.Scripts.Command
         public stExchangeGuardLuckyValueCmd()
         {
             this.byParam = 183;
-            this.step = ((byte)0);
+            this.step = 0;
         }
     }
 

@@ -18,7 +18,7 @@ namespace Assets.Scripts.Command {
 
         public stTimerUserCmd()
         {
-	        byCmd = (byte)GlobalMembersCommand.TIME_USERCMD;
+	        byCmd = GlobalMembersCommand.TIME_USERCMD;
         }
 
     }
@@ -28,7 +28,7 @@ namespace Assets.Scripts.Command {
 
         public stGameTimeTimerUserCmd()
         {
-	        byParam = (byte)GlobalMembersTimeUserCmd.GAMETIME_TIMER_USERCMD_PARA;
+	        byParam = GlobalMembersTimeUserCmd.GAMETIME_TIMER_USERCMD_PARA;
         }
         /// <summary>
         /// The base header is read first, so the 64-bit game time follows it in the stream.
@@ -47,7 +47,7 @@ namespace Assets.Scripts.Command {
 
         public stRequestUserGameTimeTimerUserCmd()
         {
-	        byParam = (byte)GlobalMembersTimeUserCmd.REQUESTUSERGAMETIME_TIMER_USERCMD_PARA;
+	        byParam = GlobalMembersTimeUserCmd.REQUESTUSERGAMETIME_TIMER_USERCMD_PARA;
         }
     }
 
@@ -57,7 +57,7 @@ namespace Assets.Scripts.Command {
 
         public stUserGameTimeTimerUserCmd()
         {
-	        byParam = (byte)GlobalMembersTimeUserCmd.USERGAMETIME_TIMER_USERCMD_PARA;
+	        byParam = GlobalMembersTimeUserCmd.USERGAMETIME_TIMER_USERCMD_PARA;
         }
         /// <summary>
         /// The read order is a 32-bit timestamp then the 64-bit game time; this has to match the
@@ -87,7 +87,7 @@ namespace Assets.Scripts.Command {
     public class stPingTimeTimerUserCmd : stTimerUserCmd {
 
         public stPingTimeTimerUserCmd() {
-	        byParam = (byte)GlobalMembersTimeUserCmd.PING_TIMER_USERCMD_PARA;
+	        byParam = GlobalMembersTimeUserCmd.PING_TIMER_USERCMD_PARA;
         }
     }
 }
