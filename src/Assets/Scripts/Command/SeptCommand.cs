@@ -11,7 +11,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptRequestRetSetpDynInfoCmd()
         {
-	        byParam = (byte)GlobalMembersSeptUserCmd.SEPT_REQUEST_SETPDYNINFO;
+	        byParam = GlobalMembersSeptUserCmd.SEPT_REQUEST_SETPDYNINFO;
         }
 
         public uint MyTopContribution;
@@ -110,7 +110,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptRequestSetpDynInfoCmd()
         {
-	        byParam = (byte)GlobalMembersSeptUserCmd.SEPT_REQUEST_SETPDYNINFO;
+	        byParam = GlobalMembersSeptUserCmd.SEPT_REQUEST_SETPDYNINFO;
 
         }
     }
@@ -120,7 +120,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptInternalNotice()
         {
-		    byParam = (byte)GlobalMembersSeptUserCmd.SEPT_INTERNAL_NOTICE;
+		    byParam = GlobalMembersSeptUserCmd.SEPT_INTERNAL_NOTICE;
 	        type = 0;
 	        data = 0;
 	        medialink=0;
@@ -143,7 +143,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreePlant()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_PLANT;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_PLANT;
 	        select = 0;
         }
         public byte select;
@@ -152,21 +152,21 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeGainPersonal()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_GAIN_PERSONAL;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_GAIN_PERSONAL;
         }
     }
     public class stSeptGiftTreeGainLeft : stSeptUserCmd
     {
         public stSeptGiftTreeGainLeft()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_GAIN_LEFT;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_GAIN_LEFT;
         }
     }
     public class stSeptGiftTreeReqHelpGain : stSeptUserCmd
     {
         public stSeptGiftTreeReqHelpGain()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_REQ_HELPGAIN;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_REQ_HELPGAIN;
         }
     }
     /// <summary>
@@ -177,7 +177,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeRetHelpGain()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_RET_HELPGAIN;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_RET_HELPGAIN;
 	        size = 0;
 	        pos = 0;
         }
@@ -202,7 +202,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeHelpGain()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_HELP_GAIN;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_HELP_GAIN;
 	        uid = 0;
 	        pos = 0;
         }
@@ -213,7 +213,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeReqDispatch()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_REQ_DISPATCH;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_REQ_DISPATCH;
         }
     }
     /// <summary>
@@ -224,7 +224,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeRetDispatch()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_RET_DISPATCH;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_RET_DISPATCH;
 	        size = 0;
 	        trees = 0;
         }
@@ -243,7 +243,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeDispatch()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_DISPATCH;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_DISPATCH;
 	        uid = 0;
 	        num = 0;
 	        kind=0;
@@ -258,7 +258,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeReqCheck()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_REQ_CHECK;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_REQ_CHECK;
         }
     }
 
@@ -270,7 +270,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeRetCheck()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_RET_CHECK;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_RET_CHECK;
 	        size = 0;
         }
         public uint trees;
@@ -289,7 +289,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptGiftTreeChangeFruit()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GIFTTREE_CHANGE_FRUIT;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GIFTTREE_CHANGE_FRUIT;
 	        this_id = 0;
         }
         public uint this_id;
@@ -300,7 +300,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptLuckDog()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_LUCK_DOG;
+            byParam = GlobalMembersSeptUserCmd.SEPT_LUCK_DOG;
             dwWhiteGurad = 0;
             dwGreenGurad = 0;
             dwPurpleGurad = 0;
@@ -351,7 +351,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteButtonCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMASTER_VOTEBUTTON;
+            byParam = GlobalMembersSeptUserCmd.VOTEMASTER_VOTEBUTTON;
 	        close = 0;
         }
         /// <summary>
@@ -365,7 +365,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteDlgCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_DLG;
+            byParam = GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_DLG;
         }
     }
 
@@ -373,7 +373,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_PARA;
+            byParam = GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_PARA;
         }
         public byte[] name = new byte[MAX_NAMESIZE + 1];
     }
@@ -382,7 +382,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteCheckCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_CHECK;
+            byParam = GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_CHECK;
         }
     }
 
@@ -393,7 +393,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteRetCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_RET;
+            byParam = GlobalMembersSeptUserCmd.VOTEMASTER_VOTE_RET;
 	        size = 0;
         }
         public uint size;
@@ -410,7 +410,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteDetailCheckCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMATER_VOTEDETAIL_CHECK;
+            byParam = GlobalMembersSeptUserCmd.VOTEMATER_VOTEDETAIL_CHECK;
 	        uid = 0;
         }
         public uint uid;
@@ -423,7 +423,7 @@ namespace Assets.Scripts.Command
     {
         public stVoteMasterVoteDetailRetCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.VOTEMATER_VOTEDETAIL_RET;
+            byParam = GlobalMembersSeptUserCmd.VOTEMATER_VOTEDETAIL_RET;
 	        size = 0;
         }
         public uint size;
@@ -445,7 +445,7 @@ namespace Assets.Scripts.Command
 	    //家族所有活力值排名数据
         public stOrchardGameDynInfoUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.ORCHARD_GAME_DYNINFO_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.ORCHARD_GAME_DYNINFO_USERCMD_PARA;
             size=0;
         }
         /// <summary>
@@ -485,7 +485,7 @@ namespace Assets.Scripts.Command
         //家族中途加入游戏
         public stSeptGameMidwayEnterUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_GAME_MIDWAYENTER_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GAME_MIDWAYENTER_USERCMD_PARA;
             type=0;
         }
         public byte type;
@@ -496,7 +496,7 @@ namespace Assets.Scripts.Command
     {
         public stRaffleUserBuyUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.RAFFLE_USER_BUY_PARA;
+            byParam = GlobalMembersSeptUserCmd.RAFFLE_USER_BUY_PARA;
             salary = 0;
             totalbuynum = 0;
             count = 0;
@@ -532,7 +532,7 @@ namespace Assets.Scripts.Command
     {
         public stGetSeptRaffleAwardUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.GET_SEPT_RAFFLE_AWARD_PARA;
+            byParam = GlobalMembersSeptUserCmd.GET_SEPT_RAFFLE_AWARD_PARA;
         }
     }
 
@@ -542,7 +542,7 @@ namespace Assets.Scripts.Command
         //发起家族团购
         public stMakeSeptRaffleUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.MAKE_SEPT_RAFFLE_PARA;
+            byParam = GlobalMembersSeptUserCmd.MAKE_SEPT_RAFFLE_PARA;
         }
     }
 
@@ -551,7 +551,7 @@ namespace Assets.Scripts.Command
         //玩家购买家族团购商品（抽奖券）
         public stBuySeptRaffleCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.BUY_SEPT_RAFFLE_PARA;
+            byParam = GlobalMembersSeptUserCmd.BUY_SEPT_RAFFLE_PARA;
             ticketnum = 0;
             num = 0;
         }
@@ -566,7 +566,7 @@ namespace Assets.Scripts.Command
         //家族所有偷油瓶排名数据
         public stStealGameDynInfoUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.STEAL_GAME_DYNINFO_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.STEAL_GAME_DYNINFO_USERCMD_PARA;
             dyninfo = 0;
             septid = 0;
             size=0;
@@ -617,7 +617,7 @@ namespace Assets.Scripts.Command
         //家族成员的成绩排名数据
         public stAngelDevilDynInfoUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.ANGELDEVIL_DYNINFO_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.ANGELDEVIL_DYNINFO_USERCMD_PARA;
             size=0;
         }
         public byte dyninfo;
@@ -656,7 +656,7 @@ namespace Assets.Scripts.Command
     {
         public stReqMilkBottlePosUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.REQ_MILKBOTTLE_POS_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.REQ_MILKBOTTLE_POS_USERCMD_PARA;
         }
     }
 
@@ -677,7 +677,7 @@ namespace Assets.Scripts.Command
     {
         public stRetMilkBottlePosUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.RET_MILKBOTTLE_POS_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.RET_MILKBOTTLE_POS_USERCMD_PARA;
             size=0;
         }
         public uint size;
@@ -691,7 +691,7 @@ namespace Assets.Scripts.Command
     {
         public stReqSeptBabyPosUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.REQ_SEPTBABY_POS_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.REQ_SEPTBABY_POS_USERCMD_PARA;
         }
     }
 
@@ -713,7 +713,7 @@ namespace Assets.Scripts.Command
     {
         public stRetSeptBabyPosUserCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.RET_SEPTBABY_POS_USERCMD_PARA;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPTBABY_POS_USERCMD_PARA;
             size=0;
         }
         public uint size;
@@ -725,7 +725,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptHomeBaseTakeBackCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_HOMEBASE_TAKEBACK_PARA;
+            byParam = GlobalMembersSeptUserCmd.SEPT_HOMEBASE_TAKEBACK_PARA;
             serial = 0;
         }
         //物品序号
@@ -771,7 +771,7 @@ namespace Assets.Scripts.Command
         //请求家族成员活动数据
         public stReqSeptMemberAction()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.REQ_SEPT_MEMBER_ACTION;
+            byParam = GlobalMembersSeptUserCmd.REQ_SEPT_MEMBER_ACTION;
             dwSeptID = 0;
         }
         public uint dwSeptID;
@@ -788,7 +788,7 @@ namespace Assets.Scripts.Command
         //返回家族成员活动数据
         public stRetSeptMemberAction()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.RET_SEPT_MEMBER_ACTION;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPT_MEMBER_ACTION;
             size=0;
         }
     }
@@ -809,7 +809,7 @@ namespace Assets.Scripts.Command
         //请求家族活动模拟员
         public stReqSeptModelWorker()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.REQ_SEPT_MODEL_WORKER;
+            byParam = GlobalMembersSeptUserCmd.REQ_SEPT_MODEL_WORKER;
             dwSeptID = 0;
         }
         public uint dwSeptID;
@@ -820,7 +820,7 @@ namespace Assets.Scripts.Command
 	    //返回家族活动模拟员
         public stRetSeptModelWorker()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.RET_SEPT_MODEL_WORKER;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPT_MODEL_WORKER;
         }
     }
     /// <summary>
@@ -833,7 +833,7 @@ namespace Assets.Scripts.Command
 
         public stSetSeptModelWorker()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SET_SEPT_MODEL_WORKER;
+            byParam = GlobalMembersSeptUserCmd.SET_SEPT_MODEL_WORKER;
         }
 
     }
@@ -842,7 +842,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptChristmasBuySeedCmd()
         {
-            byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_BUY_SEED;
+            byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_BUY_SEED;
             flag = 0;
         }
 
@@ -854,7 +854,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterGUICmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_GUI;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_GUI;
 			kind = 0;
 			kind_next = 0;
 			growth_point = 0;
@@ -889,7 +889,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER;
 		}
 	}
 
@@ -898,7 +898,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterRecordCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_RECORD;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_RECORD;
 			num = 0;
 		}
 
@@ -923,7 +923,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasGiftGUICmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT_GUI;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT_GUI;
 			kind = 0;
 			num = 0;
 			tree_state = 0;
@@ -948,7 +948,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasGiftCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT;
 			boxid = 0;
 		}
 
@@ -960,7 +960,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasGiftDistpatchGUICmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT_DISTPATCH_GUI;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT_DISTPATCH_GUI;
 			num = 0;
 		}
 
@@ -979,7 +979,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasGiftDistpatchCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT_DISTPATCH;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_GIFT_DISTPATCH;
 			uid = 0;
 		}
 
@@ -991,7 +991,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasStarDistpatchGUICmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_STAR_DISTPATCH_GUI;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_STAR_DISTPATCH_GUI;
 			starnum = 0;
 			num = 0;
 			flag = 0;
@@ -1019,7 +1019,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasStarDistpatchCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_STAR_DISTPATCH;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_STAR_DISTPATCH;
 			uid = 0;
 			starnum = 0;
 		}
@@ -1032,7 +1032,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterQuestCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_QUEST;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_QUEST;
 		}
 	}
 
@@ -1041,7 +1041,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterByObjectCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATERBY_OBJECT;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATERBY_OBJECT;
 			oid = 0;
 		}
 
@@ -1053,7 +1053,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasPlayCartoonCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_PLAYCARTOON;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_PLAYCARTOON;
 		}
 	}
 
@@ -1062,7 +1062,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterDoneCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_DONE_PARA;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_DONE_PARA;
 			kind = 0;
 			kind_next = 0;
 			growth_point = 0;
@@ -1094,7 +1094,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasResultCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_RESULT_PARA;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_RESULT_PARA;
 		}
 
 		public byte tree_kind;
@@ -1106,7 +1106,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasWaterPrivilegeListCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_PRIVILEGE_PARA;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_WATER_PRIVILEGE_PARA;
 			num = 0;
 		}
         public uint num;
@@ -1124,7 +1124,7 @@ namespace Assets.Scripts.Command
 	{
 		public stSeptChristmasSetWaterPrivilegeCmd()
 		{
-			byParam = (byte)GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_SET_WATER_PRIVILEGE;
+			byParam = GlobalMembersSeptUserCmd.SEPT_CHRISTMAS_SET_WATER_PRIVILEGE;
 			uid = 0;
 			action = 0;
 		}
