@@ -83,8 +83,8 @@ namespace Assets.Scripts.NewGame
             List<byte> lstKey = new List<byte>();
             byte[] to = new byte[0x10];
             this.GenDynamicKey(lstKey, 0x10);
-            byte num = (byte) ((nNum + 7) & -8);
-            for (int j = nNum; j < (num - nNum); j++)
+            byte paddedLength = (byte) ((nNum + 7) & -8);
+            for (int j = nNum; j < (paddedLength - nNum); j++)
             {
                 str[j] = 0;
             }
@@ -94,7 +94,7 @@ namespace Assets.Scripts.NewGame
             }
             UMessage.generateSubKey(0x10, to, 12);
             UMessage.RC5Encrypt(str, to);
-            return num;
+            return paddedLength;
         }
 
         public void EncryChar(byte[] pszDes, int start, char pszSrc)
@@ -108,25 +108,25 @@ namespace Assets.Scripts.NewGame
             }
             byte index = 3;
             pszDes[start] = (byte) pszSrc;
-            byte num2 = (byte) (pszDes[start + 1] >> 4);
-            num2 = (byte) (num2 & 15);
-            byte num3 = (byte) (pszDes[start] << 4);
-            num3 = (byte) (num3 & 240);
-            num2 = (byte) (num2 | num3);
-            num3 = (byte) (pszDes[start] >> 4);
-            num3 = (byte) (num3 & 15);
-            byte num4 = (byte) (pszDes[start + 1] << 4);
-            num4 = (byte) (num4 & 240);
-            num3 = (byte) (num3 | num4);
-            pszDes[start] = num3;
-            pszDes[start + 1] = num2;
+            byte swappedSecond = (byte) (pszDes[start + 1] >> 4);
+            swappedSecond = (byte) (swappedSecond & 15);
+            byte swappedFirst = (byte) (pszDes[start] << 4);
+            swappedFirst = (byte) (swappedFirst & 240);
+            swappedSecond = (byte) (swappedSecond | swappedFirst);
+            swappedFirst = (byte) (pszDes[start] >> 4);
+            swappedFirst = (byte) (swappedFirst & 15);
+            byte nibble = (byte) (pszDes[start + 1] << 4);
+            nibble = (byte) (nibble & 240);
+            swappedFirst = (byte) (swappedFirst | nibble);
+            pszDes[start] = swappedFirst;
+            pszDes[start + 1] = swappedSecond;
             pszDes[start] = (byte) (pszDes[start] ^ buffer[index]);
             pszDes[start + 1] = (byte) (pszDes[start + 1] ^ buffer[index]);
-            num3 = (byte) (pszDes[start] & 15);
-            num4 = (byte) (index << 4);
-            num4 = (byte) (num4 & 240);
-            num3 = (byte) (num3 | num4);
-            pszDes[start] = num3;
+            swappedFirst = (byte) (pszDes[start] & 15);
+            nibble = (byte) (index << 4);
+            nibble = (byte) (nibble & 240);
+            swappedFirst = (byte) (swappedFirst | nibble);
+            pszDes[start] = swappedFirst;
         }
 
         public void EncryptSecString(byte[] pString, bool enc, ref int llen)
@@ -281,14 +281,14 @@ namespace Assets.Scripts.NewGame
             }
             while (list.Count > 0)
             {
-                byte num = (byte) UnityEngine.Random.Range(0, list.Count);
-                buffer[index] = pszContent[list[num] * 2];
-                buffer[index + 1] = pszContent[(list[num] * 2) + 1];
+                byte pick = (byte) UnityEngine.Random.Range(0, list.Count);
+                buffer[index] = pszContent[list[pick] * 2];
+                buffer[index + 1] = pszContent[(list[pick] * 2) + 1];
                 buffer[index + 1] = (byte) (buffer[index + 1] & 240);
-                buffer[index + 1] = (byte) (buffer[index + 1] | list[num]);
-                buffer[index] = (byte) (buffer[index] + list[num]);
-                buffer[index] = (byte) (buffer[index] ^ list[num]);
-                list.RemoveAt(num);
+                buffer[index + 1] = (byte) (buffer[index + 1] | list[pick]);
+                buffer[index] = (byte) (buffer[index] + list[pick]);
+                buffer[index] = (byte) (buffer[index] ^ list[pick]);
+                list.RemoveAt(pick);
                 index = (byte) (index + 2);
             }
             for (int j = 0; j < nNum; j++)
@@ -390,14 +390,14 @@ namespace Assets.Scripts.NewGame
         public void UnRandPass(byte[] pszContent, byte nNum)
         {
             byte[] buffer = new byte[(nNum + 1)];
-            byte num = 0;
+            byte slot = 0;
             for (int i = 0; i < (nNum / 2); i++)
             {
-                num = (byte) (pszContent[(i * 2) + 1] & 15);
-                pszContent[i * 2] = (byte) (pszContent[i * 2] ^ num);
-                pszContent[i * 2] = (byte) (pszContent[i * 2] - num);
-                buffer[num * 2] = pszContent[i * 2];
-                buffer[(num * 2) + 1] = pszContent[(i * 2) + 1];
+                slot = (byte) (pszContent[(i * 2) + 1] & 15);
+                pszContent[i * 2] = (byte) (pszContent[i * 2] ^ slot);
+                pszContent[i * 2] = (byte) (pszContent[i * 2] - slot);
+                buffer[slot * 2] = pszContent[i * 2];
+                buffer[(slot * 2) + 1] = pszContent[(i * 2) + 1];
             }
             buffer[nNum] = 0;
             for (int j = 0; j < nNum; j++)

@@ -39,17 +39,17 @@ namespace Com.Norravel.NetWork
 			stChannelChatUserCmd.caption = stServerChannelChatUserCmd.caption;
 			Array.Copy(stServerChannelChatUserCmd.pstrName, stChannelChatUserCmd.pstrName, Mathf.Min(stServerChannelChatUserCmd.pstrName.Length, stChannelChatUserCmd.pstrName.Length));
 			Array.Copy(stServerChannelChatUserCmd.pstrChat, stChannelChatUserCmd.pstrChat, Mathf.Min(stServerChannelChatUserCmd.pstrChat.Length, stChannelChatUserCmd.pstrChat.Length));
-			string text = this.ConverFormatNameTotEmotionName(stChannelChatUserCmd.pstrChat);
+			string chatText = this.ConverFormatNameTotEmotionName(stChannelChatUserCmd.pstrChat);
 			if (stChannelChatUserCmd.size > 0)
 			{
 				stChannelChatUserCmd.tobject_array = stServerChannelChatUserCmd.tobject_array;
-				int num = 0;
-				while (num < stChannelChatUserCmd.tobject_array.Length)
+				int i = 0;
+				while (i < stChannelChatUserCmd.tobject_array.Length)
 				{
-					if (stChannelChatUserCmd.tobject_array[num].dwLinkType == 1000u)
+					if (stChannelChatUserCmd.tobject_array[i].dwLinkType == 1000u)
 					{
 					}
-					num++;
+					i++;
 				}
 			}
 			enumChatType enumChatType = (enumChatType)stChannelChatUserCmd.dwType;
@@ -61,17 +61,17 @@ namespace Com.Norravel.NetWork
 				chatInfo.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stServerChannelChatUserCmd.dwType];
 				chatInfo.timeSec = stServerChannelChatUserCmd.dwChatTime;
 				chatInfo.timeSec = DateTime.Now.Ticks;
-				string str = DateTime.Now.ToString("yyyy/MM/dd HH:mm");
+				string time = DateTime.Now.ToString("yyyy/MM/dd HH:mm");
 				Assets.Scripts.Command.SelectUserInfo selectUserInfo = Singleton<SelectModule>.Instance.model.userInfo.charInfo[(int)Singleton<CreateCharacterModel>.Instance.m_eSelRoleID];
 				chatInfo.playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
-				text = text.Replace("45451786125445313579431357453034348", "对方向你发送了抖动信息");
+				chatText = chatText.Replace("45451786125445313579431357453034348", "对方向你发送了抖动信息");
 				if (stServerChannelChatUserCmd.dwFromID == selectUserInfo.id)
 				{
-					chatInfo.content = string.Format("[00FF00FF]【玩家】我：【{0}】\n{1}", str, text);
+					chatInfo.content = string.Format("[00FF00FF]【玩家】我：【{0}】\n{1}", time, chatText);
 				}
 				else
 				{
-					chatInfo.content = string.Format("[FFFFFFFF]【玩家】{0}：【{1}】\n{2}", chatInfo.playerName, str, text);
+					chatInfo.content = string.Format("[FFFFFFFF]【玩家】{0}：【{1}】\n{2}", chatInfo.playerName, time, chatText);
 				}
 				chatInfo.countryId = stServerChannelChatUserCmd.CountryID;
 				Singleton<NewChatModule>.Instance.model.SumNewMessageCount++;
@@ -90,38 +90,35 @@ namespace Com.Norravel.NetWork
 				ChatInfo chatInfo2 = new ChatInfo();
 				chatInfo2.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stChannelChatUserCmd.dwType];
 				chatInfo2.timeSec = stServerChannelChatUserCmd.dwChatTime;
-				string @string = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
-				string text2 = text;
+				string playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
 				chatInfo2.countryId = stChannelChatUserCmd.CountryID;
-				string text3 = Assets.Scripts.Command.GlobalMembersCountryUserCmd.GET_COUNTRY_PURENAME(stChannelChatUserCmd.CountryID);
-				string text4 = text3;
-				enumChatType enumChatType2 = enumChatType;
-				if (enumChatType2 != enumChatType.CHAT_TYPE_FAMILY)
+				string channelName = Assets.Scripts.Command.GlobalMembersCountryUserCmd.GET_COUNTRY_PURENAME(stChannelChatUserCmd.CountryID);
+				if (enumChatType != enumChatType.CHAT_TYPE_FAMILY)
 				{
-					if (enumChatType2 != enumChatType.CHAT_TYPE_UNION)
+					if (enumChatType != enumChatType.CHAT_TYPE_UNION)
 					{
-						if (enumChatType2 == enumChatType.CHAT_TYPE_COUNTRY)
+						if (enumChatType == enumChatType.CHAT_TYPE_COUNTRY)
 						{
-							text4 = "本国";
+							channelName = "本国";
 						}
 					}
 					else
 					{
-						text4 = "帮会";
+						channelName = "帮会";
 					}
 				}
 				else
 				{
-					text4 = "家族";
+					channelName = "家族";
 				}
 				chatInfo2.content = string.Format("[{0}]【{1}】[url={2},{3}][u]{4}[/u][/url]：{5}", new object[]
 				{
 					this.GetChatColorDes(enumChatType),
-					text4,
-					@string,
+					channelName,
+					playerName,
 					stChannelChatUserCmd.CountryID,
-					@string,
-					text2
+					playerName,
+					chatText
 				});
 				Singleton<NewChatModule>.Instance.model.ListChatInfos.Add(chatInfo2);
 				Singleton<NewChatModule>.Instance.UpdateChatLabel();
@@ -132,14 +129,13 @@ namespace Com.Norravel.NetWork
 				ChatInfo chatInfo3 = new ChatInfo();
 				chatInfo3.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stServerChannelChatUserCmd.dwType];
 				chatInfo3.timeSec = stServerChannelChatUserCmd.dwChatTime;
-				string string2 = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
-				string text5 = text;
+				string playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
 				chatInfo3.countryId = stServerChannelChatUserCmd.CountryID;
 				chatInfo3.content = string.Format("[{0}]【彩世】{1}：{2}【{3}玩家】", new object[]
 				{
 					this.GetChatColorDes(enumChatType),
-					string2,
-					text5,
+					playerName,
+					chatText,
 					Assets.Scripts.Command.GlobalMembersCountryUserCmd.GET_COUNTRY_NAME(stServerChannelChatUserCmd.CountryID)
 				});
 				Singleton<NewChatModule>.Instance.model.ListChatInfos.Add(chatInfo3);
@@ -152,10 +148,10 @@ namespace Com.Norravel.NetWork
 				switch (enumSysInfoType)
 				{
 				case enumSysInfoType.INFO_TYPE_MSG:
-					Singleton<TipsModule>.Instance.MessageHint(text);
+					Singleton<TipsModule>.Instance.MessageHint(chatText);
 					break;
 				case enumSysInfoType.INFO_TYPE_FAIL:
-					Singleton<TipsModule>.Instance.MessageHint(text);
+					Singleton<TipsModule>.Instance.MessageHint(chatText);
 					break;
 				}
 				break;
@@ -174,16 +170,16 @@ namespace Com.Norravel.NetWork
 			stChannelChatUserCmd.flag = flag;
 			stChannelChatUserCmd.dwColor = dwColor;
 			stChannelChatUserCmd.dwChatTime = (uint)Environment.TickCount;
-			byte[] array;
+			byte[] nameBytes;
 			if (toName == null)
 			{
-				array = selectUserInfo.name;
+				nameBytes = selectUserInfo.name;
 			}
 			else
 			{
-				array = Encoding.GetEncoding("GB2312").GetBytes(toName);
+				nameBytes = Encoding.GetEncoding("GB2312").GetBytes(toName);
 			}
-			Array.Copy(array, stChannelChatUserCmd.pstrName, Mathf.Min(array.Length, stChannelChatUserCmd.pstrName.Length));
+			Array.Copy(nameBytes, stChannelChatUserCmd.pstrName, Mathf.Min(nameBytes.Length, stChannelChatUserCmd.pstrName.Length));
 			Array.Copy(charArray, stChannelChatUserCmd.pstrChat, Mathf.Min(charArray.Length, stChannelChatUserCmd.pstrChat.Length));
 			Net.UMessage uMessage = new Net.UMessage();
 			stChannelChatUserCmd.ToMessage(uMessage);
@@ -221,16 +217,16 @@ namespace Com.Norravel.NetWork
 			stChannelChatUserCmd.flag = flag;
 			stChannelChatUserCmd.dwColor = dwColor;
 			stChannelChatUserCmd.dwChatTime = (uint)Environment.TickCount;
-			byte[] array;
+			byte[] nameBytes;
 			if (toName == null)
 			{
-				array = selectUserInfo.name;
+				nameBytes = selectUserInfo.name;
 			}
 			else
 			{
-				array = Encoding.GetEncoding("GB2312").GetBytes(toName);
+				nameBytes = Encoding.GetEncoding("GB2312").GetBytes(toName);
 			}
-			Array.Copy(array, stChannelChatUserCmd.pstrName, Mathf.Min(array.Length, stChannelChatUserCmd.pstrName.Length));
+			Array.Copy(nameBytes, stChannelChatUserCmd.pstrName, Mathf.Min(nameBytes.Length, stChannelChatUserCmd.pstrName.Length));
 			byte[] bytes = Encoding.GetEncoding("GB2312").GetBytes(chatText);
 			Array.Copy(bytes, stChannelChatUserCmd.pstrChat, Mathf.Min(bytes.Length, stChannelChatUserCmd.pstrChat.Length));
 			Net.UMessage uMessage = new Net.UMessage();
@@ -260,67 +256,63 @@ namespace Com.Norravel.NetWork
 
 		public string ConverFormatNameTotEmotionName(byte[] chattext)
 		{
-			byte[] array = new byte[chattext.Length * 5];
-			int num = 0;
+			byte[] converted = new byte[chattext.Length * 5];
+			int length = 0;
 			for (int i = 0; i < chattext.Length; )
 			{
 				if (chattext[i] == 0)
 				{
 					break;
 				}
-				array[num] = chattext[i];
+				converted[length] = chattext[i];
 				if ((chattext[i] & 128) != 0 && i + 1 < chattext.Length)
 				{
-					ushort num2 = (ushort)(chattext[i] + (chattext[i + 1] << 8));
-					if (ChatModel.faces.ContainsKey(num2))
+					ushort faceKey = (ushort)(chattext[i] + (chattext[i + 1] << 8));
+					if (ChatModel.faces.ContainsKey(faceKey))
 					{
-						Face face = ChatModel.faces[num2];
-						array[num++] = 60;
-						array[num++] = (byte)(face.type + 48);
-						array[num++] = 95;
-						string text = face.xmlId.ToString();
-						foreach (char c in text)
+						Face face = ChatModel.faces[faceKey];
+						converted[length++] = 60;
+						converted[length++] = (byte)(face.type + 48);
+						converted[length++] = 95;
+						foreach (char c in face.xmlId.ToString())
 						{
-							byte b = (byte)c;
-							array[num++] = b;
+							converted[length++] = (byte)c;
 						}
-						array[num] = 62;
+						converted[length] = 62;
 					}
 					else
 					{
-						array[++num] = chattext[i + 1];
+						converted[++length] = chattext[i + 1];
 					}
 					i++;
 				}
 				i++;
-				num++;
+				length++;
 			}
-			string @string = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(array));
-			return @string;
+			return Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(converted));
 		}
 
 		public string GetChatColorDes(enumChatType dwType)
 		{
 			uint chatColor = this.GetChatColor(dwType);
-			uint num = (chatColor >> 24) + (chatColor << 8);
+			uint rgba = (chatColor >> 24) + (chatColor << 8);
 			StringBuilder stringBuilder = new StringBuilder();
-			string text = Convert.ToString((long)((ulong)num), 16).ToUpper();
-			if (text.Length < 8)
+			string hex = Convert.ToString(rgba, 16).ToUpper();
+			if (hex.Length < 8)
 			{
-				for (int i = 0; i < 8 - text.Length; i++)
+				for (int i = 0; i < 8 - hex.Length; i++)
 				{
 					stringBuilder.Append("0");
 				}
 			}
-			stringBuilder.Append(text);
+			stringBuilder.Append(hex);
 			return stringBuilder.ToString();
 		}
 
 		public uint GetChatColor(enumChatType dwType)
 		{
 			uint result = Assets.Scripts.Command.GlobalMembersChatUserCmd.COLOR_ARGB(255, 255, 255, 255);
-			enumChatType enumChatType = dwType;
-			switch (enumChatType)
+			switch (dwType)
 			{
 			case enumChatType.CHAT_TYPE_PRIVATE:
 				return Assets.Scripts.Command.GlobalMembersChatUserCmd.COLOR_ARGB(255, 255, 126, 24);
