@@ -200,14 +200,14 @@ public class NewChatModule : Singleton<NewChatModule>
 
         this.SetNewMessageCount();
 
-        GameObject obj1 = ui.m_WhisperyObj;
-        obj1.SetActive(false);
+        GameObject template = ui.m_WhisperyObj;
+        template.SetActive(false);
         Vector3 vector = new Vector3(0, 60f, 0);
         string[] chanelName = { "家族", "帮派", "国家" };
 
         for (int i = 0; i < chanelName.Length; i++)
         {
-            GameObject obj = NguiTool.CreatObj(obj1, vector, i);
+            GameObject obj = NguiTool.CreatObj(template, vector, i);
             GameObject btnChanel = obj.transform.Find("whispery_btn").gameObject;
             UIEventListener.Get(btnChanel).onClick = OnClickButtons;
             UILabel lbl = obj.transform.Find("whispery_lbl").GetComponent<UILabel>();

@@ -120,8 +120,8 @@ public class RandomAName
     {
 
         string name = string.Empty;
-        string firstName = string.Empty;
-        string lastName = string.Empty;
+        string surname = string.Empty;
+        string givenName = string.Empty;
         // The integer Random.Range excludes its upper bound, so index stays below Count. With an
         // empty list, index 0 still throws on access.
         int index = UnityEngine.Random.Range(0, LastName.Count);
@@ -129,24 +129,23 @@ public class RandomAName
         {
             index--;
         }
-        // The surname goes first and the given name follows, despite the local variable names.
-        firstName = LastName[index];
+        surname = LastName[index];
         if (isMale)
         {
-            int index2 = UnityEngine.Random.Range(0, MaleFirstName.Count);
-            if (index2 == MaleFirstName.Count && index2 != 0)
+            int givenIndex = UnityEngine.Random.Range(0, MaleFirstName.Count);
+            if (givenIndex == MaleFirstName.Count && givenIndex != 0)
             {
-                index2--;
+                givenIndex--;
             }
-            lastName = MaleFirstName[index2];
+            givenName = MaleFirstName[givenIndex];
         }
         else
         {
-            int index2 = UnityEngine.Random.Range(0, FemaleFirstName.Count);
-            if (index2 == FemaleFirstName.Count && index2 != 0) index2--;
-            lastName = FemaleFirstName[index2];
+            int givenIndex = UnityEngine.Random.Range(0, FemaleFirstName.Count);
+            if (givenIndex == FemaleFirstName.Count && givenIndex != 0) givenIndex--;
+            givenName = FemaleFirstName[givenIndex];
         }
-        name = string.Format("{0}{1}", firstName, lastName);
+        name = string.Format("{0}{1}", surname, givenName);
         return name;
     }
 

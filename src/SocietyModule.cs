@@ -84,8 +84,8 @@ public class SocietyModule : Singleton<SocietyModule>
         }
 
         NguiTool.ClearObjs(m_FriendObjs);
-        GameObject obj1 = ui.m_ItemObj1;
-        obj1.SetActive(false);
+        GameObject template = ui.m_ItemObj1;
+        template.SetActive(false);
         // Rows in m_FriendObjs are built in the same order as friends, so BtnClick can map a row
         // index straight to friends[i].
         if (Singleton<RelationModule>.Instance.model.relationList != null)
@@ -94,7 +94,7 @@ public class SocietyModule : Singleton<SocietyModule>
             Vector3 pos = new Vector3(0, -70, 0);
             for (int i = 0; i < friends.Length; i++)
             {
-                GameObject f_obj = NguiTool.CreatObj(obj1, pos, i);
+                GameObject f_obj = NguiTool.CreatObj(template, pos, i);
                 UILabel f_word = f_obj.transform.Find("word").GetComponent<UILabel>();
                 f_word.text = System.Text.Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(friends[i].name)) + "(" + GlobalMembersCountryUserCmd.GET_COUNTRY_NAME(friends[i].country) + ")";
                 UIEventListener.Get(f_obj.transform.Find("chat_btn").gameObject).onClick = BtnClick;
@@ -103,8 +103,8 @@ public class SocietyModule : Singleton<SocietyModule>
         }
 
         NguiTool.ClearObjs(m_FamilyObjs);
-        obj1 = ui.m_ItemObj2;
-        obj1.SetActive(false);
+        template = ui.m_ItemObj2;
+        template.SetActive(false);
         // The clan list needs both the member list and luck data. Without luck data no clan rows
         // are built.
         if (Singleton<SeptModule>.Instance.model.AllSeptMember != null && Singleton<BootstrapModels>.Instance.mProNetWork.LuckData != null)
@@ -123,7 +123,7 @@ public class SocietyModule : Singleton<SocietyModule>
             familys = newList.ToArray();
             for (int i = 0; i < familys.Length; i++)
             {
-                GameObject f_obj = NguiTool.CreatObj(obj1, pos, i);
+                GameObject f_obj = NguiTool.CreatObj(template, pos, i);
                 UILabel f_word = f_obj.transform.Find("name").GetComponent<UILabel>();
                 f_word.text = System.Text.Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(familys[i].memberName));
                 UIEventListener.Get(f_obj.transform.Find("chat_btn").gameObject).onClick = BtnClick;
@@ -169,33 +169,33 @@ public class SocietyModule : Singleton<SocietyModule>
                 stAnsTodayLuckStatusUserCmd.SeptData stsd = Singleton<BootstrapModels>.Instance.mProNetWork.GetSeptData(familys[i].id);
                 // GetColorDes opens a color span that the "[-]" tag below closes, so the luck text
                 // is shown uncolored.
-                string str1 = "任务：" + stsd.GetColorDes();
+                string status = "任务：" + stsd.GetColorDes();
 
                 bool isShowRefreshBtn = false;
                 switch ((PersonalRandomQuestState)stsd.state)
                 {
                     case PersonalRandomQuestState.kRandomQuest_CanFetch:
-                        str1 = str1 + "未接任务";
+                        status = status + "未接任务";
                         break;
                     case PersonalRandomQuestState.kRandomQuest_CanRefresh:
                         // behelp_num is shown out of 3.
-                        str1 = str1 + GetTaskDes(stsd.quest_id) + "(" + stsd.behelp_num+"/3)";
+                        status = status + GetTaskDes(stsd.quest_id) + "(" + stsd.behelp_num+"/3)";
                         isShowRefreshBtn = true;
                         break;
                     case PersonalRandomQuestState.kRandomQuest_NonRefresh:
-                        str1 = str1 + GetTaskDes(stsd.quest_id) + "(" + stsd.behelp_num + "/3)";
+                        status = status + GetTaskDes(stsd.quest_id) + "(" + stsd.behelp_num + "/3)";
                         break;
                     case PersonalRandomQuestState.kRandomQuest_Accepted:
-                        str1 = str1 + GetTaskDes(stsd.quest_id) + "(已接取)";
+                        status = status + GetTaskDes(stsd.quest_id) + "(已接取)";
                         break;
                     case PersonalRandomQuestState.kRandomQuest_Done:
-                        str1 = str1 + "(已完成)";
+                        status = status + "(已完成)";
                         break;
                 }
                 // States not listed in the switch leave only the color prefix before the luck
                 // text.
-                str1 = str1+"[-]"+"    运势：" + CommonTool.GetLuck(stsd.luck);
-                f_word.text = str1;
+                status = status+"[-]"+"    运势：" + CommonTool.GetLuck(stsd.luck);
+                f_word.text = status;
 
                 // The refresh button is shown only for members in the refreshable state.
                 if (isShowRefreshBtn)
@@ -214,9 +214,8 @@ public class SocietyModule : Singleton<SocietyModule>
     /// </summary>
     public static string GetTaskDes(uint taskid)
     {
-        uint id = taskid;
         string task = string.Empty;
-        switch (id)
+        switch (taskid)
         {
             case 21055:
                 task = "以武会友";

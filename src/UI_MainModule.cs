@@ -139,8 +139,7 @@ public class UI_MainModule : Singleton<UI_MainModule> {
     public GameObject CreateFirstPage()
     {
         GameObject go = (GameObject)Resources.Load("FirstPageTexture");
-        GameObject obj = GameObject.Instantiate(go);
-        return obj;
+        return GameObject.Instantiate(go);
     }
 
     /// <summary>
