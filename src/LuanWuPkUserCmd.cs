@@ -52,7 +52,7 @@ public class stBeastSoulPointAddCmd : stLuanWuPkUserCmd
     /// The values start at zero with VAL_ADD_NUL, so a zero-initialised type field means this
     /// entry.
     /// </summary>
-    public enum AnonymousEnum
+    public enum ValAddType
     {
         VAL_ADD_NUL = 0,
         VAL_ADD_TXT_BEAST_POINT = 1,

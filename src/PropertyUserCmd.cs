@@ -148,45 +148,45 @@ public static class GlobalMembersPropertyUserCmd
     /// Maps an equipment slot to its display label. Any slot not listed, including values added to
     /// the enum later, falls through to the default label.
     /// </summary>
-    public static string equipType2Text(AnonymousEnum2 type)
+    public static string equipType2Text(EquipCellType type)
     {
         switch (type)
         {
-            case AnonymousEnum2.EQUIPCELLTYPE_HELM:
+            case EquipCellType.EQUIPCELLTYPE_HELM:
                 return "ͷ��";
-            case AnonymousEnum2.EQUIPCELLTYPE_BODY:
+            case EquipCellType.EQUIPCELLTYPE_BODY:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_HANDR:
+            case EquipCellType.EQUIPCELLTYPE_HANDR:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_HANDL:
+            case EquipCellType.EQUIPCELLTYPE_HANDL:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_NECKLACE:
+            case EquipCellType.EQUIPCELLTYPE_NECKLACE:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_GLOVES:
+            case EquipCellType.EQUIPCELLTYPE_GLOVES:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_RING:
+            case EquipCellType.EQUIPCELLTYPE_RING:
                 return "��ָ";
-            case AnonymousEnum2.EQUIPCELLTYPE_BELT:
+            case EquipCellType.EQUIPCELLTYPE_BELT:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_SHOES:
+            case EquipCellType.EQUIPCELLTYPE_SHOES:
                 return "�Ų�";
-            case AnonymousEnum2.EQUIPCELLTYPE_ADORN:
+            case EquipCellType.EQUIPCELLTYPE_ADORN:
                 return "��Ʒ";
-            case AnonymousEnum2.EQUIPCELLTYPE_SADORN:
+            case EquipCellType.EQUIPCELLTYPE_SADORN:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_WING:
+            case EquipCellType.EQUIPCELLTYPE_WING:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_PKMEDAL:
+            case EquipCellType.EQUIPCELLTYPE_PKMEDAL:
                 return "��λѫ��";
-            case AnonymousEnum2.EQUIPCELLTYPE_HORSESHOE:
+            case EquipCellType.EQUIPCELLTYPE_HORSESHOE:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_HORSEROPE:
+            case EquipCellType.EQUIPCELLTYPE_HORSEROPE:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_HORSESADDLE:
+            case EquipCellType.EQUIPCELLTYPE_HORSESADDLE:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_HORSESAFE:
+            case EquipCellType.EQUIPCELLTYPE_HORSESAFE:
                 return "����";
-            case AnonymousEnum2.EQUIPCELLTYPE_HORSEIRON:
+            case EquipCellType.EQUIPCELLTYPE_HORSEIRON:
                 return "����";
             default:
                 return "ĳλ��";

@@ -1,7 +1,7 @@
 /// <summary>
 /// CHOOSE_SUCCESS is 0, so an unset field reads as success.
 /// </summary>
-public enum AnonymousEnum14
+public enum ChooseResult
 {
 	CHOOSE_SUCCESS,
 	NO_GOLD,

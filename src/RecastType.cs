@@ -2,7 +2,7 @@
 /// Reforge and socket operations share one numbering: RECAST_NULL is 0 and SOCKET_HORSESOUL_UP is
 /// 32.
 /// </summary>
-public enum AnonymousEnum11
+public enum RecastType
 {
 	RECAST_NULL,
 	RECAST_PRO,

@@ -1,4 +1,4 @@
-public enum AnonymousEnum
+public enum ExpGainType
 {
 	EXPTYPE_DEFAULT,
 	/// <summary>

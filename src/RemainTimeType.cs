@@ -1,4 +1,4 @@
-public enum AnonymousEnum18
+public enum RemainTimeType
 {
 	/// <summary>
 	/// Starts at 1, so 0 matches no timer type.

@@ -1,4 +1,4 @@
-public enum AnonymousEnum15
+public enum HomeTroubleCondition
 {
 	/// <summary>
 	/// Starts at 1, so no member names 0, the default value.

@@ -1,4 +1,4 @@
-public enum AnonymousEnum17
+public enum PresentType
 {
 	PRESENT_TYPE_FLOWER = 1,
 	PRESENT_TYPE_CIGARETTE,

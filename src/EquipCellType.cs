@@ -1,4 +1,4 @@
-public enum AnonymousEnum2
+public enum EquipCellType
 {
 	EQUIPCELLTYPE_NONE,
 	EQUIPCELLTYPE_HELM,

@@ -1,7 +1,7 @@
 /// <summary>
 /// PROPERTY_CON is 0 and PROPERTY_MEN is 4; declaration order fixes each value.
 /// </summary>
-public enum AnonymousEnum10
+public enum BaseProperty
 {
 	PROPERTY_CON,
 	PROPERTY_STR,

@@ -1,7 +1,7 @@
 /// <summary>
 /// HORSE_CELLTYPE_HORSEFASHION is 1, unlike EQUIPCELLTYPE_HORSEFASHION at 36.
 /// </summary>
-public enum AnonymousEnum3
+public enum HorseCellType
 {
 	HORSE_CELLTYPE_NONE,
 	HORSE_CELLTYPE_HORSEFASHION

@@ -1,7 +1,7 @@
 /// <summary>
 /// EQUIPACTION_INIT is 0 and EQUIPACTION_REFRESH_NUM is 9.
 /// </summary>
-public enum AnonymousEnum5
+public enum EquipAction
 {
 	EQUIPACTION_INIT,
 	EQUIPACTION_MOVE,

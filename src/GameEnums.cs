@@ -3,10 +3,10 @@
 /// a number. C# accepts two names with the same value without warning, so a new entry must take a
 /// number not already used.
 /// </summary>
-public enum AnonymousEnum6 
+public enum ObjectCellType 
 {
 	/// <summary>
-	/// 0 is also default(AnonymousEnum6), so a field that was never set reads as NONE.
+	/// 0 is also default(ObjectCellType), so a field that was never set reads as NONE.
 	/// </summary>
 	OBJECTCELLTYPE_NONE = 0,
 	OBJECTCELLTYPE_COMMON = 1,
@@ -242,7 +242,7 @@ public enum AnonymousEnum6
 /// Slots of a crafting panel. 0 holds the item being made and 1 to 4 hold its materials, so there
 /// are never more than four material slots.
 /// </summary>
-public enum AnonymousEnum7 
+public enum MakeCellType 
 {
 	MAKECELLTYPE_EQUIP = 0,		// 制作装备
 	MAKECELLTYPE_MATERIAL1 = 1,	// 1材料
@@ -254,7 +254,7 @@ public enum AnonymousEnum7
 /// <summary>
 /// Equipment slots numbered 0 to 7.
 /// </summary>
-public enum AnonymousEnum8 
+public enum TankEquipType 
 {
 	TANK_EQUIP_CANNON_1 = 0,
 	TANK_EQUIP_CANNON_2 = 1,
@@ -272,7 +272,7 @@ public enum AnonymousEnum8
 };
 
 
-public enum AnonymousEnum9 
+public enum ComposeObjType 
 {
 	COMPOSE_OBJ_TYPE_1 = 0,
 	COMPOSE_OBJ_TYPE_2 = 1,

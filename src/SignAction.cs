@@ -1,7 +1,7 @@
 /// <summary>
 /// Implicit values 0 to 3, so CHANGE_CITY is 3.
 /// </summary>
-public enum AnonymousEnum12
+public enum SignAction
 {
 	SAVE_SIGN,
 	RET_SIGN,
