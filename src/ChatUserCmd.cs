@@ -1,4 +1,5 @@
 using UnityEngine;
+using Assets.Scripts.Command;
 
 /// <summary>
 /// Sub-command 0x17 of the chat family; byParam is how the receiver tells this message apart from
@@ -8,7 +9,7 @@ public class stRequestCountryHelpUserCmd : stChatUserCmd
 {
     public stRequestCountryHelpUserCmd()
     {
-        this.byParam = 0x17;
+        this.byParam = (byte)DefineConstantsChatUserCmd.REQUEST_COUNTRY_HELP_USERCMD_PARA;
         // flag starts at 1 rather than 0, so a sender that leaves it untouched still sends 1.
         this.flag = 1;
         this.usercountry = 0;
@@ -31,7 +32,7 @@ public class stKillForeignerUserCmd : stChatUserCmd
 {
     public stKillForeignerUserCmd()
     {
-        this.byParam = 0x18;
+        this.byParam = (byte)DefineConstantsChatUserCmd.KILL_FOREIGNER_USERCMD_PARA;
         this.minLevel = 0;
         this.maxLevel = 0;
     }
@@ -47,7 +48,7 @@ public class stRefreshBossUserCmd : stChatUserCmd
     public stRefreshBossUserCmd()
     {
         // time is a single byte, so it can only carry 0 to 255.
-        this.byParam = 0x19;
+        this.byParam = (byte)DefineConstantsChatUserCmd.REFRESH_BOSS_USERCMD_PARA;
     }
 
     public uint npcid;
@@ -60,7 +61,7 @@ public class stKillBossUserCmd : stChatUserCmd
 {
     public stKillBossUserCmd()
     {
-        this.byParam = 0x1a;
+        this.byParam = (byte)DefineConstantsChatUserCmd.KILL_BOSS_USERCMD_PARA;
     }
 
     public uint npcid;
@@ -76,7 +77,7 @@ public class stRequestChangeTeamleader : stChatUserCmd
 {
     public stRequestChangeTeamleader()
     {
-        this.byParam = 0x1b;
+        this.byParam = (byte)DefineConstantsChatUserCmd.REQUEST_CHANGE_TEAMLEADER_USERCMD_PARA;
     }
 
     public uint old_TempID;
@@ -87,7 +88,7 @@ public class stChangeFiveState : stChatUserCmd
 {
     public stChangeFiveState()
     {
-        this.byParam = 0x1c;
+        this.byParam = (byte)DefineConstantsChatUserCmd.CHANGE_FIVE_STATE_USERCMD_PARA;
         this.state = 0;
     }
 
@@ -101,7 +102,7 @@ public class stClossGmCommunion : stChatUserCmd
 {
     public stClossGmCommunion()
     {
-        this.byParam = 0x1d;
+        this.byParam = (byte)DefineConstantsChatUserCmd.CLOSS_GM_COMMUNION_USERCMD_PARA;
     }
 }
 
@@ -111,7 +112,7 @@ public class stSendQuestionGm : stChatUserCmd
     {
         // Decimal 30 is the same value as SEND_QUESTION_GM_USERCMD_PARA (0x1e), written in
         // decimal.
-        this.byParam = 30;
+        this.byParam = (byte)DefineConstantsChatUserCmd.SEND_QUESTION_GM_USERCMD_PARA;
         this.type = 0;
     }
 
@@ -139,7 +140,7 @@ public class stChatGm : stChatUserCmd
 {
     public stChatGm()
     {
-        this.byParam = 0x20;
+        this.byParam = (byte)DefineConstantsChatUserCmd.CHAT_GM_USER_PARA;
     }
 
     public byte[] message = new byte[0x100];
@@ -149,7 +150,7 @@ public class stChatGmCancel : stChatUserCmd
 {
     public stChatGmCancel()
     {
-        this.byParam = 0x21;
+        this.byParam = (byte)DefineConstantsChatUserCmd.CHAT_GM_CANCEL_USER_PARA;
     }
 }
 
@@ -157,7 +158,7 @@ public class stQuestNumNow : stChatUserCmd
 {
     public stQuestNumNow()
     {
-        this.byParam = 0x22;
+        this.byParam = (byte)DefineConstantsChatUserCmd.QUEST_NUM_NOW_USER_PARA;
     }
 }
 
@@ -165,7 +166,7 @@ public class stEndChatGm : stChatUserCmd
 {
     public stEndChatGm()
     {
-        this.byParam = 0x23;
+        this.byParam = (byte)DefineConstantsChatUserCmd.END_CHAT_GM_USER_PARA;
         this.type = 0;
     }
 
@@ -176,7 +177,7 @@ public class stCustomEmotion : stChatUserCmd
 {
     public stCustomEmotion()
     {
-        this.byParam = 0x24;
+        this.byParam = (byte)DefineConstantsChatUserCmd.CUSTOM_EMOTION_USER_PARA;
         // The chained assignment sets all three ids to zero in one statement.
         this.fromID = this.toID = this.emotionID = 0;
     }
@@ -219,7 +220,7 @@ public class stSetSecretPairing : stChatUserCmd
 
     public stSetSecretPairing()
     {
-        this.byParam = 0x25;
+        this.byParam = (byte)DefineConstantsChatUserCmd.SET_SECRET_PAIRING_USER_PARA;
     }
 }
 
@@ -227,7 +228,7 @@ public class stKissPartner : stChatUserCmd
 {
     public stKissPartner()
     {
-        this.byParam = 0x26;
+        this.byParam = (byte)DefineConstantsChatUserCmd.KISS_PARTNER_USER_PARA;
         this.type = 0;
     }
 
@@ -252,7 +253,7 @@ public class stSendPartnerCharm : stChatUserCmd
     public stSendPartnerCharm()
     {
         // Decimal 40 equals SEND_CHARM_USER_PARA (0x28).
-        this.byParam = 40;
+        this.byParam = (byte)DefineConstantsChatUserCmd.SEND_CHARM_USER_PARA;
         this.charm_value1 = 0;
         this.charm_value2 = 0;
     }
@@ -265,7 +266,7 @@ public class stQuickSecretChat : stChatUserCmd
 {
     public stQuickSecretChat()
     {
-        this.byParam = 0x29;
+        this.byParam = (byte)DefineConstantsChatUserCmd.QUICK_SECRET_CHAT_USER_PARA;
     }
 }
 
@@ -295,7 +296,7 @@ public class stICQGameChatUserCmd : stChatUserCmd
 
     public stICQGameChatUserCmd()
     {
-        this.byParam = 0x2b;
+        this.byParam = (byte)DefineConstantsChatUserCmd.ICQ_GAME_CHAT_PARA;
         this.size = 0;
     }
 }
@@ -304,7 +305,7 @@ public class stRequestWorldChatInfo : stChatUserCmd
 {
     public stRequestWorldChatInfo()
     {
-        this.byParam = 0x2c;
+        this.byParam = (byte)DefineConstantsChatUserCmd.REQUEST_WORLD_CHAT_INFO;
         this.type = 0;
     }
 
@@ -319,7 +320,7 @@ public class stQuestWorldChatInfo : stChatUserCmd
     /// </summary>
     public stQuestWorldChatInfo(uint _count, uint _fee)
     {
-        this.byParam = 0x2d;
+        this.byParam = (byte)DefineConstantsChatUserCmd.QUEST_WORLD_CHAT_INFO;
         this.count = _count;
         this.fee = _fee;
         this.type = 0;
@@ -338,7 +339,7 @@ public class stDreamInfo : stChatUserCmd
 {
     public stDreamInfo()
     {
-        this.byParam = 0x2e;
+        this.byParam = (byte)DefineConstantsChatUserCmd.SEND_DREAM_INFO;
         this.formid = 0;
         this.type = 0;
     }
@@ -351,7 +352,7 @@ public class stRequestGuardPosition : stChatUserCmd
 {
     public stRequestGuardPosition()
     {
-        this.byParam = 0x2f;
+        this.byParam = (byte)DefineConstantsChatUserCmd.REQUEST_GUARD_POSITION_USERCMD_PARA;
     }
 }
 
@@ -377,7 +378,7 @@ public class stReturnGuardPosition : stChatUserCmd
     {
         // Uses the same byParam 0x2f as stRequestGuardPosition, so the two can only be told apart
         // by direction or length.
-        this.byParam = 0x2f;
+        this.byParam = (byte)DefineConstantsChatUserCmd.RETURN_GUARD_POSITION_USERCMD_PARA;
     }
 }
 
@@ -401,7 +402,7 @@ public class stShowDrinkingEffectUserCmd : stChatUserCmd
 {
     public stShowDrinkingEffectUserCmd()
     {
-        this.byParam = 0x31;
+        this.byParam = (byte)DefineConstantsChatUserCmd.SHOW_DRINKING_EFFECT_PARA;
         this.effectID = 0;
     }
 
@@ -413,7 +414,7 @@ public class stRequestSpriteDataUserCmd : stChatUserCmd
     public stRequestSpriteDataUserCmd()
     {
         // Decimal 50 equals REQUEST_SPRITE_DATA_PARA.
-        this.byParam = 50;
+        this.byParam = (byte)DefineConstantsChatUserCmd.REQUEST_SPRITE_DATA_PARA;
         this.spriteID = 0;
         this.userID = 0;
     }
@@ -426,7 +427,7 @@ public class stFriendFireDataUserCmd : stChatUserCmd
 {
     public stFriendFireDataUserCmd()
     {
-        this.byParam = 0x33;
+        this.byParam = (byte)DefineConstantsChatUserCmd.FRIEND_FIRE_DATA_PARA;
         this.dwRemainTime = 0;
     }
 
@@ -438,7 +439,7 @@ public class stRightConerButtonHintUserCmd : stChatUserCmd
 {
     public stRightConerButtonHintUserCmd()
     {
-        this.byParam = 0x34;
+        this.byParam = (byte)DefineConstantsChatUserCmd.RIGHTCONER_BUTTON_HINT;
         this.type = 0;
     }
 
@@ -450,7 +451,7 @@ public class stPrivateChatColourUserCmd : stChatUserCmd
 {
     public stPrivateChatColourUserCmd()
     {
-        this.byParam = 0x35;
+        this.byParam = (byte)DefineConstantsChatUserCmd.PRIVATE_CHAT_COLOUR_PARAMETER;
         this.dwCharID = 0;
         this.dwColour = 0;
     }
@@ -463,7 +464,7 @@ public class stShowCuringEffectUserCmd : stChatUserCmd
 {
     public stShowCuringEffectUserCmd()
     {
-        this.byParam = 0x36;
+        this.byParam = (byte)DefineConstantsChatUserCmd.SHOW_CURING_EFFECT_PARA;
     }
 }
 
@@ -471,7 +472,7 @@ public class stLeaveProtectAreaUserCmd : stChatUserCmd
 {
     public stLeaveProtectAreaUserCmd()
     {
-        this.byParam = 0x37;
+        this.byParam = (byte)DefineConstantsChatUserCmd.LEAVE_PROTECT_AREA_PARA;
         this.isout = 0;
     }
 
@@ -482,7 +483,7 @@ public class stCentralNotice : stChatUserCmd
 {
     public stCentralNotice()
     {
-        this.byParam = 0x38;
+        this.byParam = GlobalMembersChatUserCmd.CENTRAL_NOTICE;
         this.minLevel = 0;
         this.maxLevel = 0;
         this.dwColor = 0;
@@ -511,7 +512,7 @@ public class stSceenDownNotice : stCentralNotice
 {
     public stSceenDownNotice()
     {
-        this.byParam = 0x39;
+        this.byParam = GlobalMembersChatUserCmd.SCREEN_DOWN_NOTICE;
     }
 }
 
@@ -519,7 +520,7 @@ public class stRqSpaQuest : stChatUserCmd
 {
     public stRqSpaQuest()
     {
-        this.byParam = 0x3a;
+        this.byParam = GlobalMembersChatUserCmd.RQ_SPA_QUEST;
         this.spa_quest_time = 0;
     }
 
@@ -530,7 +531,7 @@ public class stReSpaQuest : stChatUserCmd
 {
     public stReSpaQuest()
     {
-        this.byParam = 0x3b;
+        this.byParam = GlobalMembersChatUserCmd.RE_SPA_QUEST;
         this.type = 0;
     }
 
@@ -543,7 +544,7 @@ public class stImportantNotificationHttpCmd : stChatUserCmd
     {
         // Decimal 60 (0x3c) is the only value set here; the time and url fields are left at their
         // default of zero.
-        this.byParam = 60;
+        this.byParam = GlobalMembersChatUserCmd.IMPORTANT_NOTIFICATION_HTTP;
         this.level = 0;
     }
 
@@ -562,7 +563,7 @@ public class stChannelChatUserCmdTime : stChatUserCmd
 {
     public stChannelChatUserCmdTime()
     {
-        this.byParam = 0x3f;
+        this.byParam = GlobalMembersChatUserCmd.CHANNEL_CHAT_USER_CMD_TIME;
         this.dwTime = 0;
     }
 
@@ -577,7 +578,7 @@ public class stReqUserInfo : stChatUserCmd
 {
     public stReqUserInfo()
     {
-        this.byParam = 0x3d;
+        this.byParam = GlobalMembersChatUserCmd.REQ_USER_INFO;
         this.dwUserID = 0;
         this.reqPhoto = 0;
     }
@@ -591,7 +592,7 @@ public class stRetUserInfo : stChatUserCmd
 {
     public stRetUserInfo()
     {
-        this.byParam = 0x3e;
+        this.byParam = GlobalMembersChatUserCmd.RET_USER_INFO;
         this.dwUserID = 0;
         this.bCountryID = 0;
         this.isOnline = 0;
@@ -626,7 +627,7 @@ public class stReqUsersInfo : stChatUserCmd
 {
     public stReqUsersInfo()
     {
-        this.byParam = 0x40;
+        this.byParam = GlobalMembersChatUserCmd.REQ_USERS_INFO;
         this.count = 0;
     }
 
@@ -641,7 +642,7 @@ public class stReqPrivateChatByID : stChatUserCmd
 {
     public stReqPrivateChatByID()
     {
-        this.byParam = 0x41;
+        this.byParam = GlobalMembersChatUserCmd.REQ_PRIVATE_CHAT_BY_ID;
         this.charid = 0;
     }
 
@@ -652,7 +653,7 @@ public class stRetPrivateChatName : stChatUserCmd
 {
     public stRetPrivateChatName()
     {
-        this.byParam = 0x42;
+        this.byParam = GlobalMembersChatUserCmd.RET_PRIVATE_CHAT_NAME;
     }
 
     public byte[] name = new byte[0x21];
@@ -679,7 +680,7 @@ public class stSendWantToFindQuestion : stChatUserCmd
 {
     public stSendWantToFindQuestion()
     {
-        this.byParam = 0x44;
+        this.byParam = GlobalMembersChatUserCmd.SEND_WANTTOFIND_QUESTION;
         this.type = 0;
     }
 
@@ -694,7 +695,7 @@ public class stReqWantToFindQuestion : stChatUserCmd
 {
     public stReqWantToFindQuestion()
     {
-        this.byParam = 0x45;
+        this.byParam = GlobalMembersChatUserCmd.REQ_WANTTOFIND_QUESTION;
         this.charid = 0;
     }
 
@@ -706,7 +707,7 @@ public class stRetWantToFindQuestion : stChatUserCmd
     public stRetWantToFindQuestion()
     {
         // Decimal 70 equals 0x46, next after stReqWantToFindQuestion's 0x45.
-        this.byParam = 70;
+        this.byParam = GlobalMembersChatUserCmd.RET_WANTTOFIND_QUESTION;
         this.charid = 0;
         this.type = 0;
     }
@@ -720,7 +721,7 @@ public class stReqWantToFindCD : stChatUserCmd
 {
     public stReqWantToFindCD()
     {
-        this.byParam = 0x47;
+        this.byParam = GlobalMembersChatUserCmd.REQ_WANTTOFIND_CD;
     }
 }
 
@@ -728,7 +729,7 @@ public class stRetWantToFindCD : stChatUserCmd
 {
     public stRetWantToFindCD()
     {
-        this.byParam = 0x48;
+        this.byParam = GlobalMembersChatUserCmd.RET_WANTTOFIND_CD;
         this.cool_down = 0;
     }
 
@@ -751,7 +752,7 @@ public class stSwitchWantToFindFunc : stChatUserCmd
 {
     public stSwitchWantToFindFunc()
     {
-        this.byParam = 0x4a;
+        this.byParam = GlobalMembersChatUserCmd.SWITCH_WANTTOFIND_FUNC;
         this.bySwitch = 0;
     }
 
@@ -762,7 +763,7 @@ public class stAccreditAddTeamMemberPrority : stChatUserCmd
 {
     public stAccreditAddTeamMemberPrority()
     {
-        this.byParam = 0x4b;
+        this.byParam = GlobalMembersChatUserCmd.ACCREDIT_ADD_TEAM_MEMBER_PRIORITY;
         this.member_tempid = 0;
         this.type = 0;
     }
@@ -775,7 +776,7 @@ public class stSendAddUserPriToAll : stChatUserCmd
 {
     public stSendAddUserPriToAll()
     {
-        this.byParam = 0x4c;
+        this.byParam = GlobalMembersChatUserCmd.SEND_ADD_USER_PRI_TO_ALL;
         this.userTempid = 0;
         this.type = 0;
     }
@@ -817,7 +818,7 @@ public class stReqChatUserInfo : stChatUserCmd
 {
     public stReqChatUserInfo()
     {
-        this.byParam = 0x4e;
+        this.byParam = GlobalMembersChatUserCmd.REQ_CHATUSER_INFO;
         this.dwUserID = 0;
     }
 
@@ -829,7 +830,7 @@ public class stSendChatUserInfoToClient : stChatUserCmd
 {
     public stSendChatUserInfoToClient()
     {
-        this.byParam = 0x4f;
+        this.byParam = GlobalMembersChatUserCmd.SEND_CHATUSER_INFO_TO_CLIENT;
         this.dwUserID = 0;
         this.bCountryID = 0;
         this.isOnline = 0;
@@ -855,7 +856,7 @@ public class stReqChatUserPhoto : stChatUserCmd
     public stReqChatUserPhoto()
     {
         // Decimal 80 equals 0x50.
-        this.byParam = 80;
+        this.byParam = GlobalMembersChatUserCmd.REQ_CHATUSER_PHOTO;
         this.dwUserID = 0;
     }
 
@@ -867,7 +868,7 @@ public class stSendChatUserPhotoToClient : stChatUserCmd
 {
     public stSendChatUserPhotoToClient()
     {
-        this.byParam = 0x51;
+        this.byParam = GlobalMembersChatUserCmd.SEND_CHATUSER_PHOTO_TO_CLIENT;
         this.dwUserID = 0;
         this.size = 0;
         this.bitFace = 0;

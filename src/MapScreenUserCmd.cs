@@ -21,7 +21,7 @@ public class stMapScreenUserCmd : stNullUserCmd
 
     public stMapScreenUserCmd()
     {
-        byCmd = 5;
+        byCmd = GlobalMembersCommand.MAPSCREEN_USERCMD;
     }
 }//stMapScreenUserCmd;
 
@@ -358,7 +358,7 @@ public class stAddMapNpcAndPosMapScreenUserCmd : stMapScreenUserCmd
 {
     public stAddMapNpcAndPosMapScreenUserCmd()
     {
-        byParam = 59;
+        byParam = GlobalMembersMapScreenUserCmd.ADDMAPNPC_AND_POS_MAPSCREEN_USERCMD_PARA;
     }
     public t_MapNpcDataPos data = new t_MapNpcDataPos();
 }
@@ -367,7 +367,7 @@ public class stAddUserAndPosMapScreenUserCmd : stMapScreenUserCmd
 {
     public stAddUserAndPosMapScreenUserCmd()
     {
-        byParam = 60;
+        byParam = GlobalMembersMapScreenUserCmd.ADDUSER_AND_POS_MAPSCREEN_USERCMD_PARA;
     }
     public t_MapUserDataPos data = new t_MapUserDataPos();
 }
@@ -477,7 +477,7 @@ public class stAddUserAndPosMapScreenStateUserCmd : stMapScreenUserCmd
 {
     public stAddUserAndPosMapScreenStateUserCmd()
     {
-        byParam = 70;
+        byParam = GlobalMembersMapScreenUserCmd.ADDUSER_AND_POS_MAPSCREEN_STATE_USERCMD_PARA;
         login = 0;
     }
     public byte login;
@@ -504,7 +504,7 @@ public class stAddMapNpcAndPosMapScreenStateUserCmd : stMapScreenUserCmd
 {
     public stAddMapNpcAndPosMapScreenStateUserCmd()
     {
-        byParam = 71;
+        byParam = GlobalMembersMapScreenUserCmd.ADDMAPNPC_AND_POS_MAPSCREEN_STATE_USERCMD_PARA;
     }
 
     public t_MapNpcDataPosState data = new t_MapNpcDataPosState();
@@ -534,7 +534,7 @@ public class stRemoveTankMapScreenStateUserCmd : stMapScreenUserCmd
 {
     public stRemoveTankMapScreenStateUserCmd()
     {
-        byParam = 75;
+        byParam = GlobalMembersMapScreenUserCmd.REMOVE_TANK_MAPSCREEN_STATE_USERCMD_PARA;
         tankID = 0;
         explode = 0;
     }
@@ -557,7 +557,7 @@ public class stRetGuardianRuestUserCmd : stMapScreenUserCmd
 {
     public stRetGuardianRuestUserCmd()
     {
-        byParam = 77;
+        byParam = GlobalMembersMapScreenUserCmd.RET_GUARDIAN_REQUEST_USERCMD_PARA;
         ret = 0;
     }
     public byte ret;
@@ -568,7 +568,7 @@ public class stReqGuardianExploitUserCmd : stMapScreenUserCmd
 {
     public stReqGuardianExploitUserCmd()
     {
-        byParam = 78;
+        byParam = GlobalMembersMapScreenUserCmd.REQ_GUARDIAN_EXPLOIT_USERCMD_PARA;
     }
 }
 
@@ -576,7 +576,7 @@ public class stRetGuardianExploitUserCmd : stMapScreenUserCmd
 {
     public stRetGuardianExploitUserCmd()
     {
-        byParam = 79;
+        byParam = GlobalMembersMapScreenUserCmd.RET_GUARDIAN_EXPLOIT_USERCMD_PARA;
         total = current = 0;
         today = 0;
     }
@@ -589,7 +589,7 @@ public class stGetGuardianExploitUserCmd : stMapScreenUserCmd
 {
     public stGetGuardianExploitUserCmd()
     {
-        byParam = 80;
+        byParam = GlobalMembersMapScreenUserCmd.GET_GUARDIAN_EXPLOIT_USERCMD_PARA;
     }
 }
 
@@ -597,7 +597,7 @@ public class stReqGuardianListUserCmd : stMapScreenUserCmd
 {
     public stReqGuardianListUserCmd()
     {
-        byParam = 81;
+        byParam = GlobalMembersMapScreenUserCmd.REQ_GUARDIAN_LIST_USERCMD_PARA;
     }
 }
 
@@ -612,7 +612,7 @@ public class stRetGuardianListUserCmd : stMapScreenUserCmd
 {
     public stRetGuardianListUserCmd()
     {
-        byParam = 82;
+        byParam = GlobalMembersMapScreenUserCmd.RET_GUARDIAN_LIST_USERCMD_PARA;
     }
     /// <summary>
     /// A byte count, so the list can hold at most 255 entries. It must match list.Length.
@@ -625,7 +625,7 @@ public class stMagicEffectUserCmd : stMapScreenUserCmd
 {
     public stMagicEffectUserCmd()
     {
-        byParam = 83;
+        byParam = GlobalMembersMapScreenUserCmd.MAGIC_EFFECT_USERCMD_PARA;
         npcType = 0;
         // A chained assignment: magicID is set to 0, and that value is then given to tempID.
         tempID = magicID = 0;
@@ -640,7 +640,7 @@ public class stMagicTwoEffectUserCmd : stMapScreenUserCmd
 {
     public stMagicTwoEffectUserCmd()
     {
-        byParam = 84;
+        byParam = GlobalMembersMapScreenUserCmd.MAGIC_TWO_EFFECT_USERCMD_PARA;
         npcType = 0;
         npcType2 = 0;
         // Zeroes tempID2 and magicID, then gives the same 0 to tempID.
@@ -658,7 +658,7 @@ public class stQuestMapMagicEffectUserCmd : stMapScreenUserCmd
 {
     public stQuestMapMagicEffectUserCmd()
     {
-        byParam = 85;
+        byParam = GlobalMembersMapScreenUserCmd.QUESTMAP_MAGIC_EFFECT_USERCMD_PARA;
         npcType = 0;
         tempID = magicID = 0;
     }
@@ -672,7 +672,7 @@ public class stRefreshMapProgressUserCmd : stMapScreenUserCmd
 {
     public stRefreshMapProgressUserCmd()
     {
-        byParam = 86;
+        byParam = GlobalMembersMapScreenUserCmd.REFRESH_MAP_PROGRESS_USERCMD_PARA;
     }
 
     public t_MapProgressData data = new t_MapProgressData();
@@ -682,7 +682,7 @@ public class stRemoveMapProgressUserCmd : stMapScreenUserCmd
 {
     public stRemoveMapProgressUserCmd()
     {
-        byParam = 87;
+        byParam = GlobalMembersMapScreenUserCmd.REMOVE_MAP_PROGRESS_USERCMD_PARA;
         id = 0;
     }
 
@@ -703,7 +703,7 @@ public class stChangeFaceToNpcUserCmd : stMapScreenUserCmd
 {
     public stChangeFaceToNpcUserCmd()
     {
-        byParam = 89;
+        byParam = GlobalMembersMapScreenUserCmd.CHANGE_FACE_TO_NPC_USERCMD_PARA;
         flag = 0;
         dwUserTempID = 0;
         dwNpcID = 0;
@@ -834,7 +834,7 @@ public class stBossRockScreenUserCmd : stMapScreenUserCmd
 {
     public stBossRockScreenUserCmd()
     {
-        byParam = 100;
+        byParam = GlobalMembersMapScreenUserCmd.BOSS_ROCK_MAPSCREEN_USERCMD_PARA;
         npcid = 0;
         showRock = 0;
     }
@@ -873,7 +873,7 @@ public class stRequestNationalPositionUserCmd : stMapScreenUserCmd
 
     public stRequestNationalPositionUserCmd()
     {
-        byParam = 103;
+        byParam = GlobalMembersMapScreenUserCmd.REQUEST_NATIONAL_POSITION_USERCMD_PARA;
     }
 }
 
@@ -913,7 +913,7 @@ public class stRequestNpcPositionUserCmd : stMapScreenUserCmd
     public byte[] map_name = new byte[33];
     public stRequestNpcPositionUserCmd()
     {
-        byParam = 105;
+        byParam = GlobalMembersMapScreenUserCmd.REQUEST_NPC_POSITION_USERCMD_PARA;
         type = 0;
     }
 }
@@ -989,7 +989,7 @@ public class stReqConKillInfo : stMapScreenUserCmd
 {
     public stReqConKillInfo()
     {
-        byParam = 110;
+        byParam = GlobalMembersMapScreenUserCmd.REQ_CON_KILL_INFO;
     }
 }
 
@@ -997,7 +997,7 @@ public class stRetConKillInfo : stMapScreenUserCmd
 {
     public stRetConKillInfo()
     {
-        byParam = 111;
+        byParam = GlobalMembersMapScreenUserCmd.RET_CON_KILL_INFO;
     }
     public uint dwCount;
     /// <summary>
@@ -1010,7 +1010,7 @@ public class stRTDelaySelectedHpMpPropertyUserCmd : stMapScreenUserCmd
 {
     public stRTDelaySelectedHpMpPropertyUserCmd()
     {
-        byParam = 112;
+        byParam = (byte)DefineConstantsMapScreenUserCmd.SELECTED_DELAY_HPMP_PROPERTY_USERCMD_PARA;
     }
     public byte byType;
     public uint dwFiveType;
@@ -1025,7 +1025,7 @@ public class stNoticeClientNpcHpChangedCmd : stMapScreenUserCmd
 {
     public stNoticeClientNpcHpChangedCmd()
     {
-        byParam = 113;
+        byParam = GlobalMembersMapScreenUserCmd.NOTICE_CLINET_NPC_HP_CHANGED_PARA;
         old_hp_ = 0;
         new_hp_ = 0;
         dwTempID = 0;

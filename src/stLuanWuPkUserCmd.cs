@@ -9,6 +9,6 @@ public class stLuanWuPkUserCmd : Assets.Scripts.Command.stNullUserCmd
 {
     public stLuanWuPkUserCmd()
     {
-        this.byCmd = 134;
+        this.byCmd = GlobalMembersCommand.LUANWUPK_USERCMD;
     }
 }

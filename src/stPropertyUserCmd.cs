@@ -13,7 +13,7 @@ public class stResponsePropertyUserCmd : stPropertyUserCmd
     {
         // Sub-command code 129 is assigned in this constructor. Every derived class sets byParam
         // in its constructor, so a new instance always carries its own code.
-        byParam = 129;
+        byParam = (byte)DefineConstantsPropertyUserCmd.RESPONSE_PROPERTY_USERCMD_PARA;
     }
 }
 ///////////////////////////////////////////////////////////////////////////////
@@ -234,7 +234,7 @@ public class stSetSuitPropertyUserCmd : stPropertyUserCmd
     //-------------------------------------
     public stSetSuitPropertyUserCmd()
     {
-        byParam = 44;
+        byParam = (byte)DefineConstantsPropertyUserCmd.SET_SUIT_PROPERTY_USERCMD_PARA;
         id = 0;
         newSkillSuit = 0;
     }
@@ -259,7 +259,7 @@ public class stSuitsPropertyUserCmd : stPropertyUserCmd
     //-------------------------------------
     public stSuitsPropertyUserCmd()
     {
-        byParam = 45;
+        byParam = (byte)DefineConstantsPropertyUserCmd.SUITS_PROPERTY_USERCMD_PARA;
         flag = 0;
     }
 };
@@ -272,7 +272,7 @@ public class stChangeSuitPropertyUserCmd : stPropertyUserCmd
     //-----------------------------------
     public stChangeSuitPropertyUserCmd()
     {
-        byParam = 46;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_SUIT_PROPERTY_USERCMD_PARA;
         id = 0;
     }
 };
@@ -285,7 +285,7 @@ public class stCatchEnemyPropertyUserCmd : stPropertyUserCmd
     //----------------------------
     public stCatchEnemyPropertyUserCmd()
     {
-        byParam = 47;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CATCH_ENEMY_PROPERTY_USERCMD_PARA;
         dwThisID = 0;
     }
 };
@@ -355,7 +355,7 @@ public class stResChangeNameRecordUserCmd:stPropertyUserCmd
     //-----------------------
     public stResChangeNameRecordUserCmd()
     {
-        byParam = 52;
+        byParam = (byte)DefineConstantsPropertyUserCmd.RES_CHANGENAME_RECORD_USERCMD_PARA;
     }
 
 };
@@ -388,7 +388,7 @@ public class stRunChangeNameRecordUserCmd:stPropertyUserCmd
      //-----------------------
     public stRunChangeNameRecordUserCmd()
     {
-        byParam = 53;
+        byParam = (byte)DefineConstantsPropertyUserCmd.RUN_CHANGENAME_RECORD_USERCMD_PARA;
         size = 0;
     }
 
@@ -402,7 +402,7 @@ public class stUseObjectEndPunishingPropertyUserCmd:stPropertyUserCmd
      //-----------------------
     public stUseObjectEndPunishingPropertyUserCmd()
     {
-        byParam = 54;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_OBJECT_END_PUNISH_PROPERTY_USERCMD_PARA;
         dwObjectID = 0;
         dwHonor = 0;
     }
@@ -416,7 +416,7 @@ public class stPersonalSignOp : stPropertyUserCmd
     //-------------------------------
     public stPersonalSignOp()
     {
-        byParam = 55;
+        byParam = (byte)DefineConstantsPropertyUserCmd.PERSONAL_SIGN_OP_USERCMD;
         type = 0;
     }
 }
@@ -426,7 +426,7 @@ public class stJoinNianShouPropertyUserCmd : stPropertyUserCmd
 {
     public stJoinNianShouPropertyUserCmd()
     {
-        byParam = 57;
+        byParam = (byte)DefineConstantsPropertyUserCmd.JOIN_NIANSHOU_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -439,7 +439,7 @@ public class stUseFireworksPropertyUserCmd : stPropertyUserCmd
 
     public stUseFireworksPropertyUserCmd()
     {
-        byParam = 58;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_FIREWORKS_PROPERTY_USERCMD_PARA;
         // This chained assignment sets all three fields to 0.
         objectID = x = y = 0;
     }
@@ -450,7 +450,7 @@ public class stCancelNianShouPropertyUserCmd : stPropertyUserCmd
 {
     public stCancelNianShouPropertyUserCmd()
     {
-        byParam = 59;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CANCEL_NIANSHOU_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -465,7 +465,7 @@ public class OpenBoxPropertyUserCmd : stPropertyUserCmd
         keyID = 0;
         boxID = 0;
         // Sub-command 60. It carries a key ID and a box ID, both 0 by default.
-        byParam = 60;
+        byParam = (byte)DefineConstantsPropertyUserCmd.OPEN_BOX_USERCMD;
 
     }
 }
@@ -517,7 +517,7 @@ public class ChangeAgainPropertyUserCmd : stPropertyUserCmd
     public ChangeAgainPropertyUserCmd()
     {
         giftbox_id = 0;
-        byParam = 62;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_AGAIN_USERCMD;
 
     }
 }
@@ -535,7 +535,7 @@ public class SecondFocusPropertyUserCmd : stPropertyUserCmd
         object_id = 0;
         giftbox_id = 0;
         // retype is not set here and keeps the language default of 0.
-        byParam = 63;
+        byParam = (byte)DefineConstantsPropertyUserCmd.SECOND_FOCUS_USERCMD;
 
     }
 }
@@ -562,7 +562,7 @@ public class ChangeAgainFirstPropertyUserCmd : stPropertyUserCmd
     public ChangeAgainFirstPropertyUserCmd()
     {
         giftbox_id = 0;
-        byParam = 65;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_AGAIN_FIRST_USERCMD;
 
     }
 }
@@ -588,7 +588,7 @@ public class ChoosGoldPropertyUserCmd : stPropertyUserCmd
         retype = 0;
         gold = 0;
         giftbox_id = 0;
-        byParam = 66;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHOOS_GOLD_USERCMD;
     }
 };
 
@@ -624,7 +624,7 @@ public class stRefreshSkillLevel8UserCmd : stPropertyUserCmd
     public ulong[] times = new ulong[20];
     public stRefreshSkillLevel8UserCmd()
     {
-        byParam = 69;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REFRESH_SKILL_LEVEL8_USERCMD;
     }
 }
 
@@ -637,7 +637,7 @@ public class stMakeSkillBookLevel8UserCmd : stPropertyUserCmd
     public ushort type;//制作类型 2001：软件，2002硬件
     public stMakeSkillBookLevel8UserCmd()
     {
-        byParam = 70;
+        byParam = (byte)DefineConstantsPropertyUserCmd.MAKE_SKILL_BOOK_LEVEL8_USER_CMD;
         thisID = 0;
         type = 0;
     }
@@ -647,7 +647,7 @@ public class stMakeSkillBookLevel8UserCmd : stPropertyUserCmd
     /// </summary>
     public stMakeSkillBookLevel8UserCmd(uint thisid, ushort _type)
     {
-        byParam = 70;
+        byParam = (byte)DefineConstantsPropertyUserCmd.MAKE_SKILL_BOOK_LEVEL8_USER_CMD;
         thisID = thisid;
         type = _type;
     }
@@ -663,7 +663,7 @@ public class stUseLevel8SkillTimeBook : stPropertyUserCmd
     /// </summary>
     public stUseLevel8SkillTimeBook(uint thisid, ushort _type)
     {
-        byParam = 71;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_LEVEL8_SKILL_TIME_BOOK;
         thisID = thisid;
         type = _type;
     }
@@ -678,7 +678,7 @@ public class stUseQuMoFuItemPropertyUserCmd : stPropertyUserCmd
     //----------------------
     public stUseQuMoFuItemPropertyUserCmd()
     {
-        byParam = 72;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_QUMOFU_ITEM_USERCMD;
         // The chained assignment zeroes both IDs.
         thisID = npcTempID = 0;
     }
@@ -689,7 +689,7 @@ public class stChangeSexPropertyUserCmd : stPropertyUserCmd
 {
     public stChangeSexPropertyUserCmd()
     {
-        byParam = 73;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_SEX_USERCMD;
     }
 }
 
@@ -699,7 +699,7 @@ public class stPurpleEquipMakeUserCmd : stPropertyUserCmd
     public byte location;
     public stPurpleEquipMakeUserCmd()
     {
-        byParam = 74;
+        byParam = (byte)DefineConstantsPropertyUserCmd.PURPLE_EQUIP_MAKE_USERCMD;
     }
 }
 
@@ -709,7 +709,7 @@ public class stUseRepairBagUserCmd : stPropertyUserCmd
     public uint bagObjID;//道具的id
     public stUseRepairBagUserCmd()
     {
-        byParam = 75;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_REPAIR_BAG_USERCMD;
         thisObjID = 0;
         bagObjID = 0;
     }
@@ -719,7 +719,7 @@ public class stUseRepairBagUserCmd : stPropertyUserCmd
     /// </summary>
     public stUseRepairBagUserCmd(uint objID, uint bagID)
     {
-        byParam = 75;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_REPAIR_BAG_USERCMD;
         thisObjID = objID;
         bagObjID = bagID;
     }
@@ -735,7 +735,7 @@ public class stUseDingXingPanItemPropertyUserCmd : stPropertyUserCmd
     public byte[] name = new byte[32];
     public stUseDingXingPanItemPropertyUserCmd()
     {
-        byParam = 76;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_DINGXINGPAN_ITEM_USERCMD;
         thisID = 0;
     }
 }
@@ -748,7 +748,7 @@ public class stContributeNianShouPropertyUserCmd:stPropertyUserCmd
 	public uint		num;
 	public stContributeNianShouPropertyUserCmd()
 	{
-		byParam = 77;
+		byParam = (byte)DefineConstantsPropertyUserCmd.CONTRIBUTE_NIANSHOU_PROPERTY_USERCMD_PARA;
 		// The chained assignment zeroes all three fields.
 		itemID = level = num = 0;
 	}
@@ -774,7 +774,7 @@ public class stUseRenWoYouSkillUserCmd : stPropertyUserCmd
 {
     public stUseRenWoYouSkillUserCmd()
     {
-        byParam = 79;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_RENWOYOU_SKILL_USERCMD_PARA;
     }
 };
 
@@ -789,7 +789,7 @@ public class stRequestRenWoYouPosUserCmd : stPropertyUserCmd
     public byte[] mapName = new byte[32];
     public stRequestRenWoYouPosUserCmd()
     {
-        byParam = 80;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REQUEST_RENWOYOU_POS_USERCMD_PARA;
         x = 0;
         y = 0;
     }
@@ -800,7 +800,7 @@ public class stGetStoneFromFanUserCmd : stPropertyUserCmd
     public uint fanID;
     public stGetStoneFromFanUserCmd()
     {
-        byParam = 81;
+        byParam = (byte)DefineConstantsPropertyUserCmd.GET_STONE_FROME_FAN_USERCMD_PARA;
         fanID = 0;
     }
 };
@@ -815,7 +815,7 @@ public class stChangeFan2OtherUserCmd : stPropertyUserCmd
     public bool isNew;
     public stChangeFan2OtherUserCmd()
     {
-        byParam = 82;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_FAN_2_OTHER_USERCMD_PARA;
         fanID = 0;
         type = 0;
         isNew = false;
@@ -839,7 +839,7 @@ public class stEquipUseBenisonUserCmd : stPropertyUserCmd
     public byte location;
     public stEquipUseBenisonUserCmd()
     {
-        byParam = 84;
+        byParam = (byte)DefineConstantsPropertyUserCmd.EQUIP_USE_BENISON_USERCMD_PARA;
     }
 }
 
@@ -850,7 +850,7 @@ public class stRecastGodObjectUserCmd : stPropertyUserCmd
     public uint equip_thisid;
     public stRecastGodObjectUserCmd()
     {
-        byParam = 85;
+        byParam = (byte)DefineConstantsPropertyUserCmd.RECAST_GOD_OBJECT_USERCMD_PARA;
         type = 0;
         obj_thisid = 0;
         equip_thisid = 0;
@@ -862,7 +862,7 @@ public class stGiveEquipUserCmd : stPropertyUserCmd
     public uint objID;
     public stGiveEquipUserCmd()
     {
-        byParam = 86;
+        byParam = (byte)DefineConstantsPropertyUserCmd.GIVE_EQUIP_USERCMD_PARA;
         objID = 0;
     }
 };
@@ -873,7 +873,7 @@ public class stEquipGiftUserCmd : stPropertyUserCmd
     public stEquipGiftUserCmd()
     {
         // equipID is not set here and keeps the language default of 0.
-        byParam = 91;
+        byParam = (byte)DefineConstantsPropertyUserCmd.EQUIP_GIFT_15_STAR_USERCMD_PARA;
     }
 }
 
@@ -886,7 +886,7 @@ public class stChangeObjectUserCmd : stPropertyUserCmd
     public uint[] material = new uint[0];
     public stChangeObjectUserCmd()
     {
-        byParam = 95;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_OBJECT_USERCMD_PARA;
         count = 0;
     }
 }
@@ -896,7 +896,7 @@ public class stRenChangeObjectUserCmd : stPropertyUserCmd
     public byte type;
     public stRenChangeObjectUserCmd()
     {
-        byParam = 96;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REN_CHANGE_OBJECT_USERCMD_PARA;
         type = 0;
     }
 }
@@ -908,7 +908,7 @@ public class stUpgradeHuShenFuPropertyUserCmd : stPropertyUserCmd
     {
         // Codes 87 and 88 are assigned after 86 but declared below 95 and 96, so the file order
         // does not follow the code order.
-        byParam = 87;
+        byParam = (byte)DefineConstantsPropertyUserCmd.UPGRADE_HUSHENFU_PROPERTY_USERCMD_PARA;
         location = 0;
     }
 }
@@ -919,7 +919,7 @@ public class stUpgradeRetHuShenFuPropertyUserCmd : stPropertyUserCmd
     public byte ret;
     public stUpgradeRetHuShenFuPropertyUserCmd()
     {
-        byParam = 88;
+        byParam = (byte)DefineConstantsPropertyUserCmd.UPGRADE_RET_HUSHENFU_PROPERTY_USERCMD_PARA;
         location = 0;
         ret = 0;
     }
@@ -930,7 +930,7 @@ public class stSwitchHuoliHuShenFuPropertyUserCmd : stPropertyUserCmd
     public uint thisID;
     public stSwitchHuoliHuShenFuPropertyUserCmd()
     {
-        byParam = 90;
+        byParam = (byte)DefineConstantsPropertyUserCmd.SWITCH_HUOLI_HUSHENFU_PROPERTY_USERCMD_PARA;
         thisID = 0;
     }
 }
@@ -940,7 +940,7 @@ public class stRecastHostEquipUserCmd : stPropertyUserCmd
     public uint equipID;
     public stRecastHostEquipUserCmd()
     {
-        byParam = 98;
+        byParam = (byte)DefineConstantsPropertyUserCmd.RECAST_HORST_EQUIP_USERCMD_PARA;
     }
 }
 
@@ -948,7 +948,7 @@ public class stGetXuanLinHorseUserCmd : stPropertyUserCmd
 {
     public stGetXuanLinHorseUserCmd()
     {
-        byParam = 99;
+        byParam = (byte)DefineConstantsPropertyUserCmd.GET_XUANLIN_HORSE_USERCMD_PARA;
     }
 }
 
@@ -958,7 +958,7 @@ public class stUseAddtionalBagChangesuit : stPropertyUserCmd
     public uint bagObjID;
     public stUseAddtionalBagChangesuit()
     {
-        byParam = 100;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_ADDITIONNAL_BAG_CHANGE_SUIT_PARA;
         thisObjID = 0;
         bagObjID = 0;
     }
@@ -973,7 +973,7 @@ public class stStudyNewSkillUserCmd : stPropertyUserCmd
     public byte type; //0：兵魂功法1 ， 1： 兵魂功法2，2：兵魂功法3
     public stStudyNewSkillUserCmd()
     {
-        byParam = 110;
+        byParam = (byte)DefineConstantsPropertyUserCmd.STUDY_NEW_SKILL_USERCMD_PARA;
         type = 0;
     }
 }
@@ -1024,7 +1024,7 @@ public class stRenstRebuildExtendUserCmd : stPropertyUserCmd
 
     public stRenstRebuildExtendUserCmd()
     {
-        byParam = 116;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REN_REBUILD_EXTEND_USERCMD_PARA;
 
         action = 0;//培养；
         result = 0;
@@ -1037,7 +1037,7 @@ public class stPurple2GreenUserCmd : stPropertyUserCmd
     public uint thisID;
     public stPurple2GreenUserCmd()
     {
-        byParam = 117;
+        byParam = (byte)DefineConstantsPropertyUserCmd.PURPLE_2_GREEN_USERCMD_PARA;
         thisID = 0;
     }
 };
@@ -1052,7 +1052,7 @@ public class stChangeCardUserCmd : stPropertyUserCmd
     public uint num ;
     public stChangeCardUserCmd()
     {
-        byParam = 118 ;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_CARD_USERCMD_PARA ;
         type = 0 ;
         num = 0 ;
     }
@@ -1084,7 +1084,7 @@ public class stClearSoulHoleUserCmd : stPropertyUserCmd
     public uint thisID ;
     public stClearSoulHoleUserCmd()
     {
-        byParam = 121;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CLEAR_SOUL_HOLE_USERCMD_PARA;
         thisID = 0;
     }
 }
@@ -1098,7 +1098,7 @@ public class stSkillTradeUserCmd : stPropertyUserCmd
     public uint dwType;
     public stSkillTradeUserCmd()
     {
-        byParam = 122;
+        byParam = (byte)DefineConstantsPropertyUserCmd.SKILL_TRADE_USERCMD_PARA;
         dwType = 0;
     }
 }
@@ -1109,7 +1109,7 @@ public class stContributeTradeUserCmd : stPropertyUserCmd
     public uint dwNum;
     public stContributeTradeUserCmd()
     {
-        byParam = 123;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CONTRIBUTE_TRADE_USERCMD_PARA;
         dwType = 0;
         dwNum = 0;
     }
@@ -1173,7 +1173,7 @@ public class stUseBuMaSuoItemTimePropertyUserCmd : stPropertyUserCmd
     //----------------------
     public stUseBuMaSuoItemTimePropertyUserCmd()
     {
-        byParam = 128;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_BUMASUO_ITEM_TIME_USERCMD;
         waitSecs = 0;
     }
 };
@@ -1187,7 +1187,7 @@ public class stUseBuMaSuoItemPropertyUserCmd : stPropertyUserCmd
     //----------------------
     public stUseBuMaSuoItemPropertyUserCmd()
     {
-        byParam = 129;
+        byParam = (byte)DefineConstantsPropertyUserCmd.USE_BUMASUO_ITEM_USERCMD;
         // The chained assignment zeroes both IDs.
         thisID = npcTempID = 0;
     }
@@ -1200,7 +1200,7 @@ public class stGetTitleDeedItemPropertyUserCmd : stPropertyUserCmd
     //----------------------
     public stGetTitleDeedItemPropertyUserCmd()
     {
-        byParam = 131;
+        byParam = (byte)DefineConstantsPropertyUserCmd.GET_TITLE_DEED_ITEM_USERCMD;
     }
 };
 
@@ -1217,7 +1217,7 @@ public class stRefreshImageVerifySceneUserCmd : stPropertyUserCmd
     public uint type;
     public stRefreshImageVerifySceneUserCmd()
     {
-        byParam = 132;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REFRESH_IMAGEVERIFY_SCENE_USERCMD_PARA;
         imagetype = 0;
         npcTempID = 0;
         type = 0;
@@ -1233,7 +1233,7 @@ public class stGetFangqiItemPropertyUserCmd : stPropertyUserCmd
     //----------------------
     public stGetFangqiItemPropertyUserCmd()
     {
-        byParam = 133;
+        byParam = (byte)DefineConstantsPropertyUserCmd.GET_FANGQI_ITEM_USERCMD;
     }
 };
 
@@ -1249,7 +1249,7 @@ public class stHomeTroubleMakerUserCmd : stPropertyUserCmd
     //----------------------
     public stHomeTroubleMakerUserCmd()
     {
-        byParam = 134;
+        byParam = GlobalMembersPropertyUserCmd.HOME_TROUBLE_MAKER_USERCMD_PARA;
     }
 };
 
@@ -1324,7 +1324,7 @@ public class stLastSkillIDUserCmd : stPropertyUserCmd
     //----------------------
     public stLastSkillIDUserCmd()
     {
-        byParam = 138;
+        byParam = GlobalMembersPropertyUserCmd.LAST_SKILL_ID;
         dwSkillid = 0;
     }
 };
@@ -1341,7 +1341,7 @@ public class stHorseAptitudeJianDingUserCmd : stPropertyUserCmd
     //----------------------
     public stHorseAptitudeJianDingUserCmd()
     {
-        byParam = 140;
+        byParam = (byte)DefineConstantsPropertyUserCmd.HORSE_APTITUDE_JIANDING_USERCMD_PARA;
         thisID = 0;
         type = 0;
     }
@@ -1355,7 +1355,7 @@ public class stChangeSkillPropertyUserCmd : stPropertyUserCmd
     //-----------------------
     public stChangeSkillPropertyUserCmd()
     {
-        byParam = 141;
+        byParam = (byte)DefineConstantsPropertyUserCmd.CHANGE_SKILL_PROPERTY_USERCMD_PARA;
         id = 0;
     }
 }
@@ -1370,7 +1370,7 @@ public class stRequestCleanUpPackageItemUserCmd : stPropertyUserCmd
 
     public stRequestCleanUpPackageItemUserCmd()
     {
-        byParam = 142;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REQUEST_CLEANUPPACKAGE_ITEM_USERCMD_PARA_C;
         type = 0;
     }
 }
@@ -1387,7 +1387,7 @@ public class stPaperPlaneUserCmd : stPropertyUserCmd
 
     public stPaperPlaneUserCmd()
     {
-        byParam = 144;
+        byParam = (byte)DefineConstantsPropertyUserCmd.PAPER_PLANE_PROPERTY_USERCMD_PARA;
     }
 }
 
@@ -1403,7 +1403,7 @@ public class stMassStateUserCmd : stPropertyUserCmd
 
     public stMassStateUserCmd()
     {
-        byParam = 145;
+        byParam = (byte)DefineConstantsPropertyUserCmd.MASS_STATE_PROPERTY_USERCMD_PARA;
         state_id = 0;
         state_value = 0;
         state_data = 0;
@@ -1422,7 +1422,7 @@ public class stShowImageUserCmd : stPropertyUserCmd
 
     public stShowImageUserCmd()
     {
-        byParam = 146;
+        byParam = (byte)DefineConstantsPropertyUserCmd.SHOW_THE_IMAGE_USERCMD_PARA;
 
         datalen = 0;
         imageBuf = new byte[0];
@@ -1439,7 +1439,7 @@ public class stPickupEquipStarUserCmd : stPropertyUserCmd
 
     public stPickupEquipStarUserCmd()
     {
-        byParam = 147;
+        byParam = (byte)DefineConstantsPropertyUserCmd.PICK_UP_EQUIP_STAR_USERCMD_PARA;
         up_id = 0;
 		gem_id = 0;
     }
@@ -1456,7 +1456,7 @@ public class stAttachEquipStarUserCmd : stPropertyUserCmd
     public stAttachEquipStarUserCmd()
     {
         // No field is set here, so the IDs and c_id all start at 0.
-        byParam = 148;
+        byParam = (byte)DefineConstantsPropertyUserCmd.ATTACH_EQUIP_STAR_USERCMD_PARA;
     }
 }
 
@@ -1468,7 +1468,7 @@ public class stTempSkillLifeUserCmd : stPropertyUserCmd
 
 	public stTempSkillLifeUserCmd()
     {
-       byParam = 149;
+       byParam = GlobalMembersPropertyUserCmd.TEMP_SKILL_LIFE_USERCMD_PARA;
 	   skillid = 0;
 	   life = 0;
     }
@@ -1546,7 +1546,7 @@ public class stGetHouseDrugCmd : stPropertyUserCmd
 	public uint objThisID;
 	public stGetHouseDrugCmd()
 	{
-		byParam = 152;
+		byParam = GlobalMembersPropertyUserCmd.GET_HOUSE_DRUG_USERCMD_PARA;
 		objThisID = 0;
 	}
 
@@ -1566,7 +1566,7 @@ public class stShowHorseTaskBoxCmd : stPropertyUserCmd
     public uint objThisID;
 	public stShowHorseTaskBoxCmd()
 	{
-		byParam = 153;
+		byParam = GlobalMembersPropertyUserCmd.SHOW_HORSE_TASK_BOX_USERCMD_PARA;
 		objid = 0;
         objThisID = 0;
 	}
@@ -1605,7 +1605,7 @@ public class stGivePresent2UserUserCmd : stPropertyUserCmd
     public byte[] userName = new byte[33];
     public stGivePresent2UserUserCmd()
     {
-        byParam = 155;
+        byParam = GlobalMembersPropertyUserCmd.GIVE_PRESENT_2_USER_PARA_C;
         objThisID = 0;
         presentType = 0;
         giveByChatClass = 0;
@@ -1626,7 +1626,7 @@ public class stGivePresent2MeUserCmd : stPropertyUserCmd
     public byte[] userName = new byte[33];
     public stGivePresent2MeUserCmd()
     {
-        byParam = 156;
+        byParam = GlobalMembersPropertyUserCmd.GIVE_PRESENT_2_ME_PARA_S;
         presentType = 0;
         userID = 0;
         // As with the sending command, num defaults to 1.
@@ -1644,7 +1644,7 @@ public class stNotifyPresentNumUserCmd : stPropertyUserCmd
 	public byte presentType;
 	public stNotifyPresentNumUserCmd()
 	{
-		byParam = 157;
+		byParam = GlobalMembersPropertyUserCmd.NOTIFY_PRESENT_NUM_PARA_S;
 		num = 0;
 		presentType = 0;
 	}
@@ -1658,7 +1658,7 @@ public class stUnbindEquipUserCmd : stPropertyUserCmd
 	public uint objThisID;
 	public stUnbindEquipUserCmd()
 	{
-		byParam = 158; objThisID = 0;
+		byParam = GlobalMembersPropertyUserCmd.UNBIND_EQUIP_PARA_C; objThisID = 0;
 	}
 }
 
@@ -1677,7 +1677,7 @@ public class stUseSkillObjectCmd : stPropertyUserCmd
     public byte byFlow;
     public stUseSkillObjectCmd()
     {
-        byParam = 159;
+        byParam = GlobalMembersPropertyUserCmd.USE_SKILL_OBJECT_S;
         objThisID = 0;
         x = y = 0;
         tagTempid = 0;
@@ -1691,7 +1691,7 @@ public class stAddGuardLostObjectUserCmd : stPropertyUserCmd
     public uint this_id;
     public stAddGuardLostObjectUserCmd()
     {
-        byParam = 160;
+        byParam = GlobalMembersPropertyUserCmd.ADD_GUARD_LOST_OBJECT_PARA;
         this_id = 0;
     }
 }
@@ -1705,7 +1705,7 @@ public class stSendCountryGuardCountryListUserCmd : stPropertyUserCmd
     public byte[] country = new byte[0];
     public stSendCountryGuardCountryListUserCmd()
     {
-        byParam = 161;
+        byParam = GlobalMembersPropertyUserCmd.SEND_COUNTRY_GUARD_COUNTRY_LIST_PARA;
         num = 0;
     }
 }
@@ -1715,7 +1715,7 @@ public class stPublishCountryRobberyUserCmd : stPropertyUserCmd
     public byte country;
     public stPublishCountryRobberyUserCmd()
     {
-        byParam = 162;
+        byParam = GlobalMembersPropertyUserCmd.PUBLISH_COUNTRY_ROBBERY_PARA;
         country = 0;
     }
 }
@@ -1761,7 +1761,7 @@ public class stDrinkGoldWineUserCmd : stPropertyUserCmd
     public uint objThisID;
     public stDrinkGoldWineUserCmd()
     {
-        byParam = 165;
+        byParam = GlobalMembersPropertyUserCmd.DRINK_GOLD_WINE_PARA;
         objThisID = 0;
     }
 }
@@ -1776,7 +1776,7 @@ public class stShowBonfireRemainTimeUserCmd : stPropertyUserCmd
     public uint remainTime;    //单位为秒
     public stShowBonfireRemainTimeUserCmd()
     {
-        byParam = 166;
+        byParam = GlobalMembersPropertyUserCmd.SHOW_BONFIRE_REMAINTIME_PARA;
         action = 0;
         remainTime = 0;
     }
@@ -1787,7 +1787,7 @@ public class stGuardFoStopUserCmd : stPropertyUserCmd
     public byte action;
     public stGuardFoStopUserCmd()
     {
-        byParam = 167;
+        byParam = GlobalMembersPropertyUserCmd.GUARD_GO_STOP_PARA;
         action = 0;
     }
 }
@@ -1798,7 +1798,7 @@ public class stGoHomeStoneButtonUserCmd : stPropertyUserCmd
     public uint time;
     public stGoHomeStoneButtonUserCmd()
     {
-        byParam = 168;
+        byParam = GlobalMembersPropertyUserCmd.GOHOME_STONE_BUTTON_PARA;
         time = 0;
     }
 }
@@ -1809,7 +1809,7 @@ public class stPengLaiHelpUserCmd : stPropertyUserCmd
     
     public stPengLaiHelpUserCmd()
     {
-        byParam = 169;
+        byParam = GlobalMembersPropertyUserCmd.PENG_LAI_HELP_PARA;
     }
 }
 
@@ -1837,7 +1837,7 @@ public class stStopClientTimeDelayUserCmd : stPropertyUserCmd
 {
     public stStopClientTimeDelayUserCmd()
     {
-        byParam = 171;
+        byParam = GlobalMembersPropertyUserCmd.STOP_CLIENT_TIMEDELAY_PARA;
     }
 
 }
@@ -1851,7 +1851,7 @@ public class stChangeUserBodyIDUserCmd:stPropertyUserCmd
     public uint objThisID;
     public stChangeUserBodyIDUserCmd()
     {
-        byParam = 172;
+        byParam = GlobalMembersPropertyUserCmd.CHANGE_USER_BODYID_PARA_C;
     }
 
 }
@@ -1868,7 +1868,7 @@ public class stSendAllActivedBodyIDUserCmd : stPropertyUserCmd
 
     public stSendAllActivedBodyIDUserCmd()
     {
-        byParam = 173;
+        byParam = GlobalMembersPropertyUserCmd.SEND_ALL_ACTIVED_BODYID_PARA_S;
         size = 0;
         face = 0;
     }
@@ -1888,7 +1888,7 @@ public class stFirstMeetUserCmd:stPropertyUserCmd
 
     public stFirstMeetUserCmd(FirstMeetType type)
     {
-        byParam = 174;
+        byParam = GlobalMembersPropertyUserCmd.FIRST_MEET_PARA_S;
         fisrtType = type;
     }
 }
@@ -1916,7 +1916,7 @@ public class stFirstCartoonAddCentUserCmd : stPropertyUserCmd
     public uint cartoonID;
     public stFirstCartoonAddCentUserCmd()
     {
-        byParam = 176;
+        byParam = GlobalMembersPropertyUserCmd.FIRST_CARTOON_ADDCENT;
         cartoonID=0;
     }
 }
@@ -1931,7 +1931,7 @@ public class stUseBindMoneyNumUserCmd : stPropertyUserCmd
 
     public stUseBindMoneyNumUserCmd()
     {
-        byParam = 177;
+        byParam = GlobalMembersPropertyUserCmd.USE_BIND_MONEY_NUM_PARA_S;
         num = 0;
     }
 
@@ -1945,7 +1945,7 @@ public class stUseerMouseDataUserCmd : stPropertyUserCmd
     public uint m_dwRightMouseState;
     public stUseerMouseDataUserCmd()
     {
-        byParam = 178;
+        byParam = GlobalMembersPropertyUserCmd.USEER_MOUSE_DATA_PARA_CS;
     }
 }
 
@@ -1992,7 +1992,7 @@ public class stNpcClockCmd : stPropertyUserCmd
     public NpcClockData[] clockData=new NpcClockData[0];//数组
     public stNpcClockCmd()
     {
-        byParam = 181;
+        byParam = GlobalMembersPropertyUserCmd.NPC_CLOCK_PARA_S;
         size = 0;
     }
 
