@@ -9,7 +9,7 @@ namespace Assets.Scripts.Command
     {
         public stAppUserCmd()
         {
-            byCmd = 188;//DT_APP_USER_CMD;
+            byCmd = GlobalMembersCommand.APP_USERCMD;
         }
     }
 
@@ -18,7 +18,7 @@ namespace Assets.Scripts.Command
     {
         public stReqDailyMoneyRabbit()
         {
-            byParam = 1;
+            byParam = GlobalMembersMobileAppUserCmd.REQ_DAILY_MONEY_RABBIT;
             getObjID = 0;
         }
 
@@ -46,7 +46,7 @@ namespace Assets.Scripts.Command
 
         public stReqAppOnlineSoulOperation()
         {
-            byParam = 2;
+            byParam = GlobalMembersMobileAppUserCmd.REQ_APP_ONLINE_SOUL_OPERATION;
             opType = 0;
         }
         public byte opType;//0连接;1断线;2查询
@@ -66,7 +66,7 @@ namespace Assets.Scripts.Command
     {
         public stRefreshAppOnlineSoulValue()
         {
-            byParam = 3;
+            byParam = GlobalMembersMobileAppUserCmd.REFRESH_APP_ONLINE_SOUL_VALUE;
             val = 0;
             totalValue = 0;
         }
@@ -90,7 +90,7 @@ namespace Assets.Scripts.Command
     {
         public stMoneyRabbitAwardObjectInfo()
         {
-            byParam = 4;
+            byParam = GlobalMembersMobileAppUserCmd.MONEY_RABBIT_AWAED_OBJECT_INFO;
             objID = 0;
             objNum = 0;
         }

@@ -586,7 +586,7 @@ public class stRequestTeamUserCmd : stChatUserCmd     //服务器不需要处理
     public stRequestTeamUserCmd()
     {
         // byParam is the literal 5 here, not an enum value.
-        byParam = 5;
+        byParam = (byte)DefineConstantsChatUserCmd.REQUEST_TEAM_USERCMD_PARA;
     }
 
 };
@@ -601,7 +601,7 @@ public class stAnswerTeamUserCmd : stChatUserCmd
     public stAnswerTeamUserCmd()
     {
         // byParam is the literal 6 here, not an enum value.
-        byParam = 6;
+        byParam = (byte)DefineConstantsChatUserCmd.ANSWER_TEAM_USERCMD_PARA;
     }
 
 };

@@ -21,7 +21,7 @@ namespace Assets.Scripts.Command
         {
             // The byParam value is what the receiver dispatches on, so it must stay unique across
             // these classes and match the server's numbering.
-            this.byParam = 144;
+            this.byParam = GlobalMembersDataUserCmd.SET_PRACTICE_USERCMD_PARA;
 
             this.practice = 0;
 
@@ -218,7 +218,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stUpgradeSoulUserCmd()
         {
-            this.byParam = 151;
+            this.byParam = GlobalMembersDataUserCmd.UPGRADE_SOUL_USERCMD_PARA;
 
             this.type = enumCharSoulType.enumCharSoulType_Base;
 
@@ -240,7 +240,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stInitSoulUserCmd()
         {
-            this.byParam = 152;
+            this.byParam = GlobalMembersDataUserCmd.INIT_SOUL_USERCMD_PARA;
             this.current_soul = 1;
             this.enable_soul = 1;
             // Three slots with null entries; each CharSoulData has to be assigned before any field
@@ -260,7 +260,7 @@ namespace Assets.Scripts.Command
         // Methods
         public srReturnChangeSoulUserCmd()
         {
-            this.byParam = 153;
+            this.byParam = GlobalMembersDataUserCmd.RETURN_CHANGE_SOUL_USERCMD_PARA;
 
             this.current_soul = 1;
             this.enable_soul = 1;
@@ -292,7 +292,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stReturnChangeSoulEffectUserCmd()
         {
-            this.byParam = 155;
+            this.byParam = GlobalMembersDataUserCmd.RETURN_CHANGE_SOUL_EFFECT_USERCMD_PARA;
             this.userTempID = 0;
 
         }
@@ -303,7 +303,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stReturnBreakSoulProcessUserCmd()
         {
-            this.byParam = 156;
+            this.byParam = GlobalMembersDataUserCmd.RETURN_BREAK_SOUL_PROCESS_USERCMD_PARA;
         }
     }
 
@@ -324,7 +324,7 @@ namespace Assets.Scripts.Command
         public stDepositAccountUserCmd()
         {
 
-            this.byParam = 157;
+            this.byParam = GlobalMembersDataUserCmd.DEPOSIT_ACCOUNT_PARA;
 
             this.type = 0;//0现金存储 ，1绑定存储 ,
 
@@ -355,7 +355,7 @@ namespace Assets.Scripts.Command
     {
         public stNotifyBossReliveUserCmd()
         {
-            this.byParam = 159;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_BOSS_RELIVE_PARA;
 
         }
     }
@@ -371,7 +371,7 @@ namespace Assets.Scripts.Command
 
         public stCheckOutUserActivityUserCmd()
         {
-            this.byParam = 160;
+            this.byParam = GlobalMembersDataUserCmd.CHECKOUT_USER_ACTIVITY_PARA;
             size = 0;
             uids = new uint[0];
 
@@ -441,7 +441,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestSetMassStateUserCmd()
         {
-            this.byParam = 162;
+            this.byParam = GlobalMembersDataUserCmd.REQUEST_SET_BIT_MASSSTATE_USERCMD_PARA;
 
         }
     }
@@ -510,7 +510,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stSendCloakUserCmd()
         {
-            this.byParam = 163;
+            this.byParam = GlobalMembersDataUserCmd.SEND_CLOAK_DATA_USERCMD_PARA;
             this.count = 0;
             // Starts empty; count tells how many cloak records follow.
             this.data = new ShadowCloakData[0];
@@ -526,7 +526,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stSetCloakActivityUserCmd()
         {
-            this.byParam = 164;
+            this.byParam = GlobalMembersDataUserCmd.SET_CLOAK_ACTIVITY_USERCMD_PARA;
             this.flag = 0;
         }
     }
@@ -565,7 +565,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stPromoteeStaticsUserCmd()
         {
-            this.byParam = 165;
+            this.byParam = GlobalMembersDataUserCmd.PROMOTEE_STATICS_USERCMD_PARA;
             this.charid = 0;
             this.count = 0;
             // Holds count entries once filled; empty by default.
@@ -604,7 +604,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stRankFellowsStaticsUserCmd()
         {
-            this.byParam = 166;
+            this.byParam = GlobalMembersDataUserCmd.RANK_FELLOWS_STATICS;
             this.state = 0;
             this.size = 0;
             this.statics = new RankFellow[0];  ///< RankFellow[size],TDDParam
@@ -617,7 +617,7 @@ namespace Assets.Scripts.Command
 
         public stReqFellowRankUserCmd()
         {
-            this.byParam = 167;
+            this.byParam = GlobalMembersDataUserCmd.REQ_FELLOW_RANK;
             // Asks for 5 entries per request by default.
             this.num = 5;
         }
@@ -632,7 +632,7 @@ namespace Assets.Scripts.Command
         {
             // Uses code 172 although it sits between 167 and 168; codes are not in file order, so
             // look one up before adding a new one.
-            this.byParam = 172;
+            this.byParam = GlobalMembersDataUserCmd.SET_SKILL_COOLDOWN_USERCMD;
         }
     }
     //排行榜通用结构
@@ -668,7 +668,7 @@ namespace Assets.Scripts.Command
         // Methods
         public t_ReqProfRankNumCmd()
         {
-            this.byParam = 168;
+            this.byParam = GlobalMembersDataUserCmd.REQ_PROF_RANK_NUM;
             this.uid = 0;
             this.sex = 0;
             this.career = 0;
@@ -683,7 +683,7 @@ namespace Assets.Scripts.Command
         // Methods
         public t_RetProfRankNumCmd()
         {
-            this.byParam = 169;
+            this.byParam = GlobalMembersDataUserCmd.RET_PROF_RANK_NUM;
             this.rank = 0;
         }
     }
@@ -703,7 +703,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stReqTopListProfSortPlayerInfoCmd()
         {
-            this.byParam = 170;
+            this.byParam = GlobalMembersDataUserCmd.REQ_PROF_SORT_PLAYER_INFO;
             this.uid = 0;
             this.sex = 0;
             this.career = 0;
@@ -726,7 +726,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stTopListProfSortPlayerInfoCmd()
         {
-            this.byParam = 171;
+            this.byParam = GlobalMembersDataUserCmd.PROF_SORT_PLAYER_INFO;
             this.zone_type = 0;
             this.uid = 0;
             this.sex = 0;
@@ -752,7 +752,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stHugeExpInfoUserCmd()
         {
-            this.byParam = 173;
+            this.byParam = GlobalMembersDataUserCmd.HUGE_EXP_INFO;
             this.exp = 0;
             this.glory = 0;
             this.offline = 0;
@@ -816,7 +816,7 @@ namespace Assets.Scripts.Command
         public stTdCreditTopListUserCmd()
         {
 
-            this.byParam = 175;
+            this.byParam = GlobalMembersDataUserCmd.TD_CREDIT_TOPLIST_DATA;
 
             this.count = 0;
             ///< uint32,有多少个数据
@@ -837,7 +837,7 @@ namespace Assets.Scripts.Command
         public stTDCreditUserCmd()
         {
 
-            this.byParam = 176;
+            this.byParam = GlobalMembersDataUserCmd.SEND_TD_CREDIT_DATA_USER_CMD;
 
             this.max_credit = 0;
 
@@ -855,7 +855,7 @@ namespace Assets.Scripts.Command
         public stSpecialOfficialUserCmd()
         {
             // Code 174 sits out of order among its neighbours 173 and 175.
-            this.byParam = 174;
+            this.byParam = GlobalMembersDataUserCmd.SPECIAL_OFFICIAL;
             this.sex = 0; //Protector  Defender
             this.type = 0; //不保持保持
             this.isSet = 0;//0不保持	1保持
@@ -889,7 +889,7 @@ namespace Assets.Scripts.Command
 
         public stRetUserInfoGmUserCmd()
         {
-            this.byParam = 177;
+            this.byParam = GlobalMembersDataUserCmd.RET_USER_INFO_GM_PARA;
             this.size = 0;
             this.info = new GmCheckUserInfo[0];
         }
@@ -915,7 +915,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stSendEnhanceSoulUserCmd()
         {
-            this.byParam = 178;
+            this.byParam = GlobalMembersDataUserCmd.SEND_ENHANCE_SOUL_DATA_PARA;
             // Five slots, one per element; the entries stay null until they are assigned.
             data = new EnhanceSoulData[5]; ///5项数据
         }
@@ -929,7 +929,7 @@ namespace Assets.Scripts.Command
         // Methods
         public stEnhanceSoulUserCmd()
         {
-            this.byParam = 179;
+            this.byParam = GlobalMembersDataUserCmd.ENHANCE_SOUL_DATA_PARA;
             this.type = 0;
             this.level = 0;
         }
@@ -970,7 +970,7 @@ namespace Assets.Scripts.Command
 
         public stReqProfFellowRankUserCmd()
         {
-            this.byParam = 181;
+            this.byParam = GlobalMembersDataUserCmd.REQ_PROF_FELLOW_RANK;
             zonetype = 0;           //排行类型
             this.num = 5;           //每次请求的个数
         }
@@ -984,7 +984,7 @@ namespace Assets.Scripts.Command
 
         public stCheckGuardLuckyValueCmd()
         {
-            this.byParam = 182;
+            this.byParam = GlobalMembersDataUserCmd.CHECK_GUARD_LUCKYVALUE_PARA;
             this.lucky = 0;
             this.cost = 0;
         }
@@ -999,7 +999,7 @@ namespace Assets.Scripts.Command
         public byte step;//查询和客户端通知服务器
         public stExchangeGuardLuckyValueCmd()
         {
-            this.byParam = 183;
+            this.byParam = GlobalMembersDataUserCmd.EXCHANGE_GUARD_LUCKYVALUE_PARA;
             this.step = 0;
         }
     }
@@ -1009,7 +1009,7 @@ namespace Assets.Scripts.Command
     {
         public stReqNewBossDataUserCmd()
         {
-            this.byParam = 184;
+            this.byParam = GlobalMembersDataUserCmd.REQ_NEWBOSS_DATA_PARA;
         }
     }
 
@@ -1062,7 +1062,7 @@ namespace Assets.Scripts.Command
 
         public stNotifyNewBossDataUserCmd()
         {
-            this.byParam = 186;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_NEWBOSS_DATA_PARA;
         }
     }
 
@@ -1078,7 +1078,7 @@ namespace Assets.Scripts.Command
 
         public stNotifySalaryAdditionCmd()
         {
-            this.byParam = 187;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_SALARY_ADDITION_PARA;
             addition = 0;
 
         }
@@ -1090,7 +1090,7 @@ namespace Assets.Scripts.Command
 
         public stReqFlowerDeclareUserCmd()
         {
-            this.byParam = 188;
+            this.byParam = GlobalMembersDataUserCmd.REQ_FLOWER_DECLARE_PARA;
         }
     }
 
@@ -1104,7 +1104,7 @@ namespace Assets.Scripts.Command
         public byte[] text = new byte[256 + 1];
         public stRetFlowerDeclareUserCmd()
         {
-            this.byParam = 189;
+            this.byParam = GlobalMembersDataUserCmd.RET_FLOWER_DECLARE_PARA;
         }
     }
 
@@ -1115,7 +1115,7 @@ namespace Assets.Scripts.Command
 
         public stNeedFlowerVoteUserCmd()
         {
-            this.byParam = 190;
+            this.byParam = GlobalMembersDataUserCmd.NEED_FLOWER_VOTE_PARA;
         }
     }
 
@@ -1127,7 +1127,7 @@ namespace Assets.Scripts.Command
         public uint uid;
         public stReqFlowerVoteInfoUserCmd()
         {
-            this.byParam = 191;
+            this.byParam = GlobalMembersDataUserCmd.REQ_FLOWER_VOTE_INFO_PARA;
             uid = 0;
         }
     }
@@ -1148,7 +1148,7 @@ namespace Assets.Scripts.Command
 
         public stRetFlowerVoteInfoUserCmd()
         {
-            this.byParam = 192;
+            this.byParam = GlobalMembersDataUserCmd.RET_FLOWER_VOTE_INFO_PARA;
             this.uid = 0;
             this.country = 0;
             this.has_blog = 0;
@@ -1170,7 +1170,7 @@ namespace Assets.Scripts.Command
 
         public stRefreshTodayFlowerUserCmd()
         {
-            this.byParam = 193;
+            this.byParam = GlobalMembersDataUserCmd.REFRESH_TODAY_FLOWER_PARA;
             this.uid = 0;
             this.today_flower = 0;
             // today_place is not set and stays at zero.
@@ -1189,7 +1189,7 @@ namespace Assets.Scripts.Command
 
         public stReqAskNewBossDataUserCmd()
         {
-            this.byParam = 194;
+            this.byParam = GlobalMembersDataUserCmd.REQ_ASK_NEWBOSS_DATA_PARA;
             time = 0;
             no = 0;
         }
@@ -1245,7 +1245,7 @@ namespace Assets.Scripts.Command
         public byte show_guide;
         public stNeedNewPeopleAwardUserCmd()
         {
-            this.byParam = 196;
+            this.byParam = GlobalMembersDataUserCmd.NEED_PEOPLE_AWARD_PARA;
             is_show = 0;
             show_guide = 0;
         }
@@ -1273,7 +1273,7 @@ namespace Assets.Scripts.Command
 
         public stReqAccSafeInfo()
         {
-            this.byParam = 198;
+            this.byParam = GlobalMembersDataUserCmd.REQ_ACCSAFE_INFO;
             this.dwSock = 0;
             this.isGetAwardThisWeek = 0;
             this.info = 0;
@@ -1287,7 +1287,7 @@ namespace Assets.Scripts.Command
     {
         public stGetAccSafeAward()
         {
-            this.byParam = 199;
+            this.byParam = GlobalMembersDataUserCmd.GET_ACCSAFE_AWARD;
         }
     }
 
@@ -1295,7 +1295,7 @@ namespace Assets.Scripts.Command
     {
         public stAccSafeRight()
         {
-            this.byParam = 200;
+            this.byParam = GlobalMembersDataUserCmd.ACC_SAFE_RIGHT;
         }
     }
 
@@ -1303,7 +1303,7 @@ namespace Assets.Scripts.Command
     {
         public stSpringClockNotice()
         {
-            this.byParam = 201;
+            this.byParam = GlobalMembersDataUserCmd.SPRING_CLOCK_NOTICE;
         }
     }
 
@@ -1313,7 +1313,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stTellBindIdcard()
         {
-            this.byParam = 202;
+            this.byParam = GlobalMembersDataUserCmd.TELL_BIND_IDCARD;
             this.type = 0; //0 not open 1open 
         }
     }
@@ -1332,7 +1332,7 @@ namespace Assets.Scripts.Command
             this.type = 0;
             this.cell = 0;
             this.thisid = 0;
-            this.byParam = 203;
+            this.byParam = GlobalMembersDataUserCmd.REQ_OPEN_SKYSOULCELL;
 
         }
     }
@@ -1346,7 +1346,7 @@ namespace Assets.Scripts.Command
         public stAnsOpenSkySoulCell()
         {
             this.result = 0;
-            this.byParam = 204;
+            this.byParam = GlobalMembersDataUserCmd.ANS_OPEN_SKYSOULCELL;
         }
     }
 
@@ -1361,7 +1361,7 @@ namespace Assets.Scripts.Command
         {
             this.state = 0;
             this.open_time = 0;
-            this.byParam = 205;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_SKYSOUL_TIPS_STATE;
         }
     }
 
@@ -1371,7 +1371,7 @@ namespace Assets.Scripts.Command
         public uint stone_id;
         public stReqComposeSkySoulEquip()
         {
-            this.byParam = 206;
+            this.byParam = GlobalMembersDataUserCmd.REQ_COMPOSE_SKYSOULEQUIP;
             this.equip_id = 0;
             this.stone_id = 0;
         }
@@ -1383,7 +1383,7 @@ namespace Assets.Scripts.Command
         public uint staff_id;
         public stReqDecomposeSkySoulEquip()
         {
-            this.byParam = 207;
+            this.byParam = GlobalMembersDataUserCmd.REQ_DECOMPOSE_SKYSOULEQUIP;
             this.equip_id = 0;
             this.staff_id = 0;
         }
@@ -1406,7 +1406,7 @@ namespace Assets.Scripts.Command
         public byte state;
         public stNotifySkySoulGmState()
         {
-            this.byParam = 209;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_SKYSOUL_GM_STATE;
             this.state = 0;
         }
     }
@@ -1416,7 +1416,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stReqClientType()
         {
-            this.byParam = 210;
+            this.byParam = GlobalMembersDataUserCmd.REQ_CLEINT_TYPE;
             this.type = 0;
         }
     }
@@ -1427,7 +1427,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stNotifySkySoulTips()
         {
-            this.byParam = 211;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_SKYSOUL_TIPS;
             this.type = 0;
         }
     }
@@ -1462,7 +1462,7 @@ namespace Assets.Scripts.Command
 
         public stGMDataUserCmd()
         {
-            this.byParam = 213;
+            this.byParam = GlobalMembersDataUserCmd.GM_DATA_PARA;
             this.count = 0;
             this.total = 0;
         }
@@ -1486,7 +1486,7 @@ namespace Assets.Scripts.Command
 
         public stRetShowLuckyBagPicture()
         {
-            this.byParam = 214;
+            this.byParam = GlobalMembersDataUserCmd.RET_SHOW_LUCKY_BAG_PICTURE;
             this.needTime = 0;
             this.todayMaxNum = 0;
             this.todayAwardNum = 0;
@@ -1502,7 +1502,7 @@ namespace Assets.Scripts.Command
         public uint luckyBagID;
         public stReqPreviewLuckyBagUserCmd()
         {
-            this.byParam = 215;
+            this.byParam = GlobalMembersDataUserCmd.REQ_PREVIEW_LUCKY_BAG;
             this.luckyBagID = 0;
         }
     }
@@ -1512,7 +1512,7 @@ namespace Assets.Scripts.Command
         public uint luckyBagID;
         public stReqGetLuckyBagUserCmd()
         {
-            this.byParam = 216;
+            this.byParam = GlobalMembersDataUserCmd.REQ_GET_LUCKY_BAG;
             this.luckyBagID = 0;
         }
     }
@@ -1521,7 +1521,7 @@ namespace Assets.Scripts.Command
     {
         public stOpenTreasChestShowInterface()
         {
-            this.byParam = 217;
+            this.byParam = GlobalMembersDataUserCmd.OPEN_TREASCHEST_SHOW_INTERFACE;
         }
     }
 
@@ -1545,7 +1545,7 @@ namespace Assets.Scripts.Command
 
         public stReturnObtainShovelInterfaceInfo()
         {
-            this.byParam = 218;
+            this.byParam = GlobalMembersDataUserCmd.RETURN_OBTAIN_SHOVEL_INTERFACE_INFO;
             this.flag = 0;
             this.onlineTime = 0;
             this.needTime = 0;
@@ -1569,7 +1569,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stReqObtainSHovel()
         {
-            this.byParam = 219;
+            this.byParam = GlobalMembersDataUserCmd.REQ_OBTAIN_SHOVEL;
             this.type = 0;
         }
     }
@@ -1578,7 +1578,7 @@ namespace Assets.Scripts.Command
     {
         public stCountryOfficalConsumeTreasure()
         {
-            this.byParam = 220;
+            this.byParam = GlobalMembersDataUserCmd.COUNTRY_OFFICAL_CONSUME_TREASURE;
         }
     }
 
@@ -1587,7 +1587,7 @@ namespace Assets.Scripts.Command
         public uint thisid;
         public stChangeTanbaoLinUse()
         {
-            this.byParam = 221;
+            this.byParam = GlobalMembersDataUserCmd.CHANGE_TANBAOLIN_USE;
             this.thisid = 0;
         }
     }
@@ -1599,7 +1599,7 @@ namespace Assets.Scripts.Command
         public uint lasttime;
         public stDisplayTreasureChestButton()
         {
-            this.byParam = 222;
+            this.byParam = GlobalMembersDataUserCmd.DISPALY_TREASURE_CHEST_BUTTON;
             this.close = 0;
             this.flag = 0;
             this.lasttime = 0;
@@ -1613,7 +1613,7 @@ namespace Assets.Scripts.Command
 
         public stJunDunOpenCloseSet()
         {
-            this.byParam = 223;
+            this.byParam = GlobalMembersDataUserCmd.JUNDUN_OPEN_CLOSE_SET;
             close = 0;
             uid = 0;
         }
@@ -1626,7 +1626,7 @@ namespace Assets.Scripts.Command
 
         public stJuDunPointQryAndGetGift()
         {
-            this.byParam = 224;
+            this.byParam = GlobalMembersDataUserCmd.JUDUNPOINT_QRY_AND_GETGIFT;
             this.type = 0;
             this.point = 0;
             this.uid = 0;
@@ -1636,7 +1636,7 @@ namespace Assets.Scripts.Command
     {
         public stAccountSafeMonthNotice()
         {
-            this.byParam = 225;
+            this.byParam = GlobalMembersDataUserCmd.ACCOUNT_SAFE_MONTH_NOTICE;
         }
 
     }
@@ -1645,7 +1645,7 @@ namespace Assets.Scripts.Command
         public uint uid;
         public stGetAccountSafeMonthGift()
         {
-            this.byParam = 226;
+            this.byParam = GlobalMembersDataUserCmd.GET_ACCOUNT_SAFE_MONTH_GIFT;
             this.uid = 0;
         }
     }
@@ -1657,7 +1657,7 @@ namespace Assets.Scripts.Command
 
         public stToplevelGiftGetTimes()
         {
-            this.byParam = 227;
+            this.byParam = GlobalMembersDataUserCmd.TOPLEVEL_GIFT_GETTIMES;
             this.times = 0;
             this.uid = 0;
         }
@@ -1674,7 +1674,7 @@ namespace Assets.Scripts.Command
             show = 0;
             showLv = 0;
             zoneId = 0;
-            this.byParam = 228;
+            this.byParam = GlobalMembersDataUserCmd.NOTIFY_NEWBOSS_RIGHT_BTN_PARA;
         }
     }
 
@@ -1786,7 +1786,7 @@ namespace Assets.Scripts.Command
 
         public stUpgradeWeaponBookCmd()
         {
-            this.byParam = 234;
+            this.byParam = GlobalMembersDataUserCmd.UPGRADE_WEAPON_SKILL_BOOK_PARA;
             bookID = 0;
         }
     }
@@ -1811,7 +1811,7 @@ namespace Assets.Scripts.Command
         
         public stSetUserIFPointsCmd()
         {
-            this.byParam = 235;
+            this.byParam = GlobalMembersDataUserCmd.SET_USER_IF_POINTS_PARA;
             inforce = 0;
             force	= 0;
             type	= 0;

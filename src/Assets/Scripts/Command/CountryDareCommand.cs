@@ -33,7 +33,7 @@ namespace Assets.Scripts.Command
         {
             // byParam must equal the second ProtoContract argument on the class. Every message in
             // this file keeps that pairing, so change both together.
-            this.byParam = 15;
+            this.byParam = GlobalMembersCountryUserCmd.UPDATE_COUNTRY_STAR;
             this.dwSize = 0;
         }
     }
@@ -45,7 +45,7 @@ namespace Assets.Scripts.Command
         public uint itemID;
         public stContributeCountryMaterialCmd()
         {
-            this.byParam = 0x10;
+            this.byParam = GlobalMembersCountryUserCmd.CONTRIBUTE_COUNTRY_MATERIAL;
             this.itemID = 0;
         }
     }
@@ -90,7 +90,7 @@ namespace Assets.Scripts.Command
         public byte[] kingName = new byte[0x20];
         public stUpdateCountryKingUserCmd()
         {
-            this.byParam = 0x12;
+            this.byParam = GlobalMembersCountryUserCmd.UPDATE_COUNTRY_KING;
             this.dwEmperorCountryID = 0;
             this.keynum = 0;
             this.uid = 0;
@@ -117,7 +117,7 @@ namespace Assets.Scripts.Command
         public byte byAtt;
         public stAnswerCountryDareUserCmd()
         {
-            this.byParam = 0x13;
+            this.byParam = GlobalMembersCountryUserCmd.ANSWER_COUNTRY_DARE_PARA;
             this.byStatus = 0;
             this.byCode = 0;
             this.dwCountry = 0;
@@ -135,7 +135,7 @@ namespace Assets.Scripts.Command
         public uint dwLevel;
         public stSelectTransLevelUserCmd()
         {
-            this.byParam = 20;
+            this.byParam = GlobalMembersCountryUserCmd.SELECT_TRANS_LEVEL;
             this.dwLevel = 0;
         }
     }
@@ -148,7 +148,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stForbidTalkCountryUserCmd()
         {
-            this.byParam = 0x15;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.FORBID_TALK_COUNTRY_PARA;
         }
     }
     //[""]=pkt_req_tech -143
@@ -159,7 +159,7 @@ namespace Assets.Scripts.Command
         public uint dwType;
         public stReqTechUserCmd()
         {
-            this.byParam = 0x16;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_TECH_PARA;
             this.dwType = 0;
         }
     }
@@ -187,7 +187,7 @@ namespace Assets.Scripts.Command
         public stTechItem[] data = new stTechItem[0];
         public stRtnTechUserCmd()
         {
-            this.byParam = 0x17;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_TECH_PARA;
             this.dwSize = 0;
             this.dwType = 0;
         }
@@ -199,7 +199,7 @@ namespace Assets.Scripts.Command
     {
         public stReqWaitOfficialUserCmd()
         {
-            this.byParam = 0x18;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_WAIT_OFFICIAL_PARA;
         }
     }
     //[""]=stWaitOfficialItem
@@ -221,7 +221,7 @@ namespace Assets.Scripts.Command
         public stWaitOfficialItem[] data = new stWaitOfficialItem[0];
         public stRtnWaitOfficialUserCmd()
         {
-            this.byParam = 0x19;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_WAIT_OFFICIAL_PARA;
             this.dwSize = 0;
         }
     }
@@ -234,7 +234,7 @@ namespace Assets.Scripts.Command
         public uint dwCharID;
         public stSetTechSearchUserCmd()
         {
-            this.byParam = 0x1a;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.SET_TECH_SEARCH_PARA;
             this.dwOption = 0;
             this.dwCharID = 0;
         }
@@ -247,7 +247,7 @@ namespace Assets.Scripts.Command
         public uint dwOption;
         public stUpTechDegreeUserCmd()
         {
-            this.byParam = 0x1b;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.UP_TECH_DEGREE_PARA;
             this.dwOption = 0;
         }
     }
@@ -264,7 +264,7 @@ namespace Assets.Scripts.Command
         public byte byStatus;  //1 confirm 2 cancel
         public stConfirmSearcherUserCmd()
         {
-            this.byParam = 0x1c;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.CONFIRM_SEARCHER_PARA;
         }
     }
     //[""]=stDisableLoginCountryCmd
@@ -289,7 +289,7 @@ namespace Assets.Scripts.Command
         public uint dwOption;
         public stCancelTechSearchUserCmd()
         {
-            this.byParam = 30;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.CANCEL_TECH_SEARCH_PARA;
             this.dwOption = 0;
         }
     }
@@ -301,7 +301,7 @@ namespace Assets.Scripts.Command
         public uint dwCountryID;
         public stAntiDareCountryFormalCmd()
         {
-			this.byParam = 0x1f;
+			this.byParam = (byte)DefineConstantsCountryUserCmd.ANTI_DARE_COUNTRY_FORMAL_PARA;
         }
     }
 
@@ -318,7 +318,7 @@ namespace Assets.Scripts.Command
         public byte[] note = new byte[0xff];
         public stCountryNoteCmd()
         {
-            this.byParam = 0x20;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.COUNTRY_NOTE_PARA;
         }
     }
     //["请求备忘录"]=pkt_req_country_note -143
@@ -328,7 +328,7 @@ namespace Assets.Scripts.Command
     {
         public stReqCountryNoteCmd()
         {
-            this.byParam = 0x21;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_COUNTRY_NOTE_PARA;
         }
     }
     //["发配边疆"]=pkt_send_prison_country -143
@@ -341,7 +341,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stSendPrisonCountryCmd()
         {
-            this.byParam = 0x22;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.SEND_PRISON_COUNTRY_PARA;
         }
     }
     //["皇帝惩罚官员"]=pkt_emperor_punish_country_pkt_emperor_punish_country -143
@@ -354,7 +354,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stEmperorPunishCountryCmd()
         {
-            this.byParam = 0x23;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.EMPEROR_PUNISH_COUNTRY_PARA;
         }
     }
     //["兴盛度等级"]=pkt_reg_gen_country -143
@@ -364,7 +364,7 @@ namespace Assets.Scripts.Command
     {
         public stReqGenCountryCmd()
         {
-            this.byParam = 0x24;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_GEN_COUNTRY_PARA;
         }
     }
     //["返回兴盛度等级"]=stRetGenCountryCmd -143
@@ -377,7 +377,7 @@ namespace Assets.Scripts.Command
         public uint maxExp;
         public stRetGenCountryCmd()
         {
-            this.byParam = 0x25;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RET_GEN_COUNTRY_PARA;
         }
     }
     //["设置神捕"]=pkt_appoint_catcher -143
@@ -389,7 +389,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stAppointCatcherCmd()
         {
-            this.byParam = 0x26;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.APPOINT_CATCHER_PARA;
         }
     }
     //["卸任神捕"]=pkt_cancel_catcher -143
@@ -399,7 +399,7 @@ namespace Assets.Scripts.Command
     {
         public stCancelCatcherCmd()
         {
-            this.byParam = 0x27;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.CANCEL_CATCHER_PARA;
         }
     }
     //["设置外交"]=pkt_appoint_diplomat -143
@@ -411,7 +411,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stAppointDiplomatCmd()
         {
-            this.byParam = 40;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.APPOINT_DIPLOMAT_PARA;
         }
     }
     //["卸任外交"]=pkt_cancel_diplomat -143
@@ -421,7 +421,7 @@ namespace Assets.Scripts.Command
     {
         public stCancelDiplomatCmd()
         {
-            this.byParam = 0x29;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.CANCEL_DIPLOMAT_PARA;
         }
     }
 
@@ -432,7 +432,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestCountryPowerCmd()
         {
-            this.byParam = 0x2a;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQUEST_COUNTRY_POWER_PARA;
         }
     }
     /// <summary>
@@ -468,7 +468,7 @@ namespace Assets.Scripts.Command
 
         public stReturnCountryPowerCmd()
         {
-            this.byParam = 0x2b;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETURN_COUNTRY_POWER_PARA;
             this.shengCountryID = 0;
             this.noWeakCountry = false;
             this.isAlly = 0;
@@ -481,7 +481,7 @@ namespace Assets.Scripts.Command
     {
         public stReqDailyEmperorMoneyCmd()
         {
-            this.byParam = 0x2c;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_DAILY_EMPEROR_MONEY;
         }
     }
 
@@ -492,7 +492,7 @@ namespace Assets.Scripts.Command
     {
         public stReqKingListCmd()
         {
-            this.byParam = 0x2d;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_KING_LIST_PARA;
         }
     }
     //["国王列表项"]=_KingListItem
@@ -521,7 +521,7 @@ namespace Assets.Scripts.Command
         public _KingListItem[] data = new _KingListItem[0];
         public stRtnKingListCmd()
         {
-            this.byParam = 0x2e;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_KING_LIST_PARA;
             this.size = 0;
         }
     }
@@ -532,7 +532,7 @@ namespace Assets.Scripts.Command
     {
         public stReqCityOwnerListCmd()
         {
-            this.byParam = 0x2f;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_CITY_OWNER_LIST_PARA;
         }
     }
 
@@ -550,7 +550,7 @@ namespace Assets.Scripts.Command
         public AnonymousClass[] list = new AnonymousClass[0];
 		public stRtnCityOwnerListCmd()
         {
-            this.byParam = 0x30;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_CITY_OWNER_LIST_PARA;
             this.size = 0;
         }
 
@@ -570,7 +570,7 @@ namespace Assets.Scripts.Command
     {
         public stReqNpcOwnerListCmd()
         {
-            this.byParam = 0x31;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_NPC_OWNER_LIST_PARA;
         }
     }
     //["返回npc的信息"]=pkt_rtn_npc_owner_list -143
@@ -586,7 +586,7 @@ namespace Assets.Scripts.Command
         public AnonymousClass2[] list = new AnonymousClass2[0];
 		public stRtnNpcOwnerListCmd()
         {
-            this.byParam = 50;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_NPC_OWNER_LIST_PARA;
             this.size = 0;
         }
 
@@ -609,7 +609,7 @@ namespace Assets.Scripts.Command
     {
         public stReqKingPowerCmd()
         {
-            this.byParam = 0x33;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_KING_POWER_PARA;
         }
     }
     //["返回国王的权利"]=pkt_rtn_king_power -143
@@ -621,7 +621,7 @@ namespace Assets.Scripts.Command
         public uint type;
         public stRtnKingPowerCmd()
         {
-            this.byParam = 0x34;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_KING_POWER_PARA;
             this.num = 0;
             this.type = 0;
         }
@@ -640,7 +640,7 @@ namespace Assets.Scripts.Command
         public byte[] caption = new byte[0x20];
         public stConfirmCaptionUserCmd()
         {
-            this.byParam = 0x35;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.CONFIRM_CAPTION_PARA;
             this.status = 0;
         }
     }
@@ -651,7 +651,7 @@ namespace Assets.Scripts.Command
     {
         public stExploitExpDataUserCmd()
         {
-            this.byParam = 0x36;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.EXPLOIT_EXP_DATA_USERCMD_PARA;
         }
     }
 
@@ -662,7 +662,7 @@ namespace Assets.Scripts.Command
     {
         public stQuestDareCountryGmableCmd()
         {
-            this.byParam = 0x37;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.QUEST_DARE_COUNTRY_GAMBLE_PARA;
         }
     }
     //["个人竞猜结果"]=stGamble
@@ -697,7 +697,7 @@ namespace Assets.Scripts.Command
         public stGamble[] CGamble = new stGamble[0];
         public stReturnGambleCmd()
         {
-            this.byParam = 0x38;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETURN_GAMBLE_PARA;
             this.size = 0;
         }
     }
@@ -708,7 +708,7 @@ namespace Assets.Scripts.Command
     {
         public stQuestGambleTableCmd()
         {
-            this.byParam = 0x39;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.QUEST_GAMBLE_TABLE_PARA;
         }
     }
     //["竞猜列表"]=stGambleTable
@@ -738,7 +738,7 @@ namespace Assets.Scripts.Command
         public stGambleTable[] table = new stGambleTable[0];
         public stReturnGambleTableCmd()
         {
-            this.byParam = 0x3a;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETURN_GAMBLE_TABLE_PARA;
             this.size = 0;
         }
     }
@@ -757,7 +757,7 @@ namespace Assets.Scripts.Command
         public bool state;
         public stGambleDareCmd()
         {
-            this.byParam = 0x3b;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.GAMBLE_DARE_PARA;
             this.num = 0;
             this.Att = 0;
             this.Df = 0;
@@ -772,7 +772,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestGambleDareCmd()
         {
-            this.byParam = 60;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQUEST_GAMBLE_DARE_PARA;
         }
     }
     //["竞猜l列表"]=stWinResult
@@ -800,7 +800,7 @@ namespace Assets.Scripts.Command
         public stWinResult[] Win_num = new stWinResult[0];
         public stRetrunWinGambleCmd()
         {
-            this.byParam = 0x3d;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETURN_WIN_GAMBLE_PARA;
             this.size = 0;
         }
     }
@@ -814,7 +814,7 @@ namespace Assets.Scripts.Command
         public uint time;
         public stQuestGambleCmd()
         {
-            this.byParam = 0x3e;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.QUEST_GAMBLE_PARA;
             this.Att = 0;
             this.Df = 0;
             this.time = 0;
@@ -828,7 +828,7 @@ namespace Assets.Scripts.Command
         public uint num;
         public stTakeGambleCmd()
         {
-            this.byParam = 0x3f;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.TAKE_GAMBLE_PARA;
             this.num = 0;
         }
     }
@@ -839,7 +839,7 @@ namespace Assets.Scripts.Command
     {
         public stQuestTaitlCmd()
         {
-            this.byParam = 0x40;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.QUEST_TAITL_PARA;
         }
     }
     //["返回国战Tile"]=pkt_return_taitl_cmd -143
@@ -851,7 +851,7 @@ namespace Assets.Scripts.Command
         public uint pack;
         public stReturnTaitlCmd()
         {
-            this.byParam = 0x41;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETURN_TAITL_PARA;
             this.num = 0;
             this.pack = 0;
         }
@@ -869,7 +869,7 @@ namespace Assets.Scripts.Command
         public byte state;
         public stReGamble_stateCmd()
         {
-            this.byParam = 0x42;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETRUN_GAMBLE_STATE_PARA;
             this.Att = 0;
             this.Df = 0;
             this.time = 0;
@@ -886,7 +886,7 @@ namespace Assets.Scripts.Command
         public uint ticket;
         public stReqChangeCountryListUserCmd()
         {
-            this.byParam = 0x43;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_CHANGE_COUNTRY_LIST;
             this.ticket = 0;
         }
     }
@@ -926,7 +926,7 @@ namespace Assets.Scripts.Command
         public stChangeCountryInfo[] data = new stChangeCountryInfo[0];
         public stRtnChangeCountryListUserCmd()
         {
-            this.byParam = 0x44;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_CHANGE_COUNTRY_LIST;
             this.size = 0;
             this.needticket = 0L;
             this.changelimit = 0;
@@ -940,7 +940,7 @@ namespace Assets.Scripts.Command
     {
         public stReqYushiUserCmd()
         {
-            this.byParam = 0x45;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_YUSHI_PARA;
         }
     }
     //["返回玉石"]=pkt_rtn_yushi -143
@@ -956,7 +956,7 @@ namespace Assets.Scripts.Command
         public byte[] yushi2 = new byte[0x20];
         public stRtnYushiUserCmd()
         {
-            this.byParam = 70;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_YUSHI_PARA;
             this.id1 = 0;
             this.id2 = 0;
         }
@@ -969,7 +969,7 @@ namespace Assets.Scripts.Command
         public uint userid;
         public stRtnYushiSuccessUserCmd()
         {
-            this.byParam = 0x47;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_YUSHI_SUCCESS_PARA;
             this.userid = 0;
         }
     }
@@ -982,7 +982,7 @@ namespace Assets.Scripts.Command
         public byte[] yushi = new byte[0x20];
         public stCancelYushiUserCmd()
         {
-            this.byParam = 0x48;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_CANCEL_YUSHI_PARA;
         }
     }
     //["请求清蜡油"]=pkt_req_clear_red -143
@@ -993,7 +993,7 @@ namespace Assets.Scripts.Command
         public uint userid;
         public stReqClearRedUserCmd()
         {
-            this.byParam = 0x49;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_CLEAR_RED_PARA;
             this.userid = 0;
         }
     }
@@ -1005,7 +1005,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stReqTableUserCmd()
         {
-            this.byParam = 0x4a;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_TABLE_PARA;
             this.type = 0;
         }
     }
@@ -1019,7 +1019,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stRtnCatcherUserCmd()
         {
-            this.byParam = 0x4b;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_CATCHER_PARA;
         }
     }
     //["请求危险区域"]=pkt_req_danger_area -143
@@ -1029,7 +1029,7 @@ namespace Assets.Scripts.Command
     {
         public stReqDangerAreaUserCmd()
         {
-            this.byParam = 0x4c;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_DANGER_AREA_PARA;
         }
     }
     [ProtoContract(0x8f, 0x4d)]
@@ -1041,7 +1041,7 @@ namespace Assets.Scripts.Command
         public AnonymousClass3[] list = new AnonymousClass3[0];
 		public stRetDangerAreaUserCmd()
         {
-            this.byParam = 0x4d;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RET_DANGER_AREA_PARA;
             this.count = 0;
         }
 
@@ -1078,7 +1078,7 @@ namespace Assets.Scripts.Command
         public byte winflag;
         public stNotifyCountryDareExpCmd()
         {
-            this.byParam = 0x4f;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.NOTIFY_COUNTRYDARE_EXP;
             this.exp = 0L;
             this.type = 0;
             this.winflag = 1;
@@ -1097,7 +1097,7 @@ namespace Assets.Scripts.Command
         /// </summary>
         public stRequestTmTask(bool submit)
         {
-            this.byParam = 80;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQUEST_TM_TASK_PARA;
             this.isSubmit = submit;
             this.isNeedEnergy = 0;
             this.type = 0;
@@ -1117,7 +1117,7 @@ namespace Assets.Scripts.Command
     {
         public stGetTmPowerValueList()
         {
-            this.byParam = 0x51;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.GET_TM_POWER_VALUE_LIST;
         }
     }
     //["战力对比"]=pkt_return_tm_power_value -143
@@ -1135,7 +1135,7 @@ namespace Assets.Scripts.Command
 
         public stReturnTmPowerValueList()
         {
-            this.byParam = 0x52;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETURN_TM_POWER_VALUE_LIST;
             this.dwShengChengid = 0;
             this.isAlly = 0;
             this.nextHour = 0;
@@ -1183,7 +1183,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x20];
         public stStartImpeechMyKingCmd()
         {
-            this.byParam = 0x53;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.IMPEECH_MY_KING;
             // type defaults to 1 for this request.
             this.type = 1;
         }
@@ -1199,7 +1199,7 @@ namespace Assets.Scripts.Command
         public byte type;//0 keep 1 out 2 not vote
         public stKeepMyKingCmd()
         {
-            this.byParam = 0x54;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.KEEP_MY_KING;
             this.type = 0;
         }
     }
@@ -1218,7 +1218,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x41];
         public stRetrieveVoteCmd()
         {
-            this.byParam = 0x55;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.RETRIEVE_VOTE_CMD;
             this.lastTime = 0;
             this.ayeNum = 0;
             this.blackballNum = 0;
@@ -1231,7 +1231,7 @@ namespace Assets.Scripts.Command
     {
         public stReqImpeechKingInfoCmd()
         {
-            this.byParam = 0x56;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQ_IMPEECH_KING_INFO;
         }
     }
     //["通知国王修改赋税"]=pkt_notify_tm_tax_change -143
@@ -1246,7 +1246,7 @@ namespace Assets.Scripts.Command
         /// </summary>
         public stNotifyTmTaxChange(byte tax)
         {
-            this.byParam = 0x57;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.NOTIFY_TM_TAX_CHANGE;
             this._tax = tax;
         }
     }
@@ -1257,7 +1257,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestCountryPurseCmd()
         {
-            this.byParam = 0x58;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQUEST_COUNTRY_PURSE;
         }
     }
     //["通知客户端国库数据发生变化"]=pkt_notify_country_purse_cmd -143
@@ -1267,7 +1267,7 @@ namespace Assets.Scripts.Command
     {
         public stNotifyCountryPurseCmd()
         {
-            this.byParam = 0x59;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.NOTIFY_COUNTRY_PURSE;
         }
     }
     //["参与国库"]=pkt_join_country_purse_cmd -143
@@ -1282,7 +1282,7 @@ namespace Assets.Scripts.Command
         /// </summary>
         public stJoinCountryPurseCmd(uint _money)
         {
-            this.byParam = 90;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.JOIN_COUNTRY_PURSE;
             this.money = _money;
         }
     }
@@ -1293,7 +1293,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestKingPurseInfo()
         {
-            this.byParam = 0x5b;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQUEST_KING_PURSE_INFO;
         }
     }
     //["获得君主帑金信息"]=pkt_get_king_purse_info_cmd-143
@@ -1306,7 +1306,7 @@ namespace Assets.Scripts.Command
 
         public stGetKingPurseInfo(uint _money, uint _personCount)
         {
-            this.byParam = 0x5c;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.GET_KING_PURSE_INFO;
             this.money = _money;
             this.personCount = _personCount;
         }
@@ -1318,7 +1318,7 @@ namespace Assets.Scripts.Command
     {
         public stGetPurseMoney()
         {
-            this.byParam = 0x5d;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.GET_PURSE_MONEY;
         }
     }
     //["请求国库排行"]=pkt_request_king_purse_list_cmd -143
@@ -1328,7 +1328,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestKingPurseListCmd()
         {
-            this.byParam = 0x5e;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.REQUEST_KING_PURSE_LIST;
         }
     }
     //["获得国库排行"]=pkt_get_king_purse_list_cmd
@@ -1340,7 +1340,7 @@ namespace Assets.Scripts.Command
         public AnonymousClass4[] kingList = new AnonymousClass4[10];
         public stGetKingPurseListCmd()
         {
-            this.byParam = 0x5f;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.GET_KING_PURSE_LIST;
         }
 
         public class AnonymousClass4 
@@ -1362,7 +1362,7 @@ namespace Assets.Scripts.Command
         public byte isNeedEnergy;
         public stStartGetTmTask()
         {
-            this.byParam = 0x60;
+            this.byParam = (byte)DefineConstantsCountryUserCmd.START_GET_TM_TASK;
             this.secTime = 0;
             this.isNeedEnergy = 0;
         }
@@ -1379,7 +1379,7 @@ namespace Assets.Scripts.Command
         public uint dwCountryID;
         public stAnswerRevenDareUserCmd()
         {
-            this.byParam = 0x61;
+            this.byParam = GlobalMembersCountryUserCmd.ANSWER_REVENGE_DARE_PARA;
             this.byStatus = 0;
             this.dwCountryID = 0;
         }
@@ -1395,7 +1395,7 @@ namespace Assets.Scripts.Command
     public class stGetTodayLoginCount : stCountryUserCmd
     {
         public stGetTodayLoginCount() {
-            this.byParam = 0x62;
+            this.byParam = GlobalMembersCountryUserCmd.GET_TODAY_LOGIN_COUNT_PARA;
         }
     }
 
@@ -1408,7 +1408,7 @@ namespace Assets.Scripts.Command
         public stCanHoldCountryDareSymbol()
         {
             // 99 is the same value as the 0x63 in ProtoContract, written in decimal.
-            this.byParam = 99;
+            this.byParam = GlobalMembersCountryUserCmd.CAN_HOLD_COUNTRYDARE_SYMBOL;
             this.sec = 0;
             this.npc_temp_id = 0;
         }
@@ -1421,7 +1421,7 @@ namespace Assets.Scripts.Command
         public uint npc_temp_id;
         public stHoldCountryDareSymbol()
         {
-            this.byParam = 100;
+            this.byParam = GlobalMembersCountryUserCmd.HOLD_COUNTRYDARE_SYMBOL;
             this.npc_temp_id = 0;
         }
     }
@@ -1432,7 +1432,7 @@ namespace Assets.Scripts.Command
     {
         public disppearHoldStateCountryDareSymbol()
         {
-            this.byParam = 0x65;
+            this.byParam = GlobalMembersCountryUserCmd.DISPPEAR_HOLD_STATE_COUNTRYDARE_SYMBOL;
         }
     }
 
@@ -1442,7 +1442,7 @@ namespace Assets.Scripts.Command
     {
         public stCheckOfflineCheat1()
         {
-            this.byParam = 0x66;
+            this.byParam = GlobalMembersCountryUserCmd.CHECK_OFFLINE_CHEAT_1;
         }
     }
     //["省战请求"]=stProvinceDareGomap -143
@@ -1452,7 +1452,7 @@ namespace Assets.Scripts.Command
     {
         public stProvinceDareGomap()
         {
-            this.byParam = 0x67;
+            this.byParam = GlobalMembersCountryUserCmd.PROVINCE_DARE_GOMAP;
         }
     }
 
@@ -1471,7 +1471,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[0x41];
         public stDisplayImpeechWindowUserCmd()
         {
-            this.byParam = 0x68;
+            this.byParam = GlobalMembersCountryUserCmd.DISPLAY_IMPEECH_KING_WINDOW;
         }
     }
     //["通知客户端刷新弹劾君主信息"]=pkt_flush_impeech_info -143
@@ -1484,7 +1484,7 @@ namespace Assets.Scripts.Command
         public uint blackballNum;
         public stFlushImpeechInfoUserCmd()
         {
-            this.byParam = 0x69;
+            this.byParam = GlobalMembersCountryUserCmd.FLUSH_IMPEECH_INFO;
         }
     }
     //["随机生成3个战场技能"]=pkt_refresh_war_skill -143
@@ -1496,7 +1496,7 @@ namespace Assets.Scripts.Command
         public byte[] skills = new byte[3];
         public stRefreshWarSkillUserCmd()
         {
-            this.byParam = 0x6a;
+            this.byParam = GlobalMembersCountryUserCmd.REFRESH_WAR_SKILL_USERCMD;
         }
     }
     //["使用战场技能"]=pkt_use_war_skill -143
@@ -1507,7 +1507,7 @@ namespace Assets.Scripts.Command
         public uint skillID;
         public stUseWarSkillUserCmd()
         {
-            this.byParam = 0x6b;
+            this.byParam = GlobalMembersCountryUserCmd.USE_WAR_SKILL_USERCMD;
             this.skillID = 0;
         }
     }
@@ -1518,7 +1518,7 @@ namespace Assets.Scripts.Command
     {
         public stClearWarSkillUserCmd()
         {
-            this.byParam = 0x6c;
+            this.byParam = GlobalMembersCountryUserCmd.CLEAR_WAR_SKILL_USERCMD;
         }
     }
 
@@ -1529,7 +1529,7 @@ namespace Assets.Scripts.Command
     {
         public stReqAddBloodMinsterUserCmd()
         {
-            this.byParam = 0x6d;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_ADD_BLOOD_MINSTER_USERCMD;
         }
     }
     //["返回是否可以注入宗主"]=pkt_ret_add_blood_minster -143
@@ -1540,7 +1540,7 @@ namespace Assets.Scripts.Command
         public uint waitSecs;
         public stRetAddBloodMinsterUserCmd()
         {
-            this.byParam = 110;
+            this.byParam = GlobalMembersCountryUserCmd.RET_ADD_BLOOD_MINSTER_USERCMD;
             // waitSecs defaults to 1, not 0.
             this.waitSecs = 1;
         }
@@ -1552,7 +1552,7 @@ namespace Assets.Scripts.Command
     {
         public stAddBloodMinsterUserCmd()
         {
-            this.byParam = 0x6f;
+            this.byParam = GlobalMembersCountryUserCmd.ADD_BLOOD_MINSTER_USERCMD;
         }
     }
 
@@ -1570,7 +1570,7 @@ namespace Assets.Scripts.Command
         public ulong mine;
         public stReqCountrySrcUserCmd()
         {
-            this.byParam = 0x70;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_COUNTRY_SOURCE_USERCMD;
             this.gold = 0;
             this.food = 0;
             this.wood = 0;
@@ -1585,7 +1585,7 @@ namespace Assets.Scripts.Command
         public ulong gold;
         public stGetCountryGoldUserCmd()
         {
-            this.byParam = 0x71;
+            this.byParam = GlobalMembersCountryUserCmd.GET_COUNTRY_GOLD_USERCMD;
             this.gold = 0;
         }
     }
@@ -1597,7 +1597,7 @@ namespace Assets.Scripts.Command
         public ulong gold;
         public stContributeCountryGoldUserCmd()
         {
-            this.byParam = 0x72;
+            this.byParam = GlobalMembersCountryUserCmd.CONTRIBUT_COUNTRY_GOLD_USERCMD;
             this.gold = 0;
         }
     }
@@ -1610,7 +1610,7 @@ namespace Assets.Scripts.Command
         public uint level;
         public stUpgradeCountryBuildCmd()
         {
-            this.byParam = 0x73;
+            this.byParam = GlobalMembersCountryUserCmd.UPGRADE_COUNTRY_BUILD;
             this.npcID = 0;
             this.level = 0;
         }
@@ -1624,7 +1624,7 @@ namespace Assets.Scripts.Command
         public uint flag;
         public stFixCountryBuildCmd()
         {
-            this.byParam = 0x74;
+            this.byParam = GlobalMembersCountryUserCmd.FIX_COUNTRY_BUILD;
             this.npcID = 0;
             this.flag = 0;
         }
@@ -1641,7 +1641,7 @@ namespace Assets.Scripts.Command
 
         public stReqQuestAddMoney()
         {
-            this.byParam = 0x75;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_QUEST_ADD_MONEY;
             this.questid = 0;
             this.valueid = 0;
             this.money = 0;
@@ -1659,7 +1659,7 @@ namespace Assets.Scripts.Command
         public uint toMapID;
         public stGatherYunLinJun2King()
         {
-            this.byParam = 0x76;
+            this.byParam = GlobalMembersCountryUserCmd.GATHER_YULINJUN_2_KING_CS;
             this.x = 0;
             this.y = 0;
             this.toCountryID = 0;
@@ -1673,7 +1673,7 @@ namespace Assets.Scripts.Command
     {
         public stShowComeBackIcon()
         {
-            this.byParam = 0x77;
+            this.byParam = GlobalMembersCountryUserCmd.SHOW_COME_BACK_ICON_S;
         }
     }
     //[""]=pkt_comeback_after_kinggath -143
@@ -1683,7 +1683,7 @@ namespace Assets.Scripts.Command
     {
         public stComeBackAfterKingGather()
         {
-            this.byParam = 120;
+            this.byParam = GlobalMembersCountryUserCmd.COME_BACK_AFTER_KING_GATHER;
         }
     }
     //[""]=pkt_send_country_skill_info -143
@@ -1696,7 +1696,7 @@ namespace Assets.Scripts.Command
         public CountrySkillInfo[] data = new CountrySkillInfo[0];
         public stSendCountrySkillInfo()
         {
-            this.byParam = 0x79;
+            this.byParam = GlobalMembersCountryUserCmd.SEND_COUNTRYSKILL_INFO_S;
             this.size = 0;
         }
 
@@ -1720,7 +1720,7 @@ namespace Assets.Scripts.Command
     {
         public stCheckCountryDareResourceUserCmd()
         {
-            this.byParam = 0x7a;
+            this.byParam = GlobalMembersCountryUserCmd.CHECK_COUNTRY_DARE_RESOURCE;
         }
     }
 
@@ -1733,7 +1733,7 @@ namespace Assets.Scripts.Command
         public stReqChangeTmColorUserCmd()
         {
             this.needtime = 0;
-            this.byParam = 0x7b;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_CHANGE_TM_COLOR;
         }
     }
 
@@ -1744,7 +1744,7 @@ namespace Assets.Scripts.Command
     {
         public stStartChangeTmColorUserCmd()
         {
-            this.byParam = 0x7c;
+            this.byParam = GlobalMembersCountryUserCmd.START_CHANGE_TM_COLOR;
         }
     }
 
@@ -1760,7 +1760,7 @@ namespace Assets.Scripts.Command
         public byte type;//1可占领列表;2已慈禅城池列表
         public stReqShowCitanCoutryListUserCmd()
         {
-            this.byParam = 0x7d;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_CITAN_COUNTRY_LIST;
             this.type = 0;
         }
     }
@@ -1780,7 +1780,7 @@ namespace Assets.Scripts.Command
         public CountryList[] list = new CountryList[0];
         public stShowCitanCoutryListUserCmd()
         {
-            this.byParam = 0x7e;
+            this.byParam = GlobalMembersCountryUserCmd.SHOW_CITAN_COUNTRY_LIST;
             this.size = 0;
             this.type = 0;
         }
@@ -1809,7 +1809,7 @@ namespace Assets.Scripts.Command
         public uint questid;
         public stStartCitanCountryUserCmd()
         {
-            this.byParam = 0x7f;
+            this.byParam = GlobalMembersCountryUserCmd.START_CITAN_COUNTRY;
             this.country = 0;
             this.type = 0;
             this.questid = 0;
@@ -1825,7 +1825,7 @@ namespace Assets.Scripts.Command
         public byte is_show;
         public stNotifyChangeTmColorUserCmd()
         {
-            this.byParam = 0x80;
+            this.byParam = GlobalMembersCountryUserCmd.NOTIFY_CHANGE_TM_COLOR;
             this.country = 0;
             this.is_show = 0;
         }
@@ -1845,7 +1845,7 @@ namespace Assets.Scripts.Command
         public byte country;
         public stAskProtectCountryUserCmd()
         {
-            this.byParam = 0x81;
+            this.byParam = GlobalMembersCountryUserCmd.ASK_PROTECT_COUNTRY_PARA;
             this.type = 0;
             this.isShow = 0;
             this.remain_time = 0;
@@ -1861,7 +1861,7 @@ namespace Assets.Scripts.Command
         public uint country;
         public stNotifyCiTanCountryUserCmd()
         {
-            this.byParam = 130;
+            this.byParam = GlobalMembersCountryUserCmd.NOTIFY_CITAN_COUNTRY;
             this.country = 0;
         }
     }
@@ -1931,7 +1931,7 @@ namespace Assets.Scripts.Command
         public CountryDareDetail[] details = new CountryDareDetail[0];
         public stCountryDareResultDetailUserCmd()
         {
-            this.byParam = 0x83;
+            this.byParam = GlobalMembersCountryUserCmd.COUNTRY_DARE_RESULT_DETAIL;
             this.record = 0;
             this.result = 0;
             this.size = 0;
@@ -1947,7 +1947,7 @@ namespace Assets.Scripts.Command
         public uint record;
         public stReqCountryDareResultDetailUserCmd()
         {
-            this.byParam = 0x84;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_COUNTRY_RESULT_DETAIL;
             this.record = 0;
         }
     }
@@ -1958,7 +1958,7 @@ namespace Assets.Scripts.Command
     {
         public stReqAddInvincibleMinsterUserCmd()
         {
-            this.byParam = 0x85;
+            this.byParam = GlobalMembersCountryUserCmd.REQ_ADD_MINSTER_INVINCIBLE_USERCMD;
         }
     }
     //["客户端用来关闭button，包结构没有用"]=pkt_countrywar_encourage_cmd -143
@@ -1972,7 +1972,7 @@ namespace Assets.Scripts.Command
         public byte close;//close为0激活，非0关闭
         public stCountryWarEncourageBtnCmd()
         {
-            this.byParam = 0x86;
+            this.byParam = GlobalMembersCountryUserCmd.COUNTRWAR_ENCOURAGE_BTN;
             this.close = 0;
         }
     }
@@ -2000,7 +2000,7 @@ namespace Assets.Scripts.Command
         public byte is_start_set_allyleader;//是否是 设定的 联盟长 true or false
         public stNotifyStartAllLeaderUserCmd()
         {
-            this.byParam = 0x88;
+            this.byParam = GlobalMembersCountryUserCmd.NOTIFY_START_ALLYLEADER_USERCMD;
             this.is_start_allyleader = 0;
             this.allyleader = 0;
             this.is_start_set_allyleader = 0;
@@ -2027,7 +2027,7 @@ namespace Assets.Scripts.Command
         public byte[] country_list = new byte[4];
         public stCiTanDstCountryUserCmd()
         {
-            this.byParam = 0x8A;
+            this.byParam = GlobalMembersCountryUserCmd.CITAN_DST_COUNTRY_USERCMD;
         }
     }
 
@@ -2039,7 +2039,7 @@ namespace Assets.Scripts.Command
         public byte dst_country;
         public stAskSeptChangeCountryUserCmd()
         {
-            this.byParam = 0x8b;
+            this.byParam = GlobalMembersCountryUserCmd.ASK_SEPT_CHANGE_COUNTRY_USERCMD;
             this.dst_country = 0;
         }
     }
@@ -2052,7 +2052,7 @@ namespace Assets.Scripts.Command
         public byte dst_country;
         public stStartSeptChangeCountryUserCmd()
         {
-            this.byParam = 0x8C;
+            this.byParam = GlobalMembersCountryUserCmd.START_SEPT_CHANGE_COUNTRY__USERCMD;
             this.dst_country = 0;
         }
     }

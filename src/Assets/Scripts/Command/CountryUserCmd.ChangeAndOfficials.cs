@@ -39,7 +39,7 @@ namespace Assets.Scripts.Command
         /// </summary>
         public stSeptChangeCountryUserCmd()
         {
-            byParam = 141;
+            byParam = GlobalMembersCountryUserCmd.INFO_SEPT_CHANGE_COUNTRY__USERCMD;
             size = 0;
             needmoney = 0;
             allmoney = 0;
@@ -82,7 +82,7 @@ namespace Assets.Scripts.Command
         public byte dst_country;
         public stSetSeptChangeCountryUserCmd()
         {
-            byParam = 142;
+            byParam = GlobalMembersCountryUserCmd.SET_SEPT_CHANGE_COUNTRY__USERCMD;
             dst_country = 0;
         }
     }
@@ -96,7 +96,7 @@ namespace Assets.Scripts.Command
         public byte country;
         public stBuyChangeCountryTicketUserCmd()
         {
-            byParam = 143;
+            byParam = GlobalMembersCountryUserCmd.BUY_CHANGE_COUNTRY_TICKET_USERCMD;
         }
     }
     /// <summary>
@@ -111,7 +111,7 @@ namespace Assets.Scripts.Command
         {
             country = 0;
             userId = 0;
-            byParam = 144;
+            byParam = GlobalMembersCountryUserCmd.REQ_SEND_OFFICIAL_TO_PRISON;
         }
     }
     /// <summary>
@@ -142,7 +142,7 @@ namespace Assets.Scripts.Command
         public LeaderInfo[] info = new LeaderInfo[0];
         public stCountryLeaderInfoListUserCmd()
         {
-            byParam = 145;
+            byParam = GlobalMembersCountryUserCmd.SEND_COUNTRY_LEADER_INFO_LIST;
         }
     }
 
@@ -155,7 +155,7 @@ namespace Assets.Scripts.Command
         public stSendOfficailToPrisonFailUserCmd()
         {
             isSuc = 0;
-            byParam = 146;
+            byParam = GlobalMembersCountryUserCmd.REQ_SEND_OFFICIAL_TO_PRISON_FAIL;
         }
     }
     /// <summary>
@@ -168,7 +168,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[32];//当惩罚一种族时存放族长名字
         public stKingPunishForeignCmd()
         {
-            byParam = 147;
+            byParam = GlobalMembersCountryUserCmd.KING_PUNISH_FOREIGN_PARA;
         }
     }
     /// <summary>
@@ -179,7 +179,7 @@ namespace Assets.Scripts.Command
         public byte[] msg = new byte[256];
         public stAllyLeaderCodCmd()
         {
-            byParam = 148;
+            byParam = GlobalMembersCountryUserCmd.ALLY_LEADER_COD_PARA;
         }
     }
 

@@ -243,7 +243,7 @@ namespace Assets.Scripts.Command
     {
         public stCountryUserCmd()
         {
-            byCmd = 22;
+            byCmd = GlobalMembersCommand.COUNTRY_USERCMD;
         }
     }
 
@@ -252,7 +252,7 @@ namespace Assets.Scripts.Command
         public stChangeCountryCmd()
         {
             // dwToCountryID is not set here, so it starts at the field default of 0.
-            byParam = 1;
+            byParam = GlobalMembersCountryUserCmd.CHANGE_COUNTRY_PARA;
 
             use_type = 0;
             ticket = 0;
@@ -267,7 +267,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestDareCountryCmd()
         {
-            byParam = 2;
+            byParam = GlobalMembersCountryUserCmd.REQUEST_DARE_COUNTRY_PARA;
         }
 
         public byte byType;
@@ -283,7 +283,7 @@ namespace Assets.Scripts.Command
     {
         public stReturnDareCountryCmd()
         {
-            byParam = 3;
+            byParam = GlobalMembersCountryUserCmd.RETURN_DARE_COUNTRY_PARA;
 
             dwSize = 0;
         }
@@ -300,7 +300,7 @@ namespace Assets.Scripts.Command
     {
         public stTransDareCountryCmd()
         {
-            byParam = 4;
+            byParam = GlobalMembersCountryUserCmd.TRANS_DARE_COUNTRY_PARA;
 
             dwCountryID = 0;
         }
@@ -312,7 +312,7 @@ namespace Assets.Scripts.Command
     {
         public stDareCountryFormalCmd()
         {
-            byParam = 5;
+            byParam = GlobalMembersCountryUserCmd.DARE_COUNTRY_FORMAL_PARA;
             // type is 5 by default, the same number as this message's byParam.
             type = 5;
             bloodWar = 0;
@@ -327,7 +327,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestDareRecordCmd()
         {
-            byParam = 6;
+            byParam = GlobalMembersCountryUserCmd.REQUEST_DARE_RECORD_PARA;
         }
 
         public byte byType;
@@ -350,7 +350,7 @@ namespace Assets.Scripts.Command
     {
         public stReturnDareRecordResultCmd()
         {
-            byParam = 7;
+            byParam = GlobalMembersCountryUserCmd.RETURN_DARE_RECORD_RESULT_PARA;
             dwSize = 0;
         }
         public uint dwSize;
@@ -370,7 +370,7 @@ namespace Assets.Scripts.Command
     {
         public stReturnDareRecordStatCmd()
         {
-            byParam = 8;
+            byParam = GlobalMembersCountryUserCmd.RETURN_DARE_RECORD_STAT_PARA;
             dwSize = 0;
         }
         public uint dwSize;
@@ -406,7 +406,7 @@ namespace Assets.Scripts.Command
     {
         public stReturnDareRecordPlanCmd()
         {
-            byParam = 9;
+            byParam = GlobalMembersCountryUserCmd.RETURN_DARE_RECORD_PLAN_PARA;
             dwSize = 0;
         }
         public uint dwSize;
@@ -417,7 +417,7 @@ namespace Assets.Scripts.Command
     {
         public stCancelCountryCmd()
         {
-            byParam = 10;
+            byParam = GlobalMembersCountryUserCmd.CANCEL_COUNTRY_PARA;
         }
     }
 
@@ -425,7 +425,7 @@ namespace Assets.Scripts.Command
     {
         public stApplyCountryCmd()
         {
-            byParam = 11;
+            byParam = GlobalMembersCountryUserCmd.APPLY_COUNTRY_PARA;
         }
         public uint dwToCountryID;
     }
@@ -439,7 +439,7 @@ namespace Assets.Scripts.Command
     {
         public stFiskCountryUserCmd()
         {
-            byParam = 13;
+            byParam = GlobalMembersCountryUserCmd.FISK_COUNTRY_PARA;
 
             this.qwGold = 0;
             this.qwMaterial = 0;
@@ -458,7 +458,7 @@ namespace Assets.Scripts.Command
     {
         public stTaxCountryUserCmd()
         {
-            byParam = 12;
+            byParam = GlobalMembersCountryUserCmd.TAX_COUNTRY_PARA;
 
             dwCountry = 0;
             byTax = 0;
