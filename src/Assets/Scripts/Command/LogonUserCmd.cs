@@ -10,7 +10,7 @@ namespace Assets.Scripts.Command
     {
         public stLogonUserCmd()
         {
-            this.byCmd = 104;
+            this.byCmd = GlobalMembersCommand.LOGON_USERCMD;
         }
     }
     /// <summary>
@@ -40,7 +40,7 @@ namespace Assets.Scripts.Command
         public uint data4;
         public stUserRequestLoginCmd()
         {
-            this.byParam = 2;
+            this.byParam = GlobalMembersLogonUserCmd.USER_REQUEST_LOGIN_PARA;
         }
 
         public override void FromMessage(UMessage message)
@@ -102,7 +102,7 @@ namespace Assets.Scripts.Command
         public byte[] data = new byte[0]; // json
         public stServerReturnLoginFailedCmd()
         {
-            this.byParam = 3;
+            this.byParam = GlobalMembersLogonUserCmd.SERVER_RETURN_LOGIN_FAILED;
         }         
 
         public override void FromMessage(UMessage message)
@@ -136,7 +136,7 @@ namespace Assets.Scripts.Command
         public uint state;
         public stServerReturnLoginSuccessCmd()
         {
-            this.byParam = 4;
+            this.byParam = GlobalMembersLogonUserCmd.SERVER_RETURN_LOGIN_OK;
         }
         public byte[] GetRealKey()
         {
@@ -189,7 +189,7 @@ namespace Assets.Scripts.Command
         public char[] pstrPassword = new char[16];
         public stPasswdLogonUserCmd()
         {
-            this.byParam = 5;
+            this.byParam = GlobalMembersLogonUserCmd.PASSWD_LOGON_USERCMD_PARA;
         }
 
         public override void FromMessage(UMessage message)
@@ -219,7 +219,7 @@ namespace Assets.Scripts.Command
         public char[] strPassword = new char[16];
         public stAccountLogonUserCmd()
         {
-            this.byParam = 7;
+            this.byParam = GlobalMembersLogonUserCmd.ACCOUNT_LOGON_USERCMD_PARA;
         }
 
         public override void FromMessage(UMessage message)
@@ -237,7 +237,7 @@ namespace Assets.Scripts.Command
         public char[] strNewPassword = new char[16];
         public stPasswordLogonUserCmd()
         {
-            this.byParam = 9;
+            this.byParam = GlobalMembersLogonUserCmd.PASSWORD_LOGON_USERCMD_PARA;
         }
 
         public override void FromMessage(UMessage message)
@@ -264,7 +264,7 @@ namespace Assets.Scripts.Command
         public ushort wdNetType;
         public stUserRefrainLoginCmd()
         {
-            this.byParam = 13;
+            this.byParam = GlobalMembersLogonUserCmd.USER_REFRAIN_LOGIN_PARA;
         }
 
 
@@ -297,7 +297,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestClientIP()
         {
-            this.byParam = 15;
+            this.byParam = GlobalMembersLogonUserCmd.REQUEST_CLIENT_IP_PARA;
         }
     }
 
@@ -306,7 +306,7 @@ namespace Assets.Scripts.Command
         public byte[] pstrIP = new byte[16];
         public stReturnClientIP()
         {
-            this.byParam = 16;
+            this.byParam = GlobalMembersLogonUserCmd.RETURN_CLIENT_IP_PARA;
         }
 
         public override void FromMessage(UMessage message)
@@ -329,7 +329,7 @@ namespace Assets.Scripts.Command
         public ushort wdNetType;
         public stUserRequestMtcardCmd()
 		{
-            this.byParam = 17;
+            this.byParam = GlobalMembersLogonUserCmd.USER_REQUEST_MTCARD_PARA;
 		}
 
         public override void FromMessage(UMessage message)
@@ -366,7 +366,7 @@ namespace Assets.Scripts.Command
 
 		public stUserRequestTDCodeCmd()
 		{
-			this.byParam = 18;
+			this.byParam = GlobalMembersLogonUserCmd.USER_REQUEST_TDCODE_PARA;
 			game = 0;
 			zone = 0;
 			wdNetType = 0;
@@ -405,7 +405,7 @@ namespace Assets.Scripts.Command
         public byte[] data = new byte[0]; // pbinCode
         public stServerReturnTDCodeCmd()
         {
-            this.byParam = 19;
+            this.byParam = GlobalMembersLogonUserCmd.SERVER_RETURN_TDCODE;
             size = 0;
         }
 
@@ -433,7 +433,7 @@ namespace Assets.Scripts.Command
 		public uint version;
 		public stUserVerifyVerCmd()
 		{
-			this.byParam = 120;
+			this.byParam = GlobalMembersLogonUserCmd.USER_VERIFY_VER_PARA;
 			this.version = 1999;
 		}
 
@@ -470,7 +470,7 @@ namespace Assets.Scripts.Command
 
 		public stJpegPassportUserCmd()
 		{
-			this.byParam = 51;
+			this.byParam = GlobalMembersLogonUserCmd.JPEG_PASSPORT_USERCMD_PARA;
             size = 0;
 		}
         
@@ -522,7 +522,7 @@ namespace Assets.Scripts.Command
         public Country_Info[] countryinfo = new Country_Info[0];
         public stCountryInfoUserCmd()
         {
-            this.byParam = 52;
+            this.byParam = GlobalMembersLogonUserCmd.SERVER_RETURN_COUNTRY_INFO;
             size = 0;
             zoneopen = 0;
             opentime = 0;
@@ -562,7 +562,7 @@ namespace Assets.Scripts.Command
         public uint charNo;
 		public stReqUnlockChangeZone()
 		{
-			this.byParam = 54;
+			this.byParam = GlobalMembersLogonUserCmd.REQ_UNLOCK_CHANGE_ZONE_STATE;
             charNo = 0;
 		}
         
@@ -588,7 +588,7 @@ namespace Assets.Scripts.Command
         public byte charNo;
 		public stRetUnlockChangeZone()
 		{
-			this.byParam = 55;
+			this.byParam = GlobalMembersLogonUserCmd.RET_UNLOCK_CHANGE_ZONE_STATE;
             type = 0;
             charNo = 0;
 		}
@@ -650,7 +650,7 @@ namespace Assets.Scripts.Command
 	{
         public stServerFullUserCmd()
         {
-            this.byParam = 57;
+            this.byParam = GlobalMembersLogonUserCmd.SERVER_FULL_USER_CMD;
         }
     }
 
@@ -666,7 +666,7 @@ namespace Assets.Scripts.Command
         public uint precreateactiviyopentime;//预创角活动开始时间
         public stPreRegUserCmd()
         {
-            this.byParam = 58;
+            this.byParam = GlobalMembersLogonUserCmd.PREREG_USER_CMD;
             this.retcode = 0;
             this.country = 0;
             this.opentime = 0;
@@ -688,7 +688,7 @@ namespace Assets.Scripts.Command
         public ulong phone;
         public stReqPhoneVerifyUserCmd()
         {
-            this.byParam = 59;
+            this.byParam = GlobalMembersLogonUserCmd.REQ_PHONE_VERIFY_USER_CMD;
             this.phone = 0;
         }
 
@@ -715,7 +715,7 @@ namespace Assets.Scripts.Command
         public byte success;
         public stStartVerifyPhoneUserCmd()
         {
-            this.byParam = 60;
+            this.byParam = GlobalMembersLogonUserCmd.START_VERIFY_PHONE_USER_CMD;
             this.phone = 0;
             this.code = 0;
             this.success = 0;
@@ -743,7 +743,7 @@ namespace Assets.Scripts.Command
         public byte is_show;
         public stShowVerifyPhoneUserCmd()
         {
-            this.byParam = 61;
+            this.byParam = GlobalMembersLogonUserCmd.SHOW_VERIFY_PHONE_USER_CMD;
             this.is_show = 0;
         }
 
@@ -762,7 +762,7 @@ namespace Assets.Scripts.Command
         public char[] text = new char[257];
         public stShowRegFailMsgUserCmd()
         {
-            this.byParam = 62;
+            this.byParam = GlobalMembersLogonUserCmd.SHOW_REG_FAIL_MSG_USER_CMD;
         }
 
         public override void FromMessage(UMessage message)
@@ -786,7 +786,7 @@ namespace Assets.Scripts.Command
         public char[] pszUserName = new char[256/8];
         public stSendGMLoginUserCmd()
         {
-            this.byParam = 240;
+            this.byParam = GlobalMembersLogonUserCmd.SEND_GM_LOGIN_INFO_TO_SERVER;
         }
 
         public override void FromMessage(UMessage message)
@@ -807,7 +807,7 @@ namespace Assets.Scripts.Command
         public uint points;
         public stNotifyPrecreatePointsUserCmd()
         {
-            this.byParam = 63;
+            this.byParam = GlobalMembersLogonUserCmd.NOTIFY_PRECREATE_POINTS_USER_CMD;
             this.accid = 0;
             this.points = 0;
         }
@@ -834,7 +834,7 @@ namespace Assets.Scripts.Command
         public uint maxpoint;
         public stNotifyPrecreateActivityUserCmd()
         {
-            this.byParam = 64;
+            this.byParam = GlobalMembersLogonUserCmd.NOTIFY_PRECREATE_ACTIVITY_USER_CMD;
             this.currenttime = 0;
             this.opentime = 0;
             this.zoneopentime = 0;
@@ -859,7 +859,7 @@ namespace Assets.Scripts.Command
     {
         public stNotifyZoneOpenUserCmd()
         {
-            this.byParam = 65;
+            this.byParam = GlobalMembersLogonUserCmd.NOTIFY_ZONEOPEN_USER_CMD;
         }
     }
 
@@ -867,7 +867,7 @@ namespace Assets.Scripts.Command
     {
         public stPopupHoldThighUserCmd()
         {
-            this.byParam = 66;
+            this.byParam = GlobalMembersLogonUserCmd.POPUP_HOLDTHIGHUSER_CMD;
         }
     }
 }

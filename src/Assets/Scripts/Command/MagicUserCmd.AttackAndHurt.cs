@@ -176,7 +176,7 @@ namespace Assets.Scripts.Command
 
         public stSendHurtUserCmd()
         {
-            byParam = 68;
+            byParam = GlobalMembersMagicUserCmd.SEND_HURT_USERCMD_C;
             num = 0;
         }
 
@@ -222,7 +222,7 @@ namespace Assets.Scripts.Command
 
         public stReturnHurtUserCmd()
         {
-            byParam = 69;
+            byParam = GlobalMembersMagicUserCmd.RETURN_HURT_USERCMD_S;
             num = 0;
         }
 
@@ -240,7 +240,7 @@ namespace Assets.Scripts.Command
 
         public stPhotosphereHitUserCmd()
         {
-            byParam = 70;
+            byParam = GlobalMembersMagicUserCmd.PHOTOSPHERE_HIT_USERCMD_S;
             type = 0;
             id = 0;
             magic_id = 0;
@@ -266,7 +266,7 @@ namespace Assets.Scripts.Command
         ////瞬移技能，占位通知客户端该怎么走
         public stTeleportSkillUserCmd()
         {
-            byParam = 71;
+            byParam = GlobalMembersMagicUserCmd.TELEPORT_SKILL_CMD_PARA_S;
             firstid = 0;
             ssid = 0;
             pk = 0;
@@ -282,7 +282,7 @@ namespace Assets.Scripts.Command
     {
         public stInterruptSkillMagicUserCmd()
         {
-            byParam = 72;
+            byParam = GlobalMembersMagicUserCmd.INTERRUPT_SKILL_MAGIC_USERCMD_S;
             tempid = 0;
             type = 0;
             qwMagicSID = 0;

@@ -10,7 +10,7 @@ public class stMagicUserCmd : stNullUserCmd
 {
 	public stMagicUserCmd()
 	{
-        byCmd = 18;
+        byCmd = GlobalMembersCommand.MAGIC_USERCMD;
 	}
 };
 
@@ -131,7 +131,7 @@ public class stObjectHpMpPopUserCmd:stMagicUserCmd
 {
 	public stObjectHpMpPopUserCmd()
 	{
-		byParam = 11;
+		byParam = GlobalMembersMagicUserCmd.OBJECT_HPMP_POP_PARA;
 	}
 
 	public uint dwUserTempID;
@@ -158,7 +158,7 @@ public class stObjectExpUserCmd:stMagicUserCmd
 {
 	public stObjectExpUserCmd()
 	{
-		byParam = 22;
+		byParam = GlobalMembersMagicUserCmd.OBJECT_EXP_USERCMD_PARA;
 	}
 
 	public uint id;		// EntryID
@@ -215,7 +215,7 @@ public class stSwitchCharacterObstacleUserCmd : stMagicUserCmd
 {
 	public stSwitchCharacterObstacleUserCmd()
 	{
-		byParam = 26;
+		byParam = GlobalMembersMagicUserCmd.SWITCH_CHARACTER_OBSTACLE_USERCMD_PARA;
 	}
 
 	public bool bOn;
@@ -225,7 +225,7 @@ public class stRTOtherMagicUserCmd:stMagicUserCmd
 {
 	public stRTOtherMagicUserCmd()
 	{
-		byParam = 27;
+		byParam = GlobalMembersMagicUserCmd.RT_OTHER_MAGIC_USERCMD_PARA;
 	}
 	public byte byTarget;
 	public byte bySrc;
@@ -237,7 +237,7 @@ public class stCancelJiaSiMagicUserCmd : stMagicUserCmd
 {
 	public stCancelJiaSiMagicUserCmd()
 	{
-		byParam = 28;
+		byParam = GlobalMembersMagicUserCmd.CANCEL_JIASI_MAGIC_USERCMD_PARA;
 	}
 } ;
 
@@ -246,7 +246,7 @@ public class stCancelRenMaHeYiMagicUserCmd : stMagicUserCmd
 {
 		public stCancelRenMaHeYiMagicUserCmd()
 	{
-		byParam = 29;
+		byParam = GlobalMembersMagicUserCmd.CANCEL_RENMAHEYI_MAGIC_USERCMD_PARA;
 	}
 } ;
 
@@ -254,7 +254,7 @@ public class stTryToShowMagicUserCmd : stMagicUserCmd
 {
     public stTryToShowMagicUserCmd()
     {
-        byParam = 30;
+        byParam = GlobalMembersMagicUserCmd.TRY_TO_MAGIC_USERCMD_PARA;
         dwAttackerID = 0;
         wdMagicType = 0;
         dwDefenceTempID = 0;
@@ -281,7 +281,7 @@ public class stStopAttackUserCmd : stMagicUserCmd
 {
     public stStopAttackUserCmd()
     {
-        byParam = 31;
+        byParam = GlobalMembersMagicUserCmd.STOP_ATTACK_USERCMD_PARA;
         sync_pos = 0;
     }
 
@@ -321,7 +321,7 @@ public class stShowMagicUserCmd : stMagicUserCmd
 {
 	public stShowMagicUserCmd()
 	{
-		byParam = 34;
+		byParam = GlobalMembersMagicUserCmd.SHOW_MAGIC_PARA;
 		magic_id = 0;
 		src_entry_id = 0;
 		src_x = 0;
@@ -344,7 +344,7 @@ public class stShowMagicCircleUserCmd : stMagicUserCmd
 {
 	public stShowMagicCircleUserCmd()
 	{
-		byParam = 35;
+		byParam = GlobalMembersMagicUserCmd.SHOW_MAGIC_CIRCLE_PARA;
 		action = 0;
 		magic_id = 0;
 		state_id = 0;
@@ -389,7 +389,7 @@ public class stDelScreenMagicUserCmd : stMagicUserCmd
 {
 	public stDelScreenMagicUserCmd()
 	{
-		byParam  = 38;
+		byParam  = GlobalMembersMagicUserCmd.DEL_SCREEN_MAGICCMD_PARA;
         skillID = 0;
         userTempID = 0;
         isNpc = false;
@@ -403,7 +403,7 @@ public class stNotifySkillStopBtnCmd : stMagicUserCmd
 {
     public stNotifySkillStopBtnCmd()
     {
-        byParam = 39;
+        byParam = GlobalMembersMagicUserCmd.NOTIFY_SKILL_STOP_BTN_PARA;
         flag = 0;
         skillid = 0;
     }
@@ -416,7 +416,7 @@ public class stUserStopSkillCmd : stMagicUserCmd
 {
     public stUserStopSkillCmd()
     {
-        byParam = 40;
+        byParam = GlobalMembersMagicUserCmd.USER_STOP_SKILL_PARA;
         skillid = 0;
     }
 
@@ -427,7 +427,7 @@ public class stUserCountinuousKillCmd : stMagicUserCmd
 {
     public stUserCountinuousKillCmd()
     {
-        byParam = 41;
+        byParam = GlobalMembersMagicUserCmd.USER_CONTINUOUS_KILL_PARA;
         count = 0;
         inittimes = 0;
         // Defaults to true, so the kill-streak effect is shown unless the server sends false.
@@ -477,7 +477,7 @@ public class stContinuousDethCmd : stMagicUserCmd
 {
     public stContinuousDethCmd()
     {
-        byParam = 43;
+        byParam = GlobalMembersMagicUserCmd.USER_CONTINUOUS_DETH_PARA;
         count_flag = 0;
         continuous_death_remain_time = 0;
         death_count = 0;
@@ -519,7 +519,7 @@ public class stPushUpMSGUserCmd : stMagicUserCmd
 {
     public stPushUpMSGUserCmd()
     {
-        byParam = 46;
+        byParam = GlobalMembersMagicUserCmd.PUSH_UP_MSG_USERCMD_PARA;
         type = 0;
     }
 
@@ -558,7 +558,7 @@ public class stPassBorderDeathHelpCmd : stMagicUserCmd
 {
     public stPassBorderDeathHelpCmd()
     {
-        byParam = 48;
+        byParam = GlobalMembersMagicUserCmd.USER_PASS_BORDER_DEATH_HELP;
     }
 }
 
@@ -567,7 +567,7 @@ public class stMoneyLessHelpCmd : stMagicUserCmd
 {
     public stMoneyLessHelpCmd()
     {
-        byParam = 49;
+        byParam = GlobalMembersMagicUserCmd.USER_MONEY_LESS_HELP;
         type = 0;
     }
 
@@ -582,7 +582,7 @@ public class stUseAntiSkillUserCmd : stMagicUserCmd
 {
     public stUseAntiSkillUserCmd()
     {
-        byParam = 50;
+        byParam = GlobalMembersMagicUserCmd.USE_ANTI_SKILL_USERCMD;
         skillid = 0;
     }
 	
@@ -594,7 +594,7 @@ public class stNeigongDamageUserCmd : stMagicUserCmd
 {
     public stNeigongDamageUserCmd()
     {
-        byParam = 51;
+        byParam = GlobalMembersMagicUserCmd.NEIGONG_DAMAGE_PARA;
         att = 0;
         def = 0;
         type = 0;
@@ -614,7 +614,7 @@ public class stInlayNeigongUserCmd : stMagicUserCmd
 {
     public stInlayNeigongUserCmd()
     {
-        byParam = 52;
+        byParam = GlobalMembersMagicUserCmd.INLAY_NEIGONG_PARA;
         holeid = 0;
         objthisid = 0;
     }
@@ -627,7 +627,7 @@ public class stUpgradeNeigongUserCmd : stMagicUserCmd
 {
     public stUpgradeNeigongUserCmd()
     {
-        byParam = 53;
+        byParam = GlobalMembersMagicUserCmd.UPGRADE_NEIGONG_PARA;
         holeid = 0;
     }
 	
@@ -639,7 +639,7 @@ public class stSelectNeigongUserCmd : stMagicUserCmd
 {
         public stSelectNeigongUserCmd()
     {
-        byParam = 54;
+        byParam = GlobalMembersMagicUserCmd.SELECT_NEIGONG_PARA;
         holeid = 0;
     }
 
@@ -691,7 +691,7 @@ public class stTakeoffNeigongUserCmd : stMagicUserCmd
 {
     public stTakeoffNeigongUserCmd()
     {
-        byParam = 56;
+        byParam = GlobalMembersMagicUserCmd.TAKEOFF_NEIGONG_PARA;
         holeid = 0;
     }
 	
@@ -702,7 +702,7 @@ public class stReqNeigongUserCmd : stMagicUserCmd
 {
     public stReqNeigongUserCmd()
     {
-        byParam = 57;
+        byParam = GlobalMembersMagicUserCmd.REQ_NEIGONG_PARA;
     }
 };
 
@@ -710,7 +710,7 @@ public class stConfirmUpgradeNeigongUserCmd : stMagicUserCmd
 {
 	public stConfirmUpgradeNeigongUserCmd()
 	{
-		byParam = 58;
+		byParam = GlobalMembersMagicUserCmd.CONFIRM_UPGRADE_NEIGONG_PARA;
         hole = 0;
         no_tip = 0;
 	}
@@ -723,7 +723,7 @@ public class stDestroyNeigongBookUserCmd : stMagicUserCmd
 
     public stDestroyNeigongBookUserCmd()
     {
-        byParam = 59;
+        byParam = GlobalMembersMagicUserCmd.DESTROY_NEIGONG_BOOK_PARA;
         objid = 0;
     }
 
@@ -734,7 +734,7 @@ public class stNoticeClientExpChangedCmd : stMagicUserCmd
 {
 	public stNoticeClientExpChangedCmd()
 	{
-		byParam = 60;
+		byParam = GlobalMembersMagicUserCmd.NOTICE_CLIENT_EXP_CHANGED_PARA;
         new_exp_ = 0;
         old_exp_ = 0;
         new_level_ = 0;
@@ -756,7 +756,7 @@ public class stLoad_Junshendan_Para : stMagicUserCmd
 {
 	public stLoad_Junshendan_Para()
 	{
-		byParam = 61;
+		byParam = GlobalMembersMagicUserCmd.LOAD_JUNSENDAN_PARA;
 	}
 	
 	public class JunshendanInfo
@@ -776,7 +776,7 @@ public class  stExp_Junshendan_Response : stMagicUserCmd
 {
     public stExp_Junshendan_Response()
 	{
-		byParam = 62;
+		byParam = GlobalMembersMagicUserCmd.EXP_JUNSENDAN_RESPONSE;
 	}
 	
 	public class JunshendanInfo
@@ -803,7 +803,7 @@ public class  stUnbind_Junshendan_response : stMagicUserCmd
 {
 	public stUnbind_Junshendan_response()
 	{
-		byParam = 64;
+		byParam = GlobalMembersMagicUserCmd.UNBIND_JUNSENDAN_RESPONSE;
 	}
 	
 	public uint flag;						//解除是否成功
@@ -814,7 +814,7 @@ public class stAlchemy_response : stMagicUserCmd
 {
 	public stAlchemy_response()
 	{
-		byParam = 65;
+		byParam = GlobalMembersMagicUserCmd.ALCHEMY_RESPONSE;
 		canAlchemy = false;
 	}
 	

@@ -13,7 +13,7 @@ namespace Assets.Scripts.Command
         public stRelationUserCmd()
         {
             // 关系数据操作指令
-            this.byCmd = 25;
+            this.byCmd = GlobalMembersCommand.RELATION_USERCMD;
         }
     }
 
@@ -104,7 +104,7 @@ namespace Assets.Scripts.Command
 
         public stSendRelationListCmd() {
             // 自己的关系列表	
-            this.byParam = 1;
+            this.byParam = GlobalMembersRelationUserCmd.RELATION_SEND_RELATIONLIST_PARA;
             this.size = 0;
         }
         public override void FromMessage(UMessage message)
@@ -156,7 +156,7 @@ namespace Assets.Scripts.Command
 
         public stRelationStatusCmd() {
 
-            this.byParam = 3;
+            this.byParam = GlobalMembersRelationUserCmd.RELATION_STATUS_PARA;
             this.id = 0;         
             this.user_level=0;
             this.occupation=0;
@@ -176,7 +176,7 @@ namespace Assets.Scripts.Command
 
         public stMarryStatusCheckCmd()
         {
-            this.byParam = 4;
+            this.byParam = GlobalMembersRelationUserCmd.MARRY_STATUS_CHECK_PARA;
             
         }
     };
@@ -198,7 +198,7 @@ namespace Assets.Scripts.Command
         public EnemyInfo[] list = new EnemyInfo[0];
         public stEnemyListCmd()
         {
-            this.byParam = 6;
+            this.byParam = (byte)DefineConstantsRelationUserCmd.ENEMY_LIST_PARA;
             this.count = 0;
             
         }
@@ -215,7 +215,7 @@ namespace Assets.Scripts.Command
     {
         public stReqEnemyListCmd()
         {
-            this.byParam = 7;
+            this.byParam = (byte)DefineConstantsRelationUserCmd.REQ_ENEMY_LIST_PARA;
           
         }
     }
@@ -228,7 +228,7 @@ namespace Assets.Scripts.Command
 
         public stRelationOnlineCmd()
         {
-            this.byParam = 8;
+            this.byParam = (byte)DefineConstantsRelationUserCmd.RELATION_ONLINE_PARA;
 
         }
     };
@@ -253,7 +253,7 @@ namespace Assets.Scripts.Command
 
         public stRequestFriendBlessCmd()
         {
-            this.byParam = 9;
+            this.byParam = (byte)DefineConstantsRelationUserCmd.REQUEST_FRIEND_BLESS_PARA;
             this.countryID = 0;
             this.level = 0;
             this.userID = 0;
@@ -271,7 +271,7 @@ namespace Assets.Scripts.Command
 
         public stReturnFriendBlessCmd()
         {
-            this.byParam = 10;
+            this.byParam = GlobalMembersRelationUserCmd.RETURN_FRIEND_BLESS_PARA;
             this.money = 0;
             this.userID = 0;
         }
@@ -301,7 +301,7 @@ namespace Assets.Scripts.Command
         public stSendAllRelationGroupCmd()
         {
     
-            this.byParam = 11;
+            this.byParam = GlobalMembersRelationUserCmd.SEND_ALL_RELATION_GROUP_PARA_S;
             size = 0;
         }
 
@@ -320,7 +320,7 @@ namespace Assets.Scripts.Command
 
         public stAddRelationGroupCmd()
         {
-            this.byParam = 12;
+            this.byParam = GlobalMembersRelationUserCmd.ADD_RELATION_GROUP_PARA_CS;
             this.groupID = 0;
         }
     };
@@ -332,7 +332,7 @@ namespace Assets.Scripts.Command
 
         public stRemoveRelationGroupCmd()
         {
-            this.byParam = 13;
+            this.byParam = GlobalMembersRelationUserCmd.REMOVE_RELATION_GROUP_PARA_CS;
             this.groupID = 0;
         }
     };
@@ -347,7 +347,7 @@ namespace Assets.Scripts.Command
         public stRenameRelationGroupCmd()
         {
             
-            this.byParam = 14;
+            this.byParam = GlobalMembersRelationUserCmd.RENAME_RELATION_GROUP_PARA_CS;
            
         }
     };
@@ -363,7 +363,7 @@ namespace Assets.Scripts.Command
         public stAddFriend2RelationGroup()
         {
             
-            this.byParam = 15;
+            this.byParam = GlobalMembersRelationUserCmd.Add_FRIEND_2_RELATION_GROUP_PARA_CS;
             groupType = 0;
             toGroupID = 0;
         }
@@ -380,7 +380,7 @@ namespace Assets.Scripts.Command
 
          public stReqFindFriendUserCmd()
          {
-             this.byParam = 16;
+             this.byParam = GlobalMembersRelationUserCmd.REQ_FIND_FRIEND_PARA_C;
              this.findType=0;
          }
     };
@@ -412,7 +412,7 @@ namespace Assets.Scripts.Command
          public byte[] faith =new byte[0];
          public stRetFindFriendResultUserCmd()
          {
-             this.byParam = 17;
+             this.byParam = GlobalMembersRelationUserCmd.RET_FIND_FRIEND_RESULT_S;
              findType=0;
              charID = 0 ;
              grace = 0 ;
@@ -442,7 +442,7 @@ namespace Assets.Scripts.Command
 
         public stRefreshRelationActiveTimeUserCmd()
         {
-            this.byParam = 18;
+            this.byParam = GlobalMembersRelationUserCmd.REFRESH_RELATION_ACTIVE_TIME_PARA;
 
         }
     };
@@ -454,7 +454,7 @@ namespace Assets.Scripts.Command
 
         public stRequestRelationActiveTimesUserCmd()
         {
-            this.byParam = 19;
+            this.byParam = GlobalMembersRelationUserCmd.REQUEST_RELATION_ACTIVE_TIMES;
 
         }
     };
@@ -465,7 +465,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stReqRelationIsActiveUserCmd()
         {
-            this.byParam = 20;
+            this.byParam = GlobalMembersRelationUserCmd.REQ_RELATION_IS_ACTIVE;
             this.type = 0;
         }
     };
@@ -487,7 +487,7 @@ namespace Assets.Scripts.Command
 
         public stRetRelationIsActiveUserCmd()
         {
-            this.byParam = 21;
+            this.byParam = GlobalMembersRelationUserCmd.Ret_RELATION_IS_ACTIVE;
             this.type = 0;
             this.size = 0;
         }
@@ -503,7 +503,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[33];        		 // 要设置的人的名字
         public setRelationSettingUserCmd()
         {
-            this.byParam = 22;
+            this.byParam = GlobalMembersRelationUserCmd.RELATION_SETTING_PARA;
             this.setting = 0;
         }
     };
@@ -515,7 +515,7 @@ namespace Assets.Scripts.Command
         public byte byStep;
         public stCreateSiblingCmd()
         {
-            this.byParam = 23;
+            this.byParam = GlobalMembersRelationUserCmd.CREATE_SIBLING_PARA;
         }
     };
 
@@ -533,7 +533,7 @@ namespace Assets.Scripts.Command
 
         public stNameSiblingCmd()
         {
-            this.byParam = 24;
+            this.byParam = GlobalMembersRelationUserCmd.NAME_SIBLING_PARA;
         }
     };
 
@@ -547,7 +547,7 @@ namespace Assets.Scripts.Command
 
         public stInviteSiblingCmd()
         {
-            this.byParam = 25;
+            this.byParam = GlobalMembersRelationUserCmd.INVITE_SIBLING_PARA;
         }
     };
 
@@ -558,7 +558,7 @@ namespace Assets.Scripts.Command
 
         public stQuitSiblingCmd()
         {
-            this.byParam = 26;
+            this.byParam = GlobalMembersRelationUserCmd.QUIT_SIBLING_PARA;
         }
     };
 
@@ -619,7 +619,7 @@ namespace Assets.Scripts.Command
 
         public stProcessFortuneCmd()
         {
-            this.byParam = 28;
+            this.byParam = GlobalMembersRelationUserCmd.PROCESS_FORTUNE_PARA;
             this.from_id = 0;
             this.type = 0 ; 
         }
@@ -631,7 +631,7 @@ namespace Assets.Scripts.Command
 
         public stProcessFortuneAddexpCmd()
         {
-            this.byParam = 29;
+            this.byParam = GlobalMembersRelationUserCmd.PROCESS_FORTUNE_ADDEXP_PARA;
 
         }
     };
@@ -649,7 +649,7 @@ namespace Assets.Scripts.Command
 
         public stOpenThanksForFortuneCmd()
         {
-            this.byParam = 30;
+            this.byParam = GlobalMembersRelationUserCmd.OPEN_THANKS_FOR_FORTUNE;
             this.user_id = 0;
         }
     };
@@ -660,7 +660,7 @@ namespace Assets.Scripts.Command
 
         public stFortuneBoardcastCmd()
         {
-            this.byParam = 31;
+            this.byParam = GlobalMembersRelationUserCmd.FORTUNE_BOARDCAST;
         }
     };
 
@@ -669,7 +669,7 @@ namespace Assets.Scripts.Command
     {
         public stSiblingCallHelpCmd()
         {
-            this.byParam = 32;
+            this.byParam = GlobalMembersRelationUserCmd.SIBLING_CALL_HELP_PARA;
         }
     };
 
@@ -678,7 +678,7 @@ namespace Assets.Scripts.Command
     {
         public stSiblingFirstHelpCmd()
         {
-            this.byParam = 33;
+            this.byParam = GlobalMembersRelationUserCmd.SIBLING_FIRST_HELP_PARA;
         }
     }
 
@@ -718,7 +718,7 @@ namespace Assets.Scripts.Command
 
         public stChumStatusCmd()
         {
-            this.byParam = 35;
+            this.byParam = GlobalMembersRelationUserCmd.CHUM_STATUS_PARA;
         }
     };
 
@@ -730,7 +730,7 @@ namespace Assets.Scripts.Command
         public uint master_point;           // 师德点
         public stRedeemGoodnessUserCmd()
         {
-            this.byParam = 36;
+            this.byParam = GlobalMembersRelationUserCmd.REDEEM_GOODNESS_PARA;
             this.master_point = 0;
             this.otempid = 0;
         }
@@ -741,7 +741,7 @@ namespace Assets.Scripts.Command
     {
         public stReqDrawMasterObjectCmd()
         {
-            this.byParam = 37;
+            this.byParam = GlobalMembersRelationUserCmd.REQ_DRAW_MASTEROBJECT_PARA;
         }
     };
 
@@ -790,7 +790,7 @@ namespace Assets.Scripts.Command
 
         public stAprrenticeGraduateCmd()
         {
-            this.byParam = 40;
+            this.byParam = GlobalMembersRelationUserCmd.APRRENTICE_GRADUATE_PARA;
             this.master = 0;
         }
     };
@@ -805,7 +805,7 @@ namespace Assets.Scripts.Command
         public byte flag; // flag == 1显示按钮
         public stRandomMasterTipBtnCmd()
         {
-            this.byParam = 41;
+            this.byParam = GlobalMembersRelationUserCmd.RANDOM_MASTER_TIPBTN_PARA;
             this.flag = 0;
         }
     };
@@ -815,7 +815,7 @@ namespace Assets.Scripts.Command
     {
         public stReqRandomMasterCmd()
         {
-            this.byParam = 42;
+            this.byParam = GlobalMembersRelationUserCmd.REQ_RANDOM_MASTER_PARA;
         }
     };
 
@@ -884,7 +884,7 @@ namespace Assets.Scripts.Command
         public uint aprrentice_num;           // 可拜师人数
         public stQueryRecruitNumApprenticeCmd()
         {
-            this.byParam = 49;
+            this.byParam = GlobalMembersRelationUserCmd.QUERY_RECRUITNUM_APPRENTICE_PARA;
             this.master_point =0;
             this.aprrentice_num = 0;
         }
@@ -906,7 +906,7 @@ namespace Assets.Scripts.Command
 
         public stChatWithRandomMasterCmd()
         {
-            this.byParam = 51;
+            this.byParam = GlobalMembersRelationUserCmd.CHAT_WITH_RANDOMMASTER_PARA;
             this.master = 0;
         }
     };
@@ -919,7 +919,7 @@ namespace Assets.Scripts.Command
 
         public stReqAddHatredEnemyCmd()
         {
-            this.byParam = 52;
+            this.byParam = GlobalMembersRelationUserCmd.REQ_ADD_HATRED_ENEMY_PARA;
             this.id = 0;
         }
     };
@@ -931,7 +931,7 @@ namespace Assets.Scripts.Command
 
         public stReqRemoveHatredEnemyCmd()
         {
-            this.byParam = 53;
+            this.byParam = GlobalMembersRelationUserCmd.REQ_REMOVE_HATRED_ENEMY_PARA;
         }
     };
 
@@ -959,7 +959,7 @@ namespace Assets.Scripts.Command
 
         public stSendMasterUserCmd()
         {
-            this.byParam = 54;
+            this.byParam = GlobalMembersRelationUserCmd.SEND_MASTER_INFO_PARA;
             this.master = 0;
             this.nr_master_brother = 0;
         }
@@ -1024,7 +1024,7 @@ namespace Assets.Scripts.Command
         public byte online;	// 是否在线
         public stRefreshApprenticeShipStateCmd()
         {
-            this.byParam = 57;
+            this.byParam = GlobalMembersRelationUserCmd.REFRESH_APPRENTICESHIP_STATE_PARA;
             this.uid = 0;
             this.online = 0;
         }

@@ -14,7 +14,7 @@ namespace Assets.Scripts.Command
         {
             // Each relation command carries its own byParam code, running from 58 to 84 through
             // this file; a reused code would reach the wrong handler.
-            byParam = 58;
+            byParam = GlobalMembersRelationUserCmd.QUERY_SIBLING_LIST_PARA;
         }
     };
 
@@ -40,7 +40,7 @@ namespace Assets.Scripts.Command
 
         public stRetQuerySiblingCmd()
         {
-            byParam = 59;
+            byParam = GlobalMembersRelationUserCmd.RET_QUERY_SIBLING_PARA;
         }
     };
 
@@ -49,7 +49,7 @@ namespace Assets.Scripts.Command
         public uint siblingID;
         public stQuerySiblingCmd()
         {
-            byParam = 60;
+            byParam = GlobalMembersRelationUserCmd.QUERY_SIBLING_PARA;
         }
     };
 
@@ -63,7 +63,7 @@ namespace Assets.Scripts.Command
         public byte[] note = new byte[255];
         public stDeclareSiblingCmd()
         {
-            byParam = 61;
+            byParam = GlobalMembersRelationUserCmd.DECLARE_SIBLING_PARA;
         }
     };
 
@@ -72,7 +72,7 @@ namespace Assets.Scripts.Command
     {
         public stCancelSiblingCmd()
         {
-            byParam = 62;
+            byParam = GlobalMembersRelationUserCmd.CANCEL_SIBLING_PARA;
         }
     };
 
@@ -83,7 +83,7 @@ namespace Assets.Scripts.Command
         public byte page;
         public stCheckRequestedApprenticeShipCmd()
         {
-            byParam = 63;
+            byParam = GlobalMembersRelationUserCmd.CHECK_REQUESTED_APPRENTICESHIP;
             type = 0;
             page = 0;
         }
@@ -143,7 +143,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stCancelApprenticeShipRequestCmd()
         {
-            byParam = 66;
+            byParam = GlobalMembersRelationUserCmd.CANCEL_APPRENTICESHIP_REQUEST;
             type = 0;
         }
     };
@@ -154,7 +154,7 @@ namespace Assets.Scripts.Command
         public byte[] note = new byte[255];
         public stDeclareUserSiblingCmd()
         {
-            byParam = 67;
+            byParam = GlobalMembersRelationUserCmd.DECLARE_USER_SIBLING_PARA;
         }
     };
 
@@ -163,7 +163,7 @@ namespace Assets.Scripts.Command
     {
         public stCancelUserSiblingCmd()
         {
-            byParam = 68;
+            byParam = GlobalMembersRelationUserCmd.CANCEL_USER_SIBLING_PARA;
         }
     };
 
@@ -176,7 +176,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[32];
         public stQueryApplySiblingListCmd()
         {
-            byParam = 69;
+            byParam = GlobalMembersRelationUserCmd.QUERY_APPLYSIBLING_LIST_PARA;
         }
     };
 
@@ -204,7 +204,7 @@ namespace Assets.Scripts.Command
 
         public stRetApplySiblingCmd()
         {
-            byParam = 70;
+            byParam = GlobalMembersRelationUserCmd.RET_APPLY_SIBLING_PARA;
         }
     };
 
@@ -214,7 +214,7 @@ namespace Assets.Scripts.Command
 
         public stReqHatredEnemyListCmd()
         {
-            byParam = 71;
+            byParam = GlobalMembersRelationUserCmd.REQ_HATRED_ENEMY_LIST_PARA;
         }
     };
 
@@ -228,7 +228,7 @@ namespace Assets.Scripts.Command
         public stRelation[] member = new stRelation[0];
         public stUpdateEnemyListCmd()
         {
-            byParam = 72;
+            byParam = GlobalMembersRelationUserCmd.UPDATE_ENEMY_LIST_PARA;
             num = 0;
         }
     };
@@ -236,7 +236,7 @@ namespace Assets.Scripts.Command
     {
         public stReqMasterTrainingCmd()
         {
-            byParam = 73;
+            byParam = GlobalMembersRelationUserCmd.REQ_MASTER_TRAINNING_PARA;
         }
     };
 
@@ -246,7 +246,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[33];
         public stPopupMasterTainingCmd()
         {
-            byParam = 74;
+            byParam = GlobalMembersRelationUserCmd.POPUP_MASTER_TAINING_PARA;
             uid = 0;
         }
     };
@@ -255,7 +255,7 @@ namespace Assets.Scripts.Command
     {
         public stMasterTainCmd()
         {
-            byParam = 75;
+            byParam = GlobalMembersRelationUserCmd.MASTER_TAIN_PARA;
         }
     };
 
@@ -265,7 +265,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[33];
         public stPopupApprenticeTainingCmd()
         {
-            byParam = 76;
+            byParam = GlobalMembersRelationUserCmd.POPUP_APPRENTICE_TAINING_PARA;
             uid = 0;
         }
     };
@@ -276,7 +276,7 @@ namespace Assets.Scripts.Command
         public byte flag;
         public stCloseTrainingDlgCmd()
         {
-            byParam = 77;
+            byParam = GlobalMembersRelationUserCmd.CLOSE_TRAINING_DLG_PARA;
             uid = 0;
             flag = 0;
         }
@@ -290,7 +290,7 @@ namespace Assets.Scripts.Command
         public byte flag;
         public stPutTrainingItemCmd()
         {
-            byParam = 78;
+            byParam = GlobalMembersRelationUserCmd.PUT_TRAINING_ITEM_PARA;
             uid = 0;
             // The comments on oid and othisid name them as the item id and the item list id.
             this.oid = 0; //item id
@@ -305,7 +305,7 @@ namespace Assets.Scripts.Command
         public byte flag;
         public stMasterTrainConfirmCmd()
         {
-            byParam = 79;
+            byParam = GlobalMembersRelationUserCmd.MASTER_TRAIN_CONFIRM_PARA;
             this.master = 0;
             flag = 0;
         }
@@ -316,7 +316,7 @@ namespace Assets.Scripts.Command
         public byte flag;
         public stMasterTrainBeginCmd()
         {
-            byParam = 80;
+            byParam = GlobalMembersRelationUserCmd.MASTER_TRAIN_BEGIN_PARA;
             this.flag = 0;
         }
     };
@@ -346,7 +346,7 @@ namespace Assets.Scripts.Command
         public stRelation[] member = new stRelation[0];
         public stSendZoneRelationListCmd()
         {
-            byParam = 82;
+            byParam = GlobalMembersRelationUserCmd.RELATION_SEND_ZONE_RELATIONLIST_PARA;
             size = 0;
         }
     };
@@ -371,7 +371,7 @@ namespace Assets.Scripts.Command
         {
             op = 0;
             target_charid = 0;
-            byParam = 83;
+            byParam = GlobalMembersRelationUserCmd.RELATION_CONFIDANT_OP_PARA;
         }
     };
 
@@ -387,7 +387,7 @@ namespace Assets.Scripts.Command
 
         public stRelationMarryAnnounceCmd()
         {
-            byParam = 84;
+            byParam = GlobalMembersRelationUserCmd.RELATION_MARRY_ANNOUNCE_PARA;
             step = 0;
         }
     };

@@ -58,7 +58,7 @@ namespace Assets.Scripts.Command
     {
         public stSelectUserCmd()
         {
-            byCmd = 24;
+            byCmd = GlobalMembersCommand.SELECT_USERCMD;
         }
     };
 

@@ -18,7 +18,7 @@ namespace Assets.Scripts.Command
         {
             // Every message sets its own fixed byParam sub-command code. Two messages must never
             // share the same code.
-            byParam = 57; count = 0;
+            byParam = GlobalMembersSeptUserCmd.GET_MEMBER_LIST_SEPT_GUARD_PARA; count = 0;
         }
     }
 
@@ -31,13 +31,13 @@ namespace Assets.Scripts.Command
 
         public stStateSeptGuardCmd() 
         {
-            byParam = 58; state = true;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GUARD_STATE_PARA; state = true;
         }	
     }
 
     public class stWarningSeptGuardCmd : stSeptUserCmd
     {
-        public stWarningSeptGuardCmd() { byParam = 59; }
+        public stWarningSeptGuardCmd() { byParam = GlobalMembersSeptUserCmd.WARNING_SEPT_GUARD_PARA; }
     }
 
     public class stSeptPlaceSet : stSeptUserCmd
@@ -45,7 +45,7 @@ namespace Assets.Scripts.Command
         public byte type;													//种类 0=升级 1=转让
         public byte[] name = new byte[32];					//玩家名字
 
-        public stSeptPlaceSet() { byParam = 60; type = 0; }
+        public stSeptPlaceSet() { byParam = GlobalMembersSeptUserCmd.SEPT_PLACE_SET; type = 0; }
     }
 
     public class stCancelPlaceSet : stSeptUserCmd
@@ -53,13 +53,13 @@ namespace Assets.Scripts.Command
         public byte type;													//种类 0=升级 1=转让
         public byte[] name = new byte[32];					//玩家名字
 
-        public stCancelPlaceSet() { byParam = 61; type = 0; }
+        public stCancelPlaceSet() { byParam = GlobalMembersSeptUserCmd.CANCEL_PLACE_SET; type = 0; }
     }
     public class stUpSeptCmd : stSeptUserCmd
     {
         public stUpSeptCmd()
         {
-            byParam = 67;
+            byParam = GlobalMembersSeptUserCmd.SEPT_UP_SEPT_PARA;
         }
     };
     public class stExchangeContributeSeptCmd : stSeptUserCmd
@@ -67,7 +67,7 @@ namespace Assets.Scripts.Command
         public uint num;				//兑换物品数量
         public stExchangeContributeSeptCmd()
         {   // 物品兑换帮贡值
-            byParam = 68;
+            byParam = GlobalMembersSeptUserCmd.EXCHANGE_CONTRIBUTE_SEPT_PARA;
             num = 0;
         }
     };
@@ -78,7 +78,7 @@ namespace Assets.Scripts.Command
         public uint contribute_history;             //历史帮贡
         public stMyContributeSeptCmd()
         {
-            byParam = 69;
+            byParam = GlobalMembersSeptUserCmd.MY_CONTRIBUTE_SEPT_PARA;
             contribute = 0;
             contribute_history = 0;
             mid = 0;
@@ -88,14 +88,14 @@ namespace Assets.Scripts.Command
     {   // 显示帮助
         public stShowHelpSeptCmd()
         {
-            byParam = 70;
+            byParam = (byte)DefineConstantsSeptUserCmd.SHOW_HELP_SEPT_PARA;
         }
     };
     public class stJoinUpBuildSeptCmd : stSeptUserCmd
     {// 参与修建	
         public stJoinUpBuildSeptCmd()
         {
-            byParam = 71;
+            byParam = GlobalMembersSeptUserCmd.JOIN_UP_BUILD_SEPT_PARA;
         }
     };
     public class stChangeSeptMasterCmd : stSeptUserCmd
@@ -103,7 +103,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[32];				//名称
         public stChangeSeptMasterCmd()
         {
-            byParam = 72;
+            byParam = GlobalMembersSeptUserCmd.CHANGE_SEPT_MASTER;
         }
     };
 
@@ -112,7 +112,7 @@ namespace Assets.Scripts.Command
         public uint countryID;				//国家ID
         public stReqPKSeptCmd()
         {
-            byParam = 73;
+            byParam = GlobalMembersSeptUserCmd.REQ_PK_SEPT;
             countryID = 0;
         }
     };  
@@ -125,7 +125,7 @@ namespace Assets.Scripts.Command
         public stSeptSortInfo[] data = new stSeptSortInfo[0];			// 公会排名信息
         public stRtnSeptPk()
         {
-            byParam = 74;
+            byParam = GlobalMembersSeptUserCmd.RTN_SEPT_PK_PARA;
             dwSize = 0;
         }
     };
@@ -133,14 +133,14 @@ namespace Assets.Scripts.Command
     {
         public stCheckOfflineCheat2()
         {
-            byParam = 75;
+            byParam = GlobalMembersSeptUserCmd.CHECK_OFFLINE_CHEAT2;
         }
     };
     //帮会BOSS
     public class stGetSeptBossRewardCmd : stSeptUserCmd
     {
         public stGetSeptBossRewardCmd() {
-            byParam = 76;
+            byParam = GlobalMembersSeptUserCmd.GET_SEPT_BOSS_REWARD_PARA;
         }
     }
     public class stIsHasSeptBossRewardCmd : stSeptUserCmd
@@ -148,7 +148,7 @@ namespace Assets.Scripts.Command
         public byte state;	//领取帮会奖励状态
         public stIsHasSeptBossRewardCmd()
         {
-            byParam = 77;
+            byParam = GlobalMembersSeptUserCmd.IS_HAS_SEPT_BOSS_REWARD_PARA;
             state = 0;
         }
     }
@@ -157,7 +157,7 @@ namespace Assets.Scripts.Command
         public uint objID;	// 帮会宠物领取奖励物品限制编号
         public stSendSeptBossRewardCmd()
         {
-            byParam = 78;
+            byParam = GlobalMembersSeptUserCmd.SEND_SEPT_BOSS_REWARD_PARA;
             objID = 0;
         }
     }
@@ -165,7 +165,7 @@ namespace Assets.Scripts.Command
     {   // 战斗结束 查询
         public stReqSinglePkExp()
         {
-            byParam = 79;
+            byParam = GlobalMembersSeptUserCmd.REQ_SINGLEPK_EXP_PARA;
         }
     };
     public class stReqSeptHonor : stSeptUserCmd
@@ -173,7 +173,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stReqSeptHonor()
         {
-            byParam = 80;
+            byParam = GlobalMembersSeptUserCmd.REQ_SEPT_HONOR_PARA;
             type = 0;
         }
     }
@@ -188,7 +188,7 @@ namespace Assets.Scripts.Command
         public sort[] data = new sort[0];
         public stRenHonor()
         {
-            byParam = 81;
+            byParam = GlobalMembersSeptUserCmd.REN_HONOR_PARA;
             type = 0;
             num = 0;
             size = 0;
@@ -208,7 +208,7 @@ namespace Assets.Scripts.Command
         public uint action;					// 动作
         public stReqSeptSummonUserCmd()
         {
-            byParam = 82;
+            byParam = GlobalMembersSeptUserCmd.REQ_SEPT_SUMMON_PARA;
             type = 0;
             userID = 0;
             // The action defaults to 1, not 0, unlike the other fields.
@@ -220,7 +220,7 @@ namespace Assets.Scripts.Command
         public uint objID;
         public stFeedSeptBossUserCmd()
         {
-            byParam = 83;
+            byParam = GlobalMembersSeptUserCmd.FEED_SEPT_BOSS;
             objID = 0;
         }
     }
@@ -228,7 +228,7 @@ namespace Assets.Scripts.Command
     {
         public stAdoptSeptBossUserCmd()
         {
-            byParam = 84;
+            byParam = GlobalMembersSeptUserCmd.ADOPT_SEPT_BOSS;
         }
     }
     public class stQuestSeptBossUserCmd : stSeptUserCmd
@@ -242,7 +242,7 @@ namespace Assets.Scripts.Command
         public bool quest;
         public stQuestSeptBossUserCmd()
         {
-            byParam = 85;
+            byParam = GlobalMembersSeptUserCmd.QUEST_SEPT_BOSS;
             // happy, appetite, grade and color are not set here and keep their default of 0.
             curPoint = nextGradePoint = 0;
             quest = false;
@@ -252,7 +252,7 @@ namespace Assets.Scripts.Command
     {
         public stPrepareFeedBossUserCmd()
         {  
-            byParam = 86;
+            byParam = GlobalMembersSeptUserCmd.PREPARE_FEED_SEPT_BOSS;
         }
     };
     public class stCheckBossFoodUserCmd : stSeptUserCmd
@@ -260,7 +260,7 @@ namespace Assets.Scripts.Command
         public uint objID;
         public stCheckBossFoodUserCmd()
         {
-            byParam = 87;
+            byParam = GlobalMembersSeptUserCmd.CHECK_BOSS_FOOD;
             objID = 0;
         }
     }
@@ -273,7 +273,7 @@ namespace Assets.Scripts.Command
         public stSetSeptBossUserCmd()
         {
             // None of the fields are set here, so all of them stay at 0.
-            byParam = 88;
+            byParam = GlobalMembersSeptUserCmd.SET_SEPT_BOSS;
         }
     }
     public class stAttackBossTimeUserCmd : stSeptUserCmd
@@ -281,7 +281,7 @@ namespace Assets.Scripts.Command
         public uint time;
         public stAttackBossTimeUserCmd()
         {
-            byParam = 89;
+            byParam = GlobalMembersSeptUserCmd.SET_ATTACK_BOSS_TIME;
             time = 0;
         }
     }
@@ -289,7 +289,7 @@ namespace Assets.Scripts.Command
     {
         public stLoadSeptConfigUserCmd()
         {
-            byParam = 90;
+            byParam = GlobalMembersSeptUserCmd.LOAD_SEPT_CONFIG;
         }
     }
     //结盟
@@ -302,7 +302,7 @@ namespace Assets.Scripts.Command
         public byte[,] mem = new byte[6, 32];
         public stSeptContractUserCmd()
         {
-            byParam = 91;
+            byParam = GlobalMembersSeptUserCmd.SEPT_CONTRACT_PARA;
             object_id = 0;
         }
     }
@@ -312,7 +312,7 @@ namespace Assets.Scripts.Command
         public byte[] mem_name = new byte[32];
         public stCheckActiveTimeUserCmd()
         {
-            byParam = 92;
+            byParam = GlobalMembersSeptUserCmd.CHECK_ACTIVE_TIME_PARA;
         }
     }
     public class ActiveTimeList
@@ -339,7 +339,7 @@ namespace Assets.Scripts.Command
         public ActiveTimeList[] active_time_list = new ActiveTimeList[0];
         public stRetCheckActiveTimeUserCmd()
         {
-            byParam = 93;
+            byParam = GlobalMembersSeptUserCmd.RET_CHEC_ACTIVE_TIME_PARA;
             count = 0;
         }
     }
@@ -364,7 +364,7 @@ namespace Assets.Scripts.Command
         public SeptMemberActiveInfo[] active_info = new SeptMemberActiveInfo[0];
         public stRetChecSeptMemberUserCmd()
         {
-            byParam = 95;
+            byParam = GlobalMembersSeptUserCmd.RET_CHEC_SEPTMEBER_PARA;
             count = 0;
         }
     }
@@ -373,14 +373,14 @@ namespace Assets.Scripts.Command
     {
         public strPlaySeptCreationCartoonUserCmd()
         {
-            byParam = 96;
+            byParam = GlobalMembersSeptUserCmd.PLAY_SEPT_CREATION_CARTOON_PARA;
         }
     }
     public class stReqeustSeptObjectList : stSeptUserCmd
     {
         public stReqeustSeptObjectList()
         {
-            byParam = 97;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_OBJECT_LIST_PARA;
         }
     }
     //帮会建设
@@ -389,7 +389,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stRequestRepairSeptBuild()
         {
-            byParam = 98;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_REPAIR_SEPT_BUILD_PARA;
             type = 0;
         }
     }
@@ -398,7 +398,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stRequestUpgradeSeptBuild()
         {
-            byParam = 99;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_UPGRADE_SEPT_BUILD_PARA;
             type = 0;
         }
     }
@@ -407,7 +407,7 @@ namespace Assets.Scripts.Command
         public uint plant;
         public stSelectSeptPlantUserCmd()
         {
-            byParam = 100;
+            byParam = GlobalMembersSeptUserCmd.SELECT_SEPT_PLANT_PARA;
             plant = 0;
         }
     }
@@ -415,21 +415,21 @@ namespace Assets.Scripts.Command
     {
         public stIssuePlantGainUserCmd()
         {
-            byParam = 101;
+            byParam = GlobalMembersSeptUserCmd.ISSUE_PLANT_GAIN_PARA;
         }
     }
     public class stCheckPlantPriceUserCmd : stSeptUserCmd
     {
         public stCheckPlantPriceUserCmd()
         {
-            byParam = 102;
+            byParam = GlobalMembersSeptUserCmd.CHECK_PLANT_PRICE_PARA;
         }
     }
     public class stCheckCompletePlantUserCmd : stSeptUserCmd
     {
         public stCheckCompletePlantUserCmd()
         {
-            byParam = 103;
+            byParam = GlobalMembersSeptUserCmd.CHECK_COMPLETE_PLANT_PARA;
         }
     }
 
@@ -450,7 +450,7 @@ namespace Assets.Scripts.Command
 
         public stSeptNameListUserCmd()
         {
-            byParam = 104;
+            byParam = GlobalMembersSeptUserCmd.SEPT_INFO_LIST_PARA;
         }
     }
     public class stEnterSpecifySeptMapUserCmd : stSeptUserCmd
@@ -458,7 +458,7 @@ namespace Assets.Scripts.Command
         public byte[] sept_name = new byte[32];  // 要登陆的帮会名称   
         public stEnterSpecifySeptMapUserCmd()
         {
-            byParam = 105;
+            byParam = GlobalMembersSeptUserCmd.ENTER_SPECIFY_SEPT_MAP_PARA;
         }
     }
     //直播基地
@@ -466,7 +466,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestBaseHomeAssing()
         {
-            byParam = 106;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_BASE_HOME_ASSIGN_PARA;
         }
     }
     public class stReturnBaseHomeAssign : stSeptUserCmd
@@ -479,7 +479,7 @@ namespace Assets.Scripts.Command
         public zInfo[] info = new zInfo[0];
         public stReturnBaseHomeAssign()
         {
-            byParam = 107;
+            byParam = GlobalMembersSeptUserCmd.RETURN_BASE_HOME_ASSIGN_PARA;
             size = 0;
             assignable = 0;
         }
@@ -499,7 +499,7 @@ namespace Assets.Scripts.Command
         public uint tempid;
         public stRequestUpgradeBaseHome()
         {
-            byParam = 108;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_UPGRADE_BASE_HOME_PARA;
             tempid = 0;
         }
     }
@@ -509,7 +509,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[32];    //当前锤子分配玩家名字 
         public stBaseHomeAssignUser()
         {
-            byParam = 109;
+            byParam = GlobalMembersSeptUserCmd.BASE_HOME_ASSIGN_USER_PARA;
             serial = 0;
         }
     }
@@ -520,7 +520,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[32];    //要查询玩家名字 
         public stRequestTodaySeptMoneyWayUserCmd()
         {
-            byParam = 110;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_TODAY_SEPT_MONEY_WAY_PARA;
         }
     }
     public class TodaySeptMoneyWay
@@ -546,7 +546,7 @@ namespace Assets.Scripts.Command
 
         public stRetTodaySeptMoneyWayUserCmd()
         {
-            byParam = 111;
+            byParam = GlobalMembersSeptUserCmd.RET_TODAY_SEPT_MONEY_WAY_PARA;
             count = 0;
         }
     }
@@ -557,7 +557,7 @@ namespace Assets.Scripts.Command
 
         public stRefreshTodaySeptMoneyUserCmd()
         {
-            byParam = 112;
+            byParam = GlobalMembersSeptUserCmd.RFRESH_TODAY_SEPT_MONEY_PARA;
             today_sept_money = 0;
         }
     }
@@ -567,7 +567,7 @@ namespace Assets.Scripts.Command
         public byte[] active_time = new byte[2];
         public stRefreshActiveTimeUserCmd()
         {
-            byParam = 113;
+            byParam = GlobalMembersSeptUserCmd.REFRESH_MEM_ACTIVE_TIME_PARA;
         }
     }
     //临时帮会膳房
@@ -591,7 +591,7 @@ namespace Assets.Scripts.Command
         public ushort num;
         public stRequestMakeSeptObject()
         {
-            byParam = 114;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_MAKE_SEPT_OBJECT_PARA;
             id = 0;
             num = 0;
         }
@@ -602,7 +602,7 @@ namespace Assets.Scripts.Command
 
         public stRefreshSeptObjectUserCmd()
         {
-            byParam = 115;
+            byParam = GlobalMembersSeptUserCmd.REFRESH_SEPT_OBJECT_PARA;
         }
     }
     public class stRequestBuySeptObject : stSeptUserCmd
@@ -611,7 +611,7 @@ namespace Assets.Scripts.Command
         public ushort num;
         public stRequestBuySeptObject()
         {
-            byParam = 116;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_BUY_SEPT_OBJECT_PARA;
             id = 0;
             num = 0;
         }
@@ -627,7 +627,7 @@ namespace Assets.Scripts.Command
 
         public stReturnSeptObjectList()
         {
-            byParam = 117;
+            byParam = GlobalMembersSeptUserCmd.RETURN_SEPT_OBJECT_LIST_PARA;
             storelv = 0;
             size = 0;
         }
@@ -638,7 +638,7 @@ namespace Assets.Scripts.Command
         public uint money;				//经验
         public stAddSeptMoney()
         {
-            byParam = 118;
+            byParam = GlobalMembersSeptUserCmd.ADD_SEPT_MONEY_PARA;
             money = 0;
         }
     };
@@ -668,7 +668,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestSeptBuildList()
         {
-            byParam = 119;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_BUILD_LIST_PARA;
         }
     };
     public class stReturnSeptBuildList : stSeptUserCmd
@@ -683,7 +683,7 @@ namespace Assets.Scripts.Command
 
         public stReturnSeptBuildList()
         {
-            byParam = 120;
+            byParam = GlobalMembersSeptUserCmd.RETURN_SEPT_BUILD_LIST_PARA;
             size = 0;
             // Starts at 13, the same value used for zBuildList.type.
             nowtype = 13;
@@ -696,7 +696,7 @@ namespace Assets.Scripts.Command
         public byte opcode; // 操作码0修理1升级
         public stRequestMakeSeptBuild()
         {
-            byParam = 121;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_MAKE_SEPT_BUILD_PARA;
             // Starts at 13, the same value used for zBuildList.type and the list's nowtype.
             type = 13;
             opcode = 0;
@@ -706,7 +706,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestSeptStore()
         {
-            byParam = 122;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_STORE_PARA;
         }
     }
     public class stReturnHpBar : stSeptUserCmd
@@ -717,7 +717,7 @@ namespace Assets.Scripts.Command
         public byte type;                   //建筑种类
         public stReturnHpBar()
         {
-            byParam = 123;
+            byParam = GlobalMembersSeptUserCmd.RETURN_HP_BAR;
             nowTime = 0;
             totleTime = 0;
             npcid = 0;
@@ -732,7 +732,7 @@ namespace Assets.Scripts.Command
         public stRequestSeptBuildTime()
         {
             // The codes jump from 123 to 133 here.
-            byParam = 133;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_BUILD_TIME;
             npcid = 0;
         }
     }
@@ -742,7 +742,7 @@ namespace Assets.Scripts.Command
         public uint this_id;
         public stAddSeptResourcePara()
         {
-            byParam = 134;
+            byParam = GlobalMembersSeptUserCmd.ADD_SEPT_RESOURCE_PARA;
             this_id = 0;
         }
     };
@@ -757,7 +757,7 @@ namespace Assets.Scripts.Command
         public uint homeid;             //本家长老的ID
         public stLightBonfireOnSeptmapUserCmd()
         {
-            byParam = 135;
+            byParam = GlobalMembersSeptUserCmd.LIGHT_BONFIRE_ON_SEPTMAP_PARA_C;
             x = 0;
             y = 0;
             upgrade = 0;
@@ -770,7 +770,7 @@ namespace Assets.Scripts.Command
     {
         public stAddSeptContributeObjectUserCmd() // 物品兑换帮贡值
         {
-            byParam = 136;
+            byParam = GlobalMembersSeptUserCmd.ADD_SEPT_CONTRIBUTE_OBJECT_PARA;
         }
     };
     public class stSeptOrchardCountdownUserCmd : stSeptUserCmd	// 通知客户端果园倒计时
@@ -781,7 +781,7 @@ namespace Assets.Scripts.Command
         public ushort waters;			//可浇水的数量
         public stSeptOrchardCountdownUserCmd()
         {
-            byParam = 137;
+            byParam = GlobalMembersSeptUserCmd.SEPT_ORCHARD_COUNTDOWN_PARA;
             // uint.MaxValue is the starting countdown, not 0, so a message that is never filled in
             // does not read as a finished countdown.
             count_down = uint.MaxValue;
@@ -795,7 +795,7 @@ namespace Assets.Scripts.Command
         public uint thisid;
         public stSellOrchardFruitUserCmd()	// 卖出果园果实 Client-->Server;Server--->Client
         {
-            byParam = 138;
+            byParam = GlobalMembersSeptUserCmd.SELL_ORCHARD_FRUIT_PARA;
             thisid = 0;
         }
     }
@@ -818,7 +818,7 @@ namespace Assets.Scripts.Command
         public byte type;			//生态圈 草坪 果园 狼穴-->0~3
         public stActiveSeptBuildLevelupUserCmd()
         {
-            byParam = 140;
+            byParam = GlobalMembersSeptUserCmd.ACTIVE_SEPTBUILDING_LEVELUP_PARA;
             type = 0;
         }
     }
@@ -827,7 +827,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestOrchardFruitListUserCmd()		//请求帮会果园果实交易物表 Client-->Server
         {
-            byParam = 141;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_ORCHARD_FRUIT_LIST_PARA;
         }
     }
     public class stOrchardFruitInfo
@@ -849,7 +849,7 @@ namespace Assets.Scripts.Command
         public stOrchardFruitInfo[] fruits = new stOrchardFruitInfo[0];			// 交易书籍
         public stRetOrchardFruitListUserCmd()
         {
-            byParam = 142;
+            byParam = GlobalMembersSeptUserCmd.RET_ORCHARD_FRUIT_LIST_PARA;
             size = 0;
         }
     }
@@ -859,7 +859,7 @@ namespace Assets.Scripts.Command
         public byte setup;			//0 拆除, 1 升级
         public stSeptupSeptBridgeUserCmd()
         {
-            byParam = 143;
+            byParam = GlobalMembersSeptUserCmd.SETUP_SEPT_BRIDGE_PARA;
             // Defaults to 1, so the request asks for an upgrade unless it is set to 0 for removal.
             setup = 1;
         }
@@ -880,7 +880,7 @@ namespace Assets.Scripts.Command
     {
         public stCheckSeptBuildingUserCmd()
         {
-            byParam = 145;
+            byParam = GlobalMembersSeptUserCmd.CHECK_SEPT_BUILDING_PARA;
         }
     }
     //圈地图使用
@@ -995,7 +995,7 @@ namespace Assets.Scripts.Command
         public byte[] data = new byte[0];
         public stSeptMMapInfoUserCmd()
         {
-            byParam = 146;
+            byParam = GlobalMembersSeptUserCmd.SEPT_MMAP_INFO_PARA;
             //各类型数量
             size_bridge = 0;
             size_build = 0;
@@ -1119,7 +1119,7 @@ namespace Assets.Scripts.Command
         public SeptInfoListItem[] info = new SeptInfoListItem[0];					// 公会内容
         public stRetSeptInfoListUserCmd()
         {
-            byParam = 149;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPTINFO_LIST_PARA;
             size = 0;
         }
     }
@@ -1130,7 +1130,7 @@ namespace Assets.Scripts.Command
         public byte autoselect;					//autoselect
         public stReqJoinSeptUserCmd()
         {
-            byParam = 150;
+            byParam = GlobalMembersSeptUserCmd.REQ_JOIN_SEPT_PARA;
             septid=0;
             autoselect = 0;
         }
@@ -1140,7 +1140,7 @@ namespace Assets.Scripts.Command
     {
         public stPopupRequestSeptButtonUserCmd()
         {
-            byParam = 151;
+            byParam = GlobalMembersSeptUserCmd.POPUP_REQSEPT_BUTTON_PARA;
         }
     }
     //收到的加入该帮派的请求
@@ -1165,7 +1165,7 @@ namespace Assets.Scripts.Command
         public stRetSeptMemberCandidatesUserCmd()
         {
             // size is not set here, but as a uint it already starts at 0.
-            byParam = 152;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPTMEMBER_CANDIDATES_PARA;
         }
     }
     public class stDelSeptMemberCandidateUserCmd : stSeptUserCmd//帮主拒绝成员加入  C-->S, S-->C
@@ -1173,7 +1173,7 @@ namespace Assets.Scripts.Command
         public uint uid;
         public stDelSeptMemberCandidateUserCmd()
         {
-            byParam = 153;
+            byParam = GlobalMembersSeptUserCmd.DEL_SEPTMEMBER_CANDIDATE_PARA;
             uid = 0;
         }
     }
@@ -1182,7 +1182,7 @@ namespace Assets.Scripts.Command
         public uint uid;
         public stAgreeSeptMemberCandidateUserCmd()
         {
-            byParam = 154;
+            byParam = GlobalMembersSeptUserCmd.AGREE_SEPTMEMBER_CANDIDATE_PARA;
             uid = 0;
         }
     }
@@ -1204,7 +1204,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestTobeTraderUserCmd()
         {
-            byParam = 156;
+            byParam = GlobalMembersSeptUserCmd.REQ_TOBE_TRADER_PARA;
         }
     }
 
@@ -1212,7 +1212,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestSeptTradeRecordUserCmd()
         {
-            byParam = 157;
+            byParam = GlobalMembersSeptUserCmd.REQ_SEPT_TRADE_RECORD_PARA;
         }
     }
     public class stSeptTradeRecord
@@ -1243,7 +1243,7 @@ namespace Assets.Scripts.Command
 
         public stReturnSeptTradeRecordsUserCmd()
         {
-            byParam = 158;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPT_TRADE_RECORDS_PARA;
             size = 0;
         }
     };
@@ -1305,7 +1305,7 @@ namespace Assets.Scripts.Command
 
         public stRetSeptTradeObjectsUserCmd()
         {
-            byParam = 161;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPTTRADE_OBJECTS_PARA;
             size = 0;
             opcode = 0;
         }
@@ -1321,7 +1321,7 @@ namespace Assets.Scripts.Command
 
         public stSeptTradeBuyObjectUserCmd()
         {
-            byParam = 162;
+            byParam = GlobalMembersSeptUserCmd.SEPTTRADE_BUY_OBJECT_PARA;
             opcode = 0;
             oid = 0;
             num = 0;
@@ -1338,7 +1338,7 @@ namespace Assets.Scripts.Command
         public byte type;				//临时篝火长老1 帮会商人2 帮会果园3 
         public stGotoSeptNpcUserCmd()
         {
-            byParam = 163;
+            byParam = GlobalMembersSeptUserCmd.GOTO_SEPT_NPC_PARA;
             type = 0;
         }
     }
@@ -1362,7 +1362,7 @@ namespace Assets.Scripts.Command
 
         public stRequestSeptRankingUserCmd()
         {
-            byParam = 165;
+            byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_RANKING_PARA;
             country = 0;
         }
     }
@@ -1394,7 +1394,7 @@ namespace Assets.Scripts.Command
 
         public stRetSeptRankingUserCmd()
         {
-            byParam = 166;
+            byParam = GlobalMembersSeptUserCmd.RET_SEPT_RANKING_PARA;
             country = 0;
             size = 0;
         }
@@ -1413,7 +1413,7 @@ namespace Assets.Scripts.Command
 
         public stSetSeptAnnnouncementUserCmd()
         {
-            byParam = 167;
+            byParam = GlobalMembersSeptUserCmd.SET_SEPT_ANNOUNCEMENT_PARA;
         }
     }
 
@@ -1426,7 +1426,7 @@ namespace Assets.Scripts.Command
 
         public stSeptCallOfDutyUserCmd()
         {
-            byParam = 168;
+            byParam = GlobalMembersSeptUserCmd.SEPT_CALL_OF_DUTY_PARA;
         }
     }
 
@@ -1437,7 +1437,7 @@ namespace Assets.Scripts.Command
         public byte[] name = new byte[33];                          //被邀请者玩家名
         public stSeptGuardAddMemberUserCmd()
         {
-            byParam = 169;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GUARD_ADD_MEMBER;
             guard_id = 0;
             midway = 0;
         }
@@ -1455,7 +1455,7 @@ namespace Assets.Scripts.Command
 
         public stSeptGuardAcceptInvitationUserCmd()
         {
-            byParam = 170;
+            byParam = GlobalMembersSeptUserCmd.SEPT_GUARD_ACCEPT_INVIATION;
             yabiaoling = 0;
             needenergy = 0;
             guard_id = 0;
@@ -1498,7 +1498,7 @@ namespace Assets.Scripts.Command
 
         public stSeptSalaryInfoUserCmd()
         {
-            byParam = 171;
+            byParam = GlobalMembersSeptUserCmd.SEPT_SLARY_INFO_PARA;
             total = 0;
             septcoeff = 0;
             size = 0;
@@ -1521,7 +1521,7 @@ namespace Assets.Scripts.Command
 
         public stReqMemberWageUserCmd()
         {
-            byParam = 172;
+            byParam = GlobalMembersSeptUserCmd.REQ_MEMBER_WAGE_PARA;
             total = 0;
             salary_min = 0;
             salary_max = 0;
@@ -1539,7 +1539,7 @@ namespace Assets.Scripts.Command
 
         public stGiveTheWageUserCmd()
         {
-            byParam = 173;
+            byParam = GlobalMembersSeptUserCmd.GIVE_THE_WAGE_PARA;
             salary = 0;
         }
     }
@@ -1550,7 +1550,7 @@ namespace Assets.Scripts.Command
     {
         public stStartSalaryCeremonialUserCmd()
         {
-            byParam = 174;
+            byParam = GlobalMembersSeptUserCmd.START_SALARY_CEREMONIAL_PARA;
         }
     }
 
@@ -1562,7 +1562,7 @@ namespace Assets.Scripts.Command
 
         public stSeptCallHelpCmd()
         {
-            byParam = 175;
+            byParam = GlobalMembersSeptUserCmd.SEPT_CALL_HELP_PARA;
         }
     }
 
@@ -1572,7 +1572,7 @@ namespace Assets.Scripts.Command
         public uint septid;
         public stSeptRequestCheckSeptInfoCmd()
         {
-            byParam = 176;
+            byParam = GlobalMembersSeptUserCmd.SEPT_REQUEST_CHECK_SEPTINFO;
             septid = 0;
         }
     }
@@ -1589,7 +1589,7 @@ namespace Assets.Scripts.Command
 
         public stSeptRequestRetSeptInfoCmd()
         {
-            byParam = 177;
+            byParam = GlobalMembersSeptUserCmd.SEPT_REQUEST_RET_SEPTINFO;
             rank = 0;
             septExtraNum = 0;
         }

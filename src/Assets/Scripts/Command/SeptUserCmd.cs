@@ -282,7 +282,7 @@ namespace Assets.Scripts.Command
         {
             this.memberName = new byte[0x20];
             this.septName = new byte[0x20];
-            this.byParam = 7;
+            this.byParam = GlobalMembersSeptUserCmd.ADD_MEMBER_TO_SEPT_PARA;
             this.memberID = 0;
             this.byState = 0;
             this.first_time = 0;
@@ -303,7 +303,7 @@ namespace Assets.Scripts.Command
             // Starts as an empty array, not null, so code that loops over memberList works before
             // or without a successful read.
             this.memberList = new stSeptRember[0];
-            this.byParam = 5;
+            this.byParam = GlobalMembersSeptUserCmd.ALL_SEPT_MEMBER_PARA;
             this.size = 0;
         }
 
@@ -332,7 +332,7 @@ namespace Assets.Scripts.Command
         public stAskProtectSeptNpcCmd()
         {
             this.npcName = new byte[0x20];
-            this.byParam = 0x1f;
+            this.byParam = GlobalMembersSeptUserCmd.ASK_PROTECT_SEPT_NPC;
             this.isnpcdare = 0;
         }
     }
@@ -347,7 +347,7 @@ namespace Assets.Scripts.Command
         public stSeptRember member_info = new stSeptRember();
         public stBroadcastSeptMemberInfo()
         {
-            this.byParam = 10;
+            this.byParam = GlobalMembersSeptUserCmd.BROADCAST_SEPT_MEMBER_INFO_PARA;
             this.byStatus = 0;
         }
 
@@ -366,7 +366,7 @@ namespace Assets.Scripts.Command
     {
         public stCancelUpSeptBuild()
         {
-            this.byParam = 0x30;
+            this.byParam = GlobalMembersSeptUserCmd.CANCEL_UP_SEPT_BUILD;
         }
     }
 
@@ -378,7 +378,7 @@ namespace Assets.Scripts.Command
         {
             this.name = new byte[0x20];
             this.aliasname = new byte[0x20];
-            this.byParam = 0x10;
+            this.byParam = GlobalMembersSeptUserCmd.CHANGE_SEPT_MEMBER_ALIASNAME_PARA;
         }
     }
 
@@ -389,7 +389,7 @@ namespace Assets.Scripts.Command
         public stCreateSeptCmd()
         {
             this.SeptName = new byte[0x20];
-            this.byParam = 2;
+            this.byParam = GlobalMembersSeptUserCmd.CREATE_SEPT_PARA;
             this.free = 0;
         }
     }
@@ -399,7 +399,7 @@ namespace Assets.Scripts.Command
         public uint npcTempID;
         public stDestroySeptBuild()
         {
-            this.byParam = 0x2d;
+            this.byParam = GlobalMembersSeptUserCmd.DESTROY_SEPT_BUILD;
             this.npcTempID = 0;
         }
     }
@@ -409,7 +409,7 @@ namespace Assets.Scripts.Command
         public uint dwHonor;
         public stDonateHonor()
         {
-            this.byParam = 0x11;
+            this.byParam = GlobalMembersSeptUserCmd.DONATE_HONOR_PARA;
             this.dwHonor = 0;
         }
     }
@@ -420,7 +420,7 @@ namespace Assets.Scripts.Command
         public stFireMemberFromSeptCmd()
         {
             this.memberName = new byte[0x20];
-            this.byParam = 8;
+            this.byParam = GlobalMembersSeptUserCmd.FIRE_MEMBER_FROM_SEPT_PARA;
         }
     }
 
@@ -436,7 +436,7 @@ namespace Assets.Scripts.Command
         public stListSeptCmd()
         {
             this.data = new stSeptRecord[0];
-            this.byParam = 20;
+            this.byParam = GlobalMembersSeptUserCmd.LIST_SEPT_PARA;
             this.dwSize = 0;
         }
     }
@@ -452,7 +452,7 @@ namespace Assets.Scripts.Command
         public stNoteSeptCmd()
         {
             this.noteBuf = new byte[0xff];
-            this.byParam = 15;
+            this.byParam = GlobalMembersSeptUserCmd.NOTE_SEPT_PARA;
             this.badge = 0;
         }
     }
@@ -463,7 +463,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stPickupSeptKeyCmd()
         {
-            this.byParam = 0x34;
+            this.byParam = GlobalMembersSeptUserCmd.PICKUP_SEPT_KEY;
             this.num = 0;
             this.type = 0;
         }
@@ -484,7 +484,7 @@ namespace Assets.Scripts.Command
             // The text buffer is 256 bytes, one more than the 255-byte note buffers, so the two
             // widths are not interchangeable.
             this.text = new byte[0x100];
-            this.byParam = 0x22;
+            this.byParam = GlobalMembersSeptUserCmd.PROTECT_SEPT_GUARD;
             this.type = 0;
             this.ismy = 0;
             this.cantrans = 1;
@@ -496,7 +496,7 @@ namespace Assets.Scripts.Command
         public byte isnpcdare;
         public stProtectSeptNpcCmd()
         {
-            this.byParam = 0x20;
+            this.byParam = GlobalMembersSeptUserCmd.PROTECT_SEPT_NPC;
             this.isnpcdare = 0;
         }
     }
@@ -506,7 +506,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stQuerySeptInteCmd()
         {
-            this.byParam = 50;
+            this.byParam = GlobalMembersSeptUserCmd.QUERY_SEPT_INTE;
             this.type = 0;
         }
     }
@@ -521,7 +521,7 @@ namespace Assets.Scripts.Command
         public stRemoveNameSeptGuardCmd()
         {
             this.pstrName = new byte[0x21];
-            this.byParam = 0x38;
+            this.byParam = GlobalMembersSeptUserCmd.REMOVE_NAME_SETP_GUARD_PARA;
         }
     }
 
@@ -529,7 +529,7 @@ namespace Assets.Scripts.Command
     {
         public stReqSeptBuild()
         {
-            this.byParam = 0x2e;
+            this.byParam = GlobalMembersSeptUserCmd.REQ_SEPT_BUILD;
         }
     }
 
@@ -537,7 +537,7 @@ namespace Assets.Scripts.Command
     {
         public stReqSeptMapBuild()
         {
-            this.byParam = 0x2c;
+            this.byParam = GlobalMembersSeptUserCmd.REQ_SEPT_MAP_BUILD;
         }
     }
 
@@ -546,7 +546,7 @@ namespace Assets.Scripts.Command
         public uint dwSeptID;
         public stReqSeptNameCmd()
         {
-            this.byParam = 0x19;
+            this.byParam = GlobalMembersSeptUserCmd.REQ_SEPT_NAME_PARA;
             this.dwSeptID = 0;
         }
     }
@@ -562,7 +562,7 @@ namespace Assets.Scripts.Command
         public stReqSeptNameListCmd()
         {
             this.dwSeptID = new uint[0];
-            this.byParam = 0x1b;
+            this.byParam = GlobalMembersSeptUserCmd.REQ_SEPT_NAME_LIST_PARA;
             this.num = 0;
         }
     }
@@ -572,7 +572,7 @@ namespace Assets.Scripts.Command
         public byte byType;
         public stReqSeptSort()
         {
-            this.byParam = 0x12;
+            this.byParam = GlobalMembersSeptUserCmd.REQ_SEPT_SORT_PARA;
             this.byType = 0;
         }
     }
@@ -581,7 +581,7 @@ namespace Assets.Scripts.Command
     {
         public stReqTankUserListCmd()
         {
-            this.byParam = 0x23;
+            this.byParam = GlobalMembersSeptUserCmd.REQ_TANK_USER_LIST;
         }
     }
 
@@ -589,7 +589,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestAbjurationSeptNpcSeptCmd()
         {
-            this.byParam = 0x18;
+            this.byParam = GlobalMembersSeptUserCmd.REQUEST_ABJURATION_SEPTNPC_PARA;
         }
     }
 
@@ -600,7 +600,7 @@ namespace Assets.Scripts.Command
         public stRequestJoinSeptCmd()
         {
             this.name = new byte[0x20];
-            this.byParam = 0x15;
+            this.byParam = GlobalMembersSeptUserCmd.REQUEST_JOIN_SEPT_PARA;
         }
     }
 
@@ -608,7 +608,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestNpcInfoSeptCmd()
         {
-            this.byParam = 0x16;
+            this.byParam = GlobalMembersSeptUserCmd.REQUEST_NPCINFO_SEPT_PARA;
         }
     }
 
@@ -616,7 +616,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestSeptExpCmd()
         {
-            this.byParam = 0x17;
+            this.byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_EXP_PARA;
         }
     }
 
@@ -624,7 +624,7 @@ namespace Assets.Scripts.Command
     {
         public stRequestSeptNormalExpCmd()
         {
-            this.byParam = 0x1d;
+            this.byParam = GlobalMembersSeptUserCmd.REQUEST_SEPT_NORMAL_EXP_PARA;
         }
     }
 
@@ -642,7 +642,7 @@ namespace Assets.Scripts.Command
         public stRetSeptBuild()
         {
             this.buildList = new uint[0];
-            this.byParam = 0x2f;
+            this.byParam = GlobalMembersSeptUserCmd.RET_SEPT_BUILD;
         }
     }
 
@@ -657,7 +657,7 @@ namespace Assets.Scripts.Command
         public stRetTankUserListCmd()
         {
             this.list = new byte[0];
-            this.byParam = 0x24;
+            this.byParam = GlobalMembersSeptUserCmd.RET_TANK_USER_LIST;
             this.size = 0;
         }
     }
@@ -670,7 +670,7 @@ namespace Assets.Scripts.Command
         public byte type;
         public stReturnSeptInteCmd()
         {
-            this.byParam = 0x33;
+            this.byParam = GlobalMembersSeptUserCmd.RETURN_SEPT_INTE;
             this.inte = 0;
             this.maxkey = 0;
             this.key = 0;
@@ -685,7 +685,7 @@ namespace Assets.Scripts.Command
         public stRtnSeptNameCmd()
         {
             this.name = new byte[0x20];
-            this.byParam = 0x1a;
+            this.byParam = GlobalMembersSeptUserCmd.RTN_SEPT_NAME_PARA;
             this.dwSeptID = 0;
         }
     }
@@ -700,7 +700,7 @@ namespace Assets.Scripts.Command
         public stRtnSeptNameListCmd()
         {
             this.list = new SeptInfo[0];
-            this.byParam = 0x1c;
+            this.byParam = GlobalMembersSeptUserCmd.RTN_SEPT_NAME_LIST_PARA;
             this.num = 0;
         }
 
@@ -727,7 +727,7 @@ namespace Assets.Scripts.Command
         public stRtnSeptSort()
         {
             this.data = new stSeptSortInfo[0];
-            this.byParam = 0x13;
+            this.byParam = GlobalMembersSeptUserCmd.RTN_SEPT_SORT_PARA;
             this.dwSize = 0;
         }
     }
@@ -777,7 +777,7 @@ namespace Assets.Scripts.Command
             this.master = new byte[0x20];
             this.secMaster = new byte[0x20];
             this.saffle_master_name = new byte[0x20];
-            this.byParam = 11;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_BASE_INFO_PARA;
             this.id = 0;
             this.dwLevel = 0;
             this.userNum = 0;
@@ -842,7 +842,7 @@ namespace Assets.Scripts.Command
         public uint npc_id;
         public stSeptBuffCmd()
         {
-            this.byParam = 0x26;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_BUFF;
             this.npc_id = 0;
         }
     }
@@ -857,7 +857,7 @@ namespace Assets.Scripts.Command
         public stSeptEnterMap()
         {
             this.name = new byte[0x20];
-            this.byParam = 0x2a;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_ENTER_MAP;
             this.enter = 1;
         }
     }
@@ -870,7 +870,7 @@ namespace Assets.Scripts.Command
         public stSeptGatherCmd()
         {
             this.text = new byte[0x20];
-            this.byParam = 0x27;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_GATHER_PARA;
             this.lasttime = 0;
             this.type = 0;
         }
@@ -882,7 +882,7 @@ namespace Assets.Scripts.Command
         public byte retcode;
         public stSeptGuardVisitSeptCmd()
         {
-            this.byParam = 0x37;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_GUARD_VISIT_PARA;
             this.dwGuardID = 0;
             this.retcode = 0;
         }
@@ -892,7 +892,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptJoinBoss()
         {
-            this.byParam = 0x29;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_JOIN_BOSS;
         }
     }
 
@@ -900,7 +900,7 @@ namespace Assets.Scripts.Command
     {
         public stSeptMemberLeaveSeptCmd()
         {
-            this.byParam = 12;
+            this.byParam = GlobalMembersSeptUserCmd.SEPTMEMBER_LEAVE_SEPT_PARA;
         }
     }
 
@@ -1005,7 +1005,7 @@ namespace Assets.Scripts.Command
         public byte free;
         public stSeptStatusCheckCmd()
         {
-            this.byParam = 1;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_STATUS_CHECK_PARA;
             this.free = 0;
         }
     }
@@ -1015,7 +1015,7 @@ namespace Assets.Scripts.Command
         public uint level;
         public stSeptSummonBoss()
         {
-            this.byParam = 40;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_SUMMON_BOSS;
             this.level = 0;
         }
     }
@@ -1025,7 +1025,7 @@ namespace Assets.Scripts.Command
         public uint npcTempID;
         public stSeptUpBuild()
         {
-            this.byParam = 0x2b;
+            this.byParam = GlobalMembersSeptUserCmd.SEPT_UP_BUILD;
             this.npcTempID = 0;
         }
     }
@@ -1040,7 +1040,7 @@ namespace Assets.Scripts.Command
 
         public stSeptUserCmd()
         {
-            this.byCmd = 0x1b;
+            this.byCmd = GlobalMembersCommand.SEPT_USERCMD;
         }
     }
 
@@ -1066,7 +1066,7 @@ namespace Assets.Scripts.Command
     {
         public stServerReturnSeptCheckCmd()
         {
-            this.byParam = 3;
+            this.byParam = GlobalMembersSeptUserCmd.SERVER_RETURN_SEPT_CREATE_FAILED;
         }
     }
 
@@ -1077,7 +1077,7 @@ namespace Assets.Scripts.Command
         public stSetTankUserListCmd()
         {
             this.list = new byte[0];
-            this.byParam = 0x25;
+            this.byParam = GlobalMembersSeptUserCmd.SET_TANK_USER_LIST;
             this.size = 0;
         }
     }
@@ -1092,7 +1092,7 @@ namespace Assets.Scripts.Command
         public ulong brick;
         public stUpdateSeptNormalCmd()
         {
-            this.byParam = 30;
+            this.byParam = GlobalMembersSeptUserCmd.UPDATE_SEPT_NORMAL;
             this.repute = 0;
         }
     }
@@ -1123,7 +1123,7 @@ namespace Assets.Scripts.Command
         public stVoteSeptCmd()
         {
             this.septName = new byte[0x20];
-            this.byParam = 14;
+            this.byParam = GlobalMembersSeptUserCmd.VOTE_SEPT_PARA;
         }
     }
 
