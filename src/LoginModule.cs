@@ -577,10 +577,10 @@ public class LoginModule : Singleton<LoginModule>
 		NGUIManager.Instance.uiTipsDepth = 5000000;		
 		
 		Singleton<CreateCharacterModel>.Instance.SetSelRoleID((enumRoleSel)playerSeq);
-		stLoginSelectUserCmd cmd1 = new stLoginSelectUserCmd(playerSeq, 0,0,0,0);
-		Net.UMessage message1 = new Net.UMessage();
-		cmd1.ToMessage(message1);
-		SingletonForMono<Net.NetWorkModule>.Instance.Send(message1);	
+		stLoginSelectUserCmd cmd = new stLoginSelectUserCmd(playerSeq, 0,0,0,0);
+		Net.UMessage message = new Net.UMessage();
+		cmd.ToMessage(message);
+		SingletonForMono<Net.NetWorkModule>.Instance.Send(message);	
 		SetLoadingAim("游戏进入中，请稍后",2.0f,true);
 	}
 }

@@ -59,20 +59,20 @@ public class RabbitModule : Singleton<RabbitModule>
         missileSpriteAnimation.framesPerSecond = 24;
         missileSpriteAnimation.loop = false;
         missileSpriteAnimation.Pause();
-        UIAtlas uiatlas = Resources.Load<UIAtlas>("PicPrefabs/TreeIcon");
+        UIAtlas treeAtlas = Resources.Load<UIAtlas>("PicPrefabs/TreeIcon");
         // The atlas is instantiated and parented under the UI so reordering its sprite list leaves
         // the loaded resource untouched.
-        UIAtlas newAtlas = GameObject.Instantiate(uiatlas);
-        newAtlas.transform.parent = ui.transform;
-        ui.m_uiSprTree.atlas = newAtlas;
-        List<UISpriteData> newList = new List<UISpriteData>();
-        for (int i = 0; i < uiatlas.spriteList.Count; i++)
+        UIAtlas treeAtlasCopy = GameObject.Instantiate(treeAtlas);
+        treeAtlasCopy.transform.parent = ui.transform;
+        ui.m_uiSprTree.atlas = treeAtlasCopy;
+        List<UISpriteData> treeSprites = new List<UISpriteData>();
+        for (int i = 0; i < treeAtlas.spriteList.Count; i++)
         {
-            newList.Add(uiatlas.spriteList[i]);
+            treeSprites.Add(treeAtlas.spriteList[i]);
         }
         // Frames are played in list order, so sprites are sorted numerically by name.
-        newList.Sort(SortedFun);
-        ui.m_uiSprTree.atlas.spriteList = newList;
+        treeSprites.Sort(SortedFun);
+        ui.m_uiSprTree.atlas.spriteList = treeSprites;
         ui.m_uiSprTree.spriteName = "6";
         ui.m_uiSprTree.SetDimensions(512, 512);
 
@@ -80,17 +80,17 @@ public class RabbitModule : Singleton<RabbitModule>
         rabbitSpriteAnimation.framesPerSecond = 24;
         rabbitSpriteAnimation.loop = false;
         rabbitSpriteAnimation.Pause();
-        UIAtlas uiatlas1 = Resources.Load<UIAtlas>("PicPrefabs/RabbitIcon");
-        UIAtlas newAtlas1 = GameObject.Instantiate(uiatlas1);
-        newAtlas1.transform.parent = ui.transform;
-        ui.m_uiSprRabbit.atlas = newAtlas1;
-        List<UISpriteData> newList1 = new List<UISpriteData>();
-        for (int i = 0; i < uiatlas1.spriteList.Count; i++)
+        UIAtlas rabbitAtlas = Resources.Load<UIAtlas>("PicPrefabs/RabbitIcon");
+        UIAtlas rabbitAtlasCopy = GameObject.Instantiate(rabbitAtlas);
+        rabbitAtlasCopy.transform.parent = ui.transform;
+        ui.m_uiSprRabbit.atlas = rabbitAtlasCopy;
+        List<UISpriteData> rabbitSprites = new List<UISpriteData>();
+        for (int i = 0; i < rabbitAtlas.spriteList.Count; i++)
         {
-            newList1.Add(uiatlas1.spriteList[i]);
+            rabbitSprites.Add(rabbitAtlas.spriteList[i]);
         }
-        newList1.Sort(SortedFun);
-        ui.m_uiSprRabbit.atlas.spriteList = newList1;
+        rabbitSprites.Sort(SortedFun);
+        ui.m_uiSprRabbit.atlas.spriteList = rabbitSprites;
         ui.m_uiSprRabbit.spriteName = "12";
         ui.m_uiSprRabbit.SetDimensions(512, 512);
 
