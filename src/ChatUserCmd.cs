@@ -809,7 +809,7 @@ public class stSendNotifyToClient : stChatUserCmd
 
     public stSendNotifyToClient()
     {
-        this.byParam = 0x4d;
+        this.byParam = GlobalMembersChatUserCmd.SEND_NOTIFY_TO_CLIENT;
         this.size = 0;
     }
 }

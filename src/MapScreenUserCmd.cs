@@ -903,7 +903,7 @@ public class stAnswerNationalPositionUserCmd : stMapScreenUserCmd
     public stAnswerNationalPositionUserCmd()
     {
         size = 0;
-        byParam = 104;
+        byParam = GlobalMembersMapScreenUserCmd.ANSWER_NATIONAL_POSITION_USERCMD_PARA;
     }
 }
 
@@ -938,7 +938,7 @@ public class stAnswerNpcPositionUserCmd : stMapScreenUserCmd
     public stAnswerNpcPositionUserCmd()
     {
         size = 0;
-        byParam = 106;
+        byParam = GlobalMembersMapScreenUserCmd.ANSWER_NPC_POSITION_USERCMD_PARA;
     }
 }
 

@@ -62,7 +62,7 @@ public class stRecastPropertyUserCmd : stPropertyUserCmd
     public stRecastPropertyUserCmd()
     {
         // Sub-command 42. Its fields start at action 0, count 0 and an empty list.
-        byParam = 42;
+        byParam = (byte)DefineConstantsPropertyUserCmd.RECAST_PROPERTY_USERCMD_PARA;
 
         action = 0;//培养；
         count = 0;
@@ -101,7 +101,7 @@ public class stSignetOfKingPropertyUserCmd : stPropertyUserCmd
 
     public stSignetOfKingPropertyUserCmd()
     {
-        byParam = 43;
+        byParam = GlobalMembersPropertyUserCmd.SIGNET_OF_KING_PROPERTY_USERCMD_PARA;
 
         isKillerPosition = 0;
     }
@@ -1010,7 +1010,7 @@ public class stRebuildExtendUserCmd : stPropertyUserCmd
 
     public stRebuildExtendUserCmd()
     {
-        byParam = 115;
+        byParam = (byte)DefineConstantsPropertyUserCmd.REBUILD_EXTEND_USERCMD_PARA;
 
         action = 0 ;//培养；
         count = 0 ;
