@@ -427,7 +427,7 @@ namespace Assets.Scripts.Command
         public stRetUserActivityUserCmd()
         {
 
-            this.byParam = 161;
+            this.byParam = GlobalMembersDataUserCmd.RET_USER_ACTIVITY_PARA;
             //获得用户状态(玩家与玩家间) 
             this.step = 0;
             //uint32,协议命令标记,ASK_FOR_LIST客户端请求玩家数据,SEND_LIST服务端发送玩家数据
@@ -951,7 +951,7 @@ namespace Assets.Scripts.Command
 
         public stChangeForbidWordList()
         {
-            this.byParam = 180;
+            this.byParam = GlobalMembersDataUserCmd.CHANGE_FORBID_WORD_LIST;
             // Both count and flag start at 0. The note about legal and illegal words sits on
             // count, but the mode is held in flag.
             count = 0; //0表示发的都是非法字，1表示发的都是合法字
@@ -1051,7 +1051,7 @@ namespace Assets.Scripts.Command
             relives = 0;
             size = 0;
             data = new stNewBossItem[0];
-            this.byParam = 185;
+            this.byParam = GlobalMembersDataUserCmd.RET_NEWBOSS_DATA_PARA;
         }
     }
 
@@ -1222,7 +1222,7 @@ namespace Assets.Scripts.Command
 
         public stShowNewPeopleAwardUserCmd()
         {
-            this.byParam = 195;
+            this.byParam = GlobalMembersDataUserCmd.SHOW_NEW_PEOPLE_AWARD_PARA;
             offlineexp = 0;
             offline = 0;
             createdays = 0;
