@@ -673,7 +673,7 @@ public class stSendNeigongUserCmd : stMagicUserCmd
 
     public stSendNeigongUserCmd()
     {
-        byParam = 55;
+        byParam = GlobalMembersMagicUserCmd.SEND_NEIGONG_PARA;
         exp = 0;
     }
 

@@ -767,7 +767,7 @@ namespace Assets.Scripts.Command
 
         public stRetAprrenticePointCmd()
         {
-            this.byParam = 38;
+            this.byParam = GlobalMembersRelationUserCmd.RET_APRRENTICE_POINT_PARA;
             this.nr_apprentice = 0;
         }
     };
@@ -837,7 +837,7 @@ namespace Assets.Scripts.Command
         public MasterInfo[] masters = new MasterInfo[10];
         public stRandomMasterListCmd()
         {
-            this.byParam = 43;
+            this.byParam = GlobalMembersRelationUserCmd.RANDOM_MASTER_LIST_PARA;
 
         }
     };
@@ -985,7 +985,7 @@ namespace Assets.Scripts.Command
 
         public stSendApprenticeShipBrotherCmd()
         {
-            this.byParam = 55;
+            this.byParam = GlobalMembersRelationUserCmd.SEND_APPRENTICESHIP_BROTHER;
             this.nr_brothers = 0;
         }
     };

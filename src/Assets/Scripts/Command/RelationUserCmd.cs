@@ -118,7 +118,7 @@ namespace Assets.Scripts.Command
 
         public stRetRequestedApprenticeShipCmd()
         {
-            byParam = 64;
+            byParam = GlobalMembersRelationUserCmd.RET_REQUESTED_APPRENTICESHIP;
             page = 0;
             type = 0;
             nr_info = 0;
