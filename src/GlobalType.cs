@@ -898,7 +898,7 @@ public class stConfirmDiscountLevelup : stPropertyUserCmd
 //素材兑换
 public class stSwapObjectListPropertyUserCmd : stPropertyUserCmd
 {
-    public class AnonymousClass6
+    public class SwapObject
     {
         public uint qwThisID;
         /// <summary>
@@ -911,7 +911,7 @@ public class stSwapObjectListPropertyUserCmd : stPropertyUserCmd
     /// Count of list entries. Keep it equal to list.Length.
     /// </summary>
     public uint dwNum;
-    public AnonymousClass6[] list = new AnonymousClass6[0];
+    public SwapObject[] list = new SwapObject[0];
     public stSwapObjectListPropertyUserCmd()
     {
         dwNum = 0;

@@ -797,15 +797,15 @@ public class stDurabilityUserCmd : stPropertyUserCmd
 ///返回当前选中对象信息
 public class stSelectReturnStatesPropertyUserCmd : stPropertyUserCmd
 {
-    public class AnonymousClass
+    public class State
     {
         public uint state;
 
-        public struct AnonymousStruct
+        public struct StateValue
         {
             public uint value;
 
-            public class AnonymousClass2
+            public class ResultAndTime
             {
                 public ushort result;
                 public uint time;
@@ -815,7 +815,7 @@ public class stSelectReturnStatesPropertyUserCmd : stPropertyUserCmd
     public byte byType;			/// 主角身体类型
     public uint dwTempID;			/// 身体临时编号
     public uint size;
-    public AnonymousClass[] states = new AnonymousClass[0];
+    public State[] states = new State[0];
     public stSelectReturnStatesPropertyUserCmd()
     {
         byParam = DefineConstantsPropertyUserCmd.SELECT_RETURN_STATES_PROPERTY_USERCMD_PARA;
@@ -857,14 +857,14 @@ public class stHonorToPkValuePropertyUserCmd : stPropertyUserCmd
 
 public class stScrollMapPropertyUserCmd : stPropertyUserCmd
 {
-    public class AnonymousClass3
+    public class MapName
     {
         public byte[] strMapName = new byte[(int)enumMapName.MAX_NAMESIZE];
     }
 
     public uint qwThisID;         //记录卷轴ID，编号用来确定具体传送的地点
     public uint size;             //记录传送地点个数	
-    public AnonymousClass3[] mapname = new AnonymousClass3[0];
+    public MapName[] mapname = new MapName[0];
     public stScrollMapPropertyUserCmd()
     {
         byParam = GlobalMembersPropertyUserCmd.SCROLL_MAP_PROPERTY_USERCMD_PARA;
@@ -999,13 +999,13 @@ public class stGoTrainPropertyUserCmd : stPropertyUserCmd
 /// 新加物品列表
 public class stAddObjectListPropertyUserCmd : stPropertyUserCmd
 {
-    public class AnonymousClass4
+    public class ObjectEntry
     {
         public byte byActionType;
         public t_Object data = new t_Object();
     }
     public UInt16 num; ///列表中物品个数
-    public AnonymousClass4[] list = new AnonymousClass4[0];
+    public ObjectEntry[] list = new ObjectEntry[0];
     public stAddObjectListPropertyUserCmd()
     {
         byParam = DefineConstantsPropertyUserCmd.ADDUSEROBJECT_LIST_PROPERTY_USERCMD_PARAMETER;
@@ -1019,14 +1019,14 @@ public class stAddObjectListPropertyUserCmd : stPropertyUserCmd
     {
         base.FromMessage(message);
         this.num = message.ReadUInt16();
-        this.list = new AnonymousClass4[num];
+        this.list = new ObjectEntry[num];
         for (int i = 0; i < this.num; i++)
         {
             // A new instance is made for each entry, so list elements never share a t_Object.
-            AnonymousClass4 anonymous = new AnonymousClass4();
-            anonymous.byActionType = message.ReadByte();
-            anonymous.data.FromMessage(message);
-            this.list[i] = anonymous;
+            ObjectEntry entry = new ObjectEntry();
+            entry.byActionType = message.ReadByte();
+            entry.data.FromMessage(message);
+            this.list[i] = entry;
         }
     }
 }

@@ -81,7 +81,7 @@ public class stSignetOfKingPropertyUserCmd : stPropertyUserCmd
     //行为
     public byte isKillerPosition;
     //地图名
-    public class AnonymousClass5
+    public class SiteInfo
     {
         /// <summary>
         /// The map name is a fixed 32-byte buffer. A longer name cannot fit, and a shorter one
@@ -96,7 +96,7 @@ public class stSignetOfKingPropertyUserCmd : stPropertyUserCmd
     /// <summary>
     /// Created eagerly, so siteInfo and its arrays are never null on a new instance.
     /// </summary>
-    public AnonymousClass5 siteInfo = new AnonymousClass5();
+    public SiteInfo siteInfo = new SiteInfo();
 
 
     public stSignetOfKingPropertyUserCmd()
