@@ -547,14 +547,14 @@ namespace Assets.Scripts.Command
         /// </summary>
         public ushort size = 0;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=0)]
-        public AnonymousClass[] list = new AnonymousClass[0];
+        public CityOwner[] list = new CityOwner[0];
 		public stRtnCityOwnerListCmd()
         {
             this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_CITY_OWNER_LIST_PARA;
             this.size = 0;
         }
 
-        public class AnonymousClass 
+        public class CityOwner 
         {
             [MarshalAs(UnmanagedType.ByValArray, SizeConst=0x20)]
             public byte[] cityName = new byte[0x20];
@@ -583,14 +583,14 @@ namespace Assets.Scripts.Command
         /// </summary>
         public ushort size = 0;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=0)]
-        public AnonymousClass2[] list = new AnonymousClass2[0];
+        public NpcOwner[] list = new NpcOwner[0];
 		public stRtnNpcOwnerListCmd()
         {
             this.byParam = (byte)DefineConstantsCountryUserCmd.RTN_NPC_OWNER_LIST_PARA;
             this.size = 0;
         }
 
-        public class AnonymousClass2 
+        public class NpcOwner 
         {
             public uint npcID;
             public ushort x;
@@ -1038,14 +1038,14 @@ namespace Assets.Scripts.Command
     {
         public uint count;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst=0)]
-        public AnonymousClass3[] list = new AnonymousClass3[0];
+        public DangerArea[] list = new DangerArea[0];
 		public stRetDangerAreaUserCmd()
         {
             this.byParam = (byte)DefineConstantsCountryUserCmd.RET_DANGER_AREA_PARA;
             this.count = 0;
         }
 
-        public class AnonymousClass3 
+        public class DangerArea 
         {
             public uint x;
             public uint y;
@@ -1337,13 +1337,13 @@ namespace Assets.Scripts.Command
     public class stGetKingPurseListCmd : stCountryUserCmd
     {
 		[MarshalAs(UnmanagedType.ByValArray, SizeConst=10)]
-        public AnonymousClass4[] kingList = new AnonymousClass4[10];
+        public KingPurse[] kingList = new KingPurse[10];
         public stGetKingPurseListCmd()
         {
             this.byParam = (byte)DefineConstantsCountryUserCmd.GET_KING_PURSE_LIST;
         }
 
-        public class AnonymousClass4 
+        public class KingPurse 
         {
             public uint country;
             public ulong money;
