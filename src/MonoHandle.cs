@@ -21,8 +21,7 @@ public class MonoHandle : IMonoHandle
     public void Start(MonoBehaviour m)
     {
         Application.targetFrameRate = 30;
-        // -1 is Unity's SleepTimeout.NeverSleep, so the screen stays on.
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
         BootstrapModels.Instance.Execute();
         NGUIManager.Instance.CreateNGUIRoot();
