@@ -35,7 +35,7 @@ public class LoginModule : Singleton<LoginModule>
 	private List<Zone> curZones;
 
 	private GameObject m_back;
-	private RippleAnimation m_ra;
+	private RippleAnimation m_ripple;
 	
 	public override void Init(Action callback = null)
 	{	
@@ -54,7 +54,7 @@ public class LoginModule : Singleton<LoginModule>
 
 				GameObject m_back_parent = GameObject.Find("Login_back_parent");
 				m_back = m_back_parent.transform.Find("Login_Back").gameObject;
-				m_ra = m_back.GetComponent<RippleAnimation>();
+				m_ripple = m_back.GetComponent<RippleAnimation>();
                 
                 Singleton<CreateCharacterModel>.Instance.Init();
 
@@ -81,10 +81,10 @@ public class LoginModule : Singleton<LoginModule>
 			isWaitToMain = true;
 			Ui.Show();
 
-			if (m_ra != null && m_back != null)
+			if (m_ripple != null && m_back != null)
 			{
 				m_back.SetActive(true);
-				m_ra.DoNow();
+				m_ripple.DoNow();
 			}
 		}
 	}
@@ -95,9 +95,9 @@ public class LoginModule : Singleton<LoginModule>
 		{
 			Ui.Hide();
 
-			if (m_ra != null && m_back != null)
+			if (m_ripple != null && m_back != null)
 			{
-				m_ra.isDoing = false;
+				m_ripple.isDoing = false;
 				m_back.SetActive(false);
 			}
 		}
@@ -326,34 +326,34 @@ public class LoginModule : Singleton<LoginModule>
 		{
 			Ui.m_uiLblSectionName.text = "服务器 " + servers[curSelectedSectionIndex].sectionName;
 		}
-		GameObject roleItemSample = Ui.m_ServerItemObj;
-		roleItemSample.SetActive(false);
-		Vector3 roleBaseOffset = new Vector3(0, Ui.transform.Find("server/servers/ScrollView/pos").localPosition.y-roleItemSample.transform.localPosition.y);
+		GameObject zoneItemSample = Ui.m_ServerItemObj;
+		zoneItemSample.SetActive(false);
+		Vector3 zoneBaseOffset = new Vector3(0, Ui.transform.Find("server/servers/ScrollView/pos").localPosition.y-zoneItemSample.transform.localPosition.y);
 
 		NguiTool.ClearObjs(curZoneObjs);
 		for(int i=0; i<curZones.Count; i++)
 		{
-			GameObject curZoneSample = NguiTool.CreatObj(roleItemSample,roleBaseOffset,i);
-			UILabel lblserverName = curZoneSample.transform.Find("server").GetComponent<UILabel>();
+			GameObject zoneObj = NguiTool.CreatObj(zoneItemSample,zoneBaseOffset,i);
+			UILabel lblserverName = zoneObj.transform.Find("server").GetComponent<UILabel>();
 			lblserverName.overflowMethod = UILabel.Overflow.ShrinkContent;
 			lblserverName.gameObject.transform.localPosition = new Vector3(-50,0,0);
 			lblserverName.SetDimensions(400, 20);
 			lblserverName.text = curZones[i].zoneName;
-			UILabel lblstate = curZoneSample.transform.Find("zone").GetComponent<UILabel>();
+			UILabel lblstate = zoneObj.transform.Find("zone").GetComponent<UILabel>();
 			lblserverName.color = new Color(21f/255f,1f,71f/255f,1);
 			lblstate.gameObject.SetActive(false);
-			curZoneSample.transform.Find("hot").gameObject.SetActive(true);
+			zoneObj.transform.Find("hot").gameObject.SetActive(true);
 			int randomNum = UnityEngine.Random.Range(0, 2);
 			if(randomNum == 0)
 			{
-				curZoneSample.transform.Find("hot").gameObject.SetActive(false);
+				zoneObj.transform.Find("hot").gameObject.SetActive(false);
 			}
 			else if (randomNum == 1)
 			{
-				curZoneSample.transform.Find("hot").gameObject.SetActive(true);
+				zoneObj.transform.Find("hot").gameObject.SetActive(true);
 			}			
-			UIEventListener.Get(curZoneSample).onClick = BtnClick;
-			curZoneObjs.Add(curZoneSample);
+			UIEventListener.Get(zoneObj).onClick = BtnClick;
+			curZoneObjs.Add(zoneObj);
 		}
 	}
 
