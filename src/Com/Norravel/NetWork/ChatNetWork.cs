@@ -87,11 +87,11 @@ namespace Com.Norravel.NetWork
 			case enumChatType.CHAT_TYPE_UNION:
 			case enumChatType.CHAT_TYPE_WORLD:
 			{
-				ChatInfo chatInfo2 = new ChatInfo();
-				chatInfo2.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stChannelChatUserCmd.dwType];
-				chatInfo2.timeSec = stServerChannelChatUserCmd.dwChatTime;
+				ChatInfo chatInfo = new ChatInfo();
+				chatInfo.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stChannelChatUserCmd.dwType];
+				chatInfo.timeSec = stServerChannelChatUserCmd.dwChatTime;
 				string playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
-				chatInfo2.countryId = stChannelChatUserCmd.CountryID;
+				chatInfo.countryId = stChannelChatUserCmd.CountryID;
 				string channelName = Assets.Scripts.Command.GlobalMembersCountryUserCmd.GET_COUNTRY_PURENAME(stChannelChatUserCmd.CountryID);
 				if (enumChatType != enumChatType.CHAT_TYPE_FAMILY)
 				{
@@ -111,7 +111,7 @@ namespace Com.Norravel.NetWork
 				{
 					channelName = "家族";
 				}
-				chatInfo2.content = string.Format("[{0}]【{1}】[url={2},{3}][u]{4}[/u][/url]：{5}", new object[]
+				chatInfo.content = string.Format("[{0}]【{1}】[url={2},{3}][u]{4}[/u][/url]：{5}", new object[]
 				{
 					this.GetChatColorDes(enumChatType),
 					channelName,
@@ -120,25 +120,25 @@ namespace Com.Norravel.NetWork
 					playerName,
 					chatText
 				});
-				Singleton<NewChatModule>.Instance.model.ListChatInfos.Add(chatInfo2);
+				Singleton<NewChatModule>.Instance.model.ListChatInfos.Add(chatInfo);
 				Singleton<NewChatModule>.Instance.UpdateChatLabel();
 				break;
 			}
 			case enumChatType.CHAT_TYPE_COLOR_WORLD:
 			{
-				ChatInfo chatInfo3 = new ChatInfo();
-				chatInfo3.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stServerChannelChatUserCmd.dwType];
-				chatInfo3.timeSec = stServerChannelChatUserCmd.dwChatTime;
+				ChatInfo chatInfo = new ChatInfo();
+				chatInfo.chanel = Singleton<NewChatModule>.Instance.dicGetChanel[(enumChatType)stServerChannelChatUserCmd.dwType];
+				chatInfo.timeSec = stServerChannelChatUserCmd.dwChatTime;
 				string playerName = Encoding.GetEncoding("GB2312").GetString(CommonTool.GetPureBytes(stServerChannelChatUserCmd.pstrName));
-				chatInfo3.countryId = stServerChannelChatUserCmd.CountryID;
-				chatInfo3.content = string.Format("[{0}]【彩世】{1}：{2}【{3}玩家】", new object[]
+				chatInfo.countryId = stServerChannelChatUserCmd.CountryID;
+				chatInfo.content = string.Format("[{0}]【彩世】{1}：{2}【{3}玩家】", new object[]
 				{
 					this.GetChatColorDes(enumChatType),
 					playerName,
 					chatText,
 					Assets.Scripts.Command.GlobalMembersCountryUserCmd.GET_COUNTRY_NAME(stServerChannelChatUserCmd.CountryID)
 				});
-				Singleton<NewChatModule>.Instance.model.ListChatInfos.Add(chatInfo3);
+				Singleton<NewChatModule>.Instance.model.ListChatInfos.Add(chatInfo);
 				Singleton<NewChatModule>.Instance.UpdateChatLabel();
 				break;
 			}
@@ -200,9 +200,9 @@ namespace Com.Norravel.NetWork
 				stServerChannelChatUserCmd.seprate0 = 0;
 				stServerChannelChatUserCmd.pstrChat = CommonTool.GetPureBytes(stChannelChatUserCmd.pstrChat);
 				stServerChannelChatUserCmd.seprate1 = 0;
-				Net.UMessage uMessage2 = new Net.UMessage();
-				stServerChannelChatUserCmd.ToMessage(uMessage2);
-				base.SendMsg(uMessage2, true);
+				Net.UMessage loopbackMessage = new Net.UMessage();
+				stServerChannelChatUserCmd.ToMessage(loopbackMessage);
+				base.SendMsg(loopbackMessage, true);
 			}
 		}
 
@@ -248,9 +248,9 @@ namespace Com.Norravel.NetWork
 				stServerChannelChatUserCmd.seprate0 = 0;
 				stServerChannelChatUserCmd.pstrChat = CommonTool.GetPureBytes(stChannelChatUserCmd.pstrChat);
 				stServerChannelChatUserCmd.seprate1 = 0;
-				Net.UMessage uMessage2 = new Net.UMessage();
-				stServerChannelChatUserCmd.ToMessage(uMessage2);
-				base.SendMsg(uMessage2, true);
+				Net.UMessage loopbackMessage = new Net.UMessage();
+				stServerChannelChatUserCmd.ToMessage(loopbackMessage);
+				base.SendMsg(loopbackMessage, true);
 			}
 		}
 
